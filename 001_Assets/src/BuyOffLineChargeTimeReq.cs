@@ -1,0 +1,22 @@
+/// <summary>
+/// Header-only request: Read and Write add nothing beyond the base fields.
+/// </summary>
+public class BuyOffLineChargeTimeReq : PlayerInfoCommand { 
+    public const uint MIN_CMD = 178; 
+
+
+
+    public BuyOffLineChargeTimeReq() { 
+        minorCmd = MIN_CMD;
+    }
+
+    public override void Read(CReadStream mCReadStream) {
+                        base.Read(mCReadStream);
+            
+            } 
+
+    public override void Write(CWriteStream mCWriteStream) {
+                        base.Write(mCWriteStream);
+            
+            } 
+} 

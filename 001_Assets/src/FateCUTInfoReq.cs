@@ -1,0 +1,40 @@
+/// <summary>
+/// Request for the lucky-draw history. It carries no fields beyond the base header.
+/// </summary>
+public class FateCUTInfoReq : PlayerInfoCommand
+{
+	/// <summary>
+	/// Command minor code; 命令子码
+	/// </summary>
+	public const uint MIN_CMD = 214;
+
+	/// <summary>
+	/// Constructor; 构造函数
+	/// </summary>
+	public FateCUTInfoReq()
+	{
+		this.minorCmd = MIN_CMD;
+	}
+
+	
+
+	/// <summary>
+	/// Read from input stream; 从输入流中读对象
+	/// </summary>
+	/// <param name="mCReadStream">Binary input stream; 二进制输入流</param>
+	public override void Read(CReadStream mCReadStream)
+	{
+		base.Read(mCReadStream);
+	}
+
+	/// <summary>
+	/// Write to output stream; 向输出流写对象
+	/// </summary>
+	/// <param name="mCWriteStream">Binary output stream; 二进制输出流</param>
+	public override void Write(CWriteStream mCWriteStream)
+	{
+		base.Write(mCWriteStream);
+	}
+
+	
+}

@@ -1,0 +1,40 @@
+#region Model
+
+
+public class GemStonesComposeRes: PlayerInfoCommand
+{
+    public const uint MIN_CMD = 259;
+	public GemStonesComposeRes()
+	{
+		minorCmd = 259;
+		// Allocated up front because Read fills equip in place. equip is read before ret.
+		equip = new EquipGridInfo();
+	}
+
+	///<summary>
+	///合成后装备
+	///</summary>
+	public EquipGridInfo equip;
+
+	///<summary>
+	///返回结果
+	///</summary>
+	public uint ret;
+
+
+
+    public override void Read(CReadStream mCReadStream)
+    {
+		base.Read(mCReadStream);
+        equip.Read(mCReadStream);
+        ret = mCReadStream.ReadUInt();
+    }
+
+    public override void Write(CWriteStream mCWriteStream)
+    {
+		base.Write(mCWriteStream);
+        equip.Write(mCWriteStream);
+        mCWriteStream.WriteUInt(ret);
+    }
+}
+#endregion

@@ -1,0 +1,27 @@
+#region Model
+
+
+/// <summary>
+/// This request has no fields of its own. Only the base content is sent.
+/// </summary>
+public class GetBaptizeEnergyReq: PlayerInfoCommand
+{
+    public const uint MIN_CMD = 42;
+	public GetBaptizeEnergyReq()
+	{
+		minorCmd = 42;
+	}
+
+
+
+    public override void Read(CReadStream mCReadStream)
+    {
+		base.Read(mCReadStream);
+    }
+
+    public override void Write(CWriteStream mCWriteStream)
+    {
+		base.Write(mCWriteStream);
+    }
+}
+#endregion

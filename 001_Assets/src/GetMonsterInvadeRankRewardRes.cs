@@ -1,0 +1,32 @@
+/// <summary>
+/// Reply body is a single uint ret after the base fields.
+/// </summary>
+public class GetMonsterInvadeRankRewardRes : PlayerInfoCommand
+{
+	public const uint MIN_CMD = 208;
+
+    public uint ret;
+
+	public GetMonsterInvadeRankRewardRes() 
+	{
+		minorCmd = MIN_CMD;
+	}
+
+	public override void Read(CReadStream mCReadStream)
+    {
+		
+		base.Read(mCReadStream);
+
+        ret = mCReadStream.ReadUInt();
+        
+    }
+
+    public override void Write(CWriteStream mCWriteStream)
+    {
+        
+        base.Write(mCWriteStream);
+
+        mCWriteStream.WriteUInt(ret);
+        
+    }
+}

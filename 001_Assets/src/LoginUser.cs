@@ -1,0 +1,25 @@
+public class LoginUser : LoginCommand
+{
+	public const uint MIN_CMD = 4;
+
+	public ushort index;
+
+	public LoginUser()
+	{
+		minorCmd = 4;
+	}
+
+	public override void Read( CReadStream mCReadStream )
+	{
+		base.Read(mCReadStream);
+
+		index = mCReadStream.ReadUShort();
+	}
+
+	public override void Write( CWriteStream mCWriteStream )
+	{
+		base.Write( mCWriteStream );
+
+		mCWriteStream.WriteUShort( index );
+	}
+}

@@ -1,0 +1,57 @@
+/// <summary>
+/// Minor command 84. The body is a uint count followed by that many player ids, the same layout as
+/// minor 58.
+/// </summary>
+public class PlayerFeastRefuseReq : FriendMessageCommand
+{
+	public const uint MIN_CMD = 84u;
+
+	private global::System.Collections.Generic.List<uint> mplayerIds;
+
+	/// <summary>
+	/// Never returns null, so an unset list goes out as count 0.
+	/// </summary>
+	public global::System.Collections.Generic.List<uint> playerIds
+	{
+		get
+		{
+			if (this.mplayerIds == null)
+			{
+				this.mplayerIds = new global::System.Collections.Generic.List<uint>();
+			}
+			return this.mplayerIds;
+		}
+		set
+		{
+			this.mplayerIds = value;
+		}
+	}
+
+	public PlayerFeastRefuseReq()
+	{
+		this.minorCmd = 84u;
+	}
+
+	public override void Read(CReadStream mCReadStream)
+	{
+		base.Read(mCReadStream);
+		uint num = mCReadStream.ReadUInt();
+		// Read replaces any earlier list and presizes it to the wire count.
+		this.mplayerIds = new global::System.Collections.Generic.List<uint>((int)num);
+		for (int i = 0; i < (int)num; i++)
+		{
+			this.playerIds.Add(mCReadStream.ReadUInt());
+		}
+	}
+
+	public override void Write(CWriteStream mCWriteStream)
+	{
+		base.Write(mCWriteStream);
+		uint num = (uint)this.playerIds.Count;
+		mCWriteStream.WriteUInt(num);
+		for (int i = 0; i < (int)num; i++)
+		{
+			mCWriteStream.WriteUInt(this.playerIds[i]);
+		}
+	}
+}
