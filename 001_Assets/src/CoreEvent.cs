@@ -1,0 +1,14 @@
+/// <summary>
+/// An event of EventMgr: its id and the data it carries to the listeners.
+/// </summary>
+public class CoreEvent<T>
+{
+    public EVENT_TYPE Type;
+    public T Data;
+
+    public CoreEvent(EVENT_TYPE type, T data)
+    {
+        Type = type;
+        Data = data;
+    }
+}
