@@ -1,0 +1,59 @@
+// Stand-in for the Unity engine (UnityEngine.Screen, Resolution, SleepTimeout): a 1920x1080 display
+// whose window size SetResolution changes. Not the engine.
+namespace UnityEngine
+{
+    public partial struct Resolution
+    {
+        public int width { get; set; }
+        public int height { get; set; }
+        public int refreshRate { get; set; }
+    }
+
+    public sealed partial class SleepTimeout
+    {
+        public const int NeverSleep = -1;
+        public const int SystemSetting = -2;
+    }
+
+    public sealed partial class Screen
+    {
+        private static Resolution sDisplay = new Resolution { width = 1920, height = 1080, refreshRate = 60 };
+        private static int sWidth = 1920;
+        private static int sHeight = 1080;
+
+        /// <summary>The display's resolution; SetResolution does not change it.</summary>
+        public static Resolution currentResolution
+        {
+            get { return sDisplay; }
+        }
+
+        public static int width
+        {
+            get { return sWidth; }
+        }
+
+        public static int height
+        {
+            get { return sHeight; }
+        }
+
+        public static bool fullScreen { get; set; } = true;
+
+        public static int sleepTimeout { get; set; } = SleepTimeout.SystemSetting;
+
+        public static void SetResolution(int width, int height, bool fullscreen)
+        {
+            sWidth = width;
+            sHeight = height;
+            fullScreen = fullscreen;
+        }
+
+        internal static void Reset()
+        {
+            sWidth = sDisplay.width;
+            sHeight = sDisplay.height;
+            fullScreen = true;
+            sleepTimeout = SleepTimeout.SystemSetting;
+        }
+    }
+}
