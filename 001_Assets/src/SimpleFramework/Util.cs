@@ -1,0 +1,67 @@
+using System;
+using LuaInterface;
+using UnityEngine;
+
+namespace SimpleFramework
+{
+    /// <summary>
+    /// Helpers shared by the game's parts.
+    /// </summary>
+    public class Util
+    {
+        /// <summary>
+        /// Calls the Lua function module.func with the given arguments; null when the Lua state or
+        /// the function is not there.
+        /// </summary>
+        public static object[] CallMethod(string module, string func, params object[] args)
+        {
+            LuaScriptMgr mgr = LuaScriptMgr.Instance;
+            if (mgr == null || mgr.L == IntPtr.Zero)
+            {
+                return null;
+            }
+            LuaFunction function = mgr.GetLuaFunction(module + "." + func);
+            if (function == null)
+            {
+                return null;
+            }
+            return function.Call(args);
+        }
+
+        /// <summary>The client's UTC time in seconds.</summary>
+        public static long ClientUTC
+        {
+            get { return (long)(DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalSeconds; }
+        }
+
+        /// <summary>The first object named name under parent, searched depth first; null when none.</summary>
+        public static GameObject GetGameObjectByName(string name, Transform parent)
+        {
+            for (int i = 0; i < parent.childCount; i++)
+            {
+                Transform child = parent.GetChild(i);
+                if (child.name == name)
+                {
+                    return child.gameObject;
+                }
+                GameObject found = GetGameObjectByName(name, child);
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>Puts go and all its children on the named layer.</summary>
+        public static void SetGameObjectLayerEx(GameObject go, string layerName)
+        {
+            int layer = LayerMask.NameToLayer(layerName);
+            go.layer = layer;
+            for (int i = 0; i < go.transform.childCount; i++)
+            {
+                SetGameObjectLayerEx(go.transform.GetChild(i).gameObject, layerName);
+            }
+        }
+    }
+}
