@@ -1,0 +1,12 @@
+using System;
+
+/// <summary>
+/// Log used by the config tables for lookups that find nothing.
+/// </summary>
+public static class CSDebug
+{
+    public static void LogError(string message)
+    {
+        Console.Error.WriteLine(message);
+    }
+}

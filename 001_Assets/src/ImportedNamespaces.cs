@@ -1,0 +1,6 @@
+// Namespaces that config files import with "using" but from which they name no type. The first
+// commit holds none of their types; declaring them lets those using directives resolve.
+namespace GCGame { }
+namespace CSVExperience { }
+namespace Assets.Scripts.Common { }
+namespace Assets.Scripts.UI { }
