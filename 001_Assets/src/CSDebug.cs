@@ -1,4 +1,4 @@
-using System;
+using UnityEngine;
 
 /// <summary>
 /// Log used by the config tables for lookups that find nothing.
@@ -7,6 +7,6 @@ public static class CSDebug
 {
     public static void LogError(string message)
     {
-        Console.Error.WriteLine(message);
+        Debug.LogError(message);
     }
 }

@@ -10,10 +10,14 @@ using UnityEngine;
 public class ConfigManager
 {
     /// <summary>
-    /// Folder that holds the config assets. Settable so the start (or a test) can point it at the
-    /// game's streaming assets.
+    /// Folder that holds the config assets. Unset, it is "Config" under the game's streaming assets.
     /// </summary>
-    public static string ConfigRoot = Path.Combine(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "StreamingAssets"), "Config");
+    public static string ConfigRoot;
+
+    private static string Root
+    {
+        get { return ConfigRoot ?? Path.Combine(Application.streamingAssetsPath, "Config"); }
+    }
 
     /// <summary>
     /// The packed table called name, or null when its asset is not there (the table then stays
@@ -21,7 +25,7 @@ public class ConfigManager
     /// </summary>
     public TextAsset GetTextAsset(string name)
     {
-        string path = Path.Combine(ConfigRoot, name + ".bytes");
+        string path = Path.Combine(Root, name + ".bytes");
         if (!File.Exists(path))
         {
             return null;
@@ -30,13 +34,13 @@ public class ConfigManager
     }
 
     /// <summary>
-    /// Rows of type from the CSV file at path (relative to ConfigRoot), keyed by their first
+    /// Rows of type from the CSV file at path (relative to the root), keyed by their first
     /// column. A missing file gives no rows.
     /// </summary>
     public Dictionary<object, object> ReadCsv(Type type, string path)
     {
         Dictionary<object, object> rows = new Dictionary<object, object>();
-        string file = Path.Combine(ConfigRoot, path);
+        string file = Path.Combine(Root, path);
         if (File.Exists(file))
         {
             TSingle<CSVReader>.Instance.Read2(type, CSVHelperExp.CsvHelperParse.GetArrayByCSV(File.ReadAllText(file)), rows);

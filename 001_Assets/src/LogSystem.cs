@@ -1,4 +1,4 @@
-using System;
+using UnityEngine;
 
 /// <summary>
 /// Warning log of the language lookups.
@@ -7,6 +7,6 @@ public static class LogSystem
 {
     public static void LogWarning(string message)
     {
-        Console.Error.WriteLine(message);
+        Debug.LogWarning(message);
     }
 }
