@@ -19,18 +19,13 @@ public static class LuaBinder
 		AcitveCopyMapConfigWrap.Register(L);
 		ActionFrameConfigWrap.Register(L);
 		ActiveMeleeConfigWrap.Register(L);
-		AIConfigWrap.Register(L);
 		AIGroupConfigWrap.Register(L);
 		AllActivityFrameConfigWrap.Register(L);
 		AnimationClipWrap.Register(L);
 		AnimatorWrap.Register(L);
 		AnnouncementConfigWrap.Register(L);
-		AppearanceConfigWrap.Register(L);
 		ApplicationWrap.Register(L);
-		ArenaAchievePrizeConfigWrap.Register(L);
 		ArenaEnemyInfoWrap.Register(L);
-		ArenaMemberInfoWrap.Register(L);
-		ArenaMgrWrap.Register(L);
 		ArenaPlayerInfoWrap.Register(L);
 		ArenaRankPrizeConfigWrap.Register(L);
 		AssetBundleWrap.Register(L);
@@ -45,10 +40,6 @@ public static class LuaBinder
 		Assets_Scripts_Manager_databranch_EquipGridComposeInfoWrap.Register(L);
 		Assets_Scripts_Manager_databranch_vo_AttrParseVOWrap.Register(L);
 		Assets_Scripts_Manager_databranch_vo_BadgeIlluVOWrap.Register(L);
-		Assets_Scripts_Manager_databranch_vo_BadgeVOWrap.Register(L);
-		Assets_Scripts_Manager_ThirdAccessManagerWrap.Register(L);
-		Assets_Scripts_Share_ShareManagerWrap.Register(L);
-		Assets_Scripts_UI_ScrollView_equip_EquipTemplateViewWrap.Register(L);
 		Assets_Scripts_Upgrade_AppConfigWrap.Register(L);
 		Assets_Scripts_Upgrade_DeviceLODWrap.Register(L);
 		Assets_Scripts_Upgrade_GameSettingWrap.Register(L);
@@ -58,12 +49,8 @@ public static class LuaBinder
 		AutoBattleConfigWrap.Register(L);
 		AutoFindWidgetWrap.Register(L);
 		AvatarRenderTextureWrap.Register(L);
-		AvatarWrap.Register(L);
 		BattleModeWrap.Register(L);
 		BehaviourWrap.Register(L);
-		BossRushRewardWrap.Register(L);
-		BossRushWrap.Register(L);
-		BoxColliderWrap.Register(L);
 		BuffConfigWrap.Register(L);
 		CallBackWrap.Register(L);
 		CameraManagerWrap.Register(L);
@@ -76,26 +63,18 @@ public static class LuaBinder
 		ChestConfigWrap.Register(L);
 		CloseRankWrap.Register(L);
 		CloseUpAnimationConfigWrap.Register(L);
-		ColliderWrap.Register(L);
-		ColorDefineWrap.Register(L);
 		ColorWrap.Register(L);
-		CommonDropConfigWrap.Register(L);
 		ComponentWrap.Register(L);
-		ComposeconfigWrap.Register(L);
 		ConditionInfoWrap.Register(L);
 		ConvertWrap.Register(L);
-		CopyEndArgWrap.Register(L);
-		CumulativeRechargeWrap.Register(L);
 		DailyFbConfigWrap.Register(L);
 		DanceConfigWrap.Register(L);
 		DanceEffectWrap.Register(L);
 		DateTimeWrap.Register(L);
 		DayActiveRewardsConfigWrap.Register(L);
 		DaySignConfigWrap.Register(L);
-		DebuggerWrap.Register(L);
 		DebugWrap.Register(L);
 		DelegateWrap.Register(L);
-		DeviceTypeWrap.Register(L);
 		DiamondConfigWrap.Register(L);
 		// A generic type gets one wrap per closed set of type arguments, with the arguments
 		// spelled into the wrap name. Binding a collection with different element types needs its
@@ -105,9 +84,7 @@ public static class LuaBinder
 		DropItemWrap.Register(L);
 		DungeonsEndResWrap.Register(L);
 		DungeonsStatusWrap.Register(L);
-		DynamicObjConfigWrap.Register(L);
 		EnumWrap.Register(L);
-		EquipGetwayWrap.Register(L);
 		EquipGridInfoWrap.Register(L);
 		EquipGridLevelUpWrap.Register(L);
 		EquipGridStageUpWrap.Register(L);
@@ -124,7 +101,6 @@ public static class LuaBinder
 		FateGuardLevelConfigWrap.Register(L);
 		FeastConfigWrap.Register(L);
 		FighterMgrWrap.Register(L);
-		FontWrap.Register(L);
 		ForgeListWrap.Register(L);
 		FrameConfigWrap.Register(L);
 		FriendInfoWrap.Register(L);
@@ -132,7 +108,6 @@ public static class LuaBinder
 		FuBenInfoWrap.Register(L);
 		GamedefineConfigWrap.Register(L);
 		GameLoadMgrWrap.Register(L);
-		GameLogicArgWrap.Register(L);
 		GameObjectWrap.Register(L);
 		GetShowConfigWrap.Register(L);
 		GiftTreeConfigWrap.Register(L);
@@ -153,17 +128,12 @@ public static class LuaBinder
 		GuildBossConfigWrap.Register(L);
 		GuildLevelConfigWrap.Register(L);
 		GuildSkillConfigWrap.Register(L);
-		GuildTaskWrap.Register(L);
-		GuildWeekRewardConfigWrap.Register(L);
 		IEnumeratorWrap.Register(L);
-		InputWrap.Register(L);
 		IntimacyRewardWrap.Register(L);
 		ItemInfoWrap.Register(L);
 		ItemWrap.Register(L);
 		iTweenWrap.Register(L);
-		JJCScoreConfigWrap.Register(L);
 		JJCWeeklyRewardConfigWrap.Register(L);
-		JJCWinChanceWrap.Register(L);
 		// Pairs with Dictionary_string_ComponentWrap above and uses the same type arguments. Keep
 		// the two together when adding or removing either.
 		KeyValuePair_string_ComponentWrap.Register(L);
@@ -174,14 +144,7 @@ public static class LuaBinder
 		LanguageScriptWrap.Register(L);
 		LayerMaskWrap.Register(L);
 		ObveTo_JLWZ_Platform_MpassportManagerWrap.Register(L);
-		LevelUpdateMeatWrap.Register(L);
-		LimitActivityFrameConfigWrap.Register(L);
-		LinkFriendWrap.Register(L);
-		LinkManagerWrap.Register(L);
-		LinkRoomWrap.Register(L);
 		LinkTypeWrap.Register(L);
-		LinkWeaponWrap.Register(L);
-		LogTypeWrap.Register(L);
 		LuaInterface_LuaTableWrap.Register(L);
 		MagicAttrInfoWrap.Register(L);
 		MagicConfigWrap.Register(L);
@@ -194,12 +157,8 @@ public static class LuaBinder
 		MapInfoConfigWrap.Register(L);
 		MarketitemWrap.Register(L);
 		MarketListWrap.Register(L);
-		MaskedSpriteScriptWrap.Register(L);
-		MaskTestScriptWrap.Register(L);
 		MaskWordWrap.Register(L);
 		MaterialWrap.Register(L);
-		MeshColliderWrap.Register(L);
-		MeshWrap.Register(L);
 		MessageArgWrap.Register(L);
 		MessageFrameArgWrap.Register(L);
 		ModuleOpenConditionWrap.Register(L);
@@ -220,10 +179,6 @@ public static class LuaBinder
 		// Shares its short name with System_ObjectWrap further down. The two are separate wraps,
 		// and the prefixed one is kept apart by its namespace.
 		ObjectWrap.Register(L);
-		OnlineRewardWrap.Register(L);
-		PackageConfigWrap.Register(L);
-		ParticleRendererWrap.Register(L);
-		ParticleSystemWrap.Register(L);
 		PartnerConfigWrap.Register(L);
 		PartnerNumberInfoWrap.Register(L);
 		PartnerstarsconfigWrap.Register(L);
@@ -234,9 +189,6 @@ public static class LuaBinder
 		PlayerPhotoConfigWrap.Register(L);
 		PlayerPrefsWrap.Register(L);
 		PortraitIconTemplateWrap.Register(L);
-		ProfilerWrap.Register(L);
-		PVPRankConfigWrap.Register(L);
-		QualitySettingsWrap.Register(L);
 		QuestDialogueConfigWrap.Register(L);
 		QuestInfoConfigWrap.Register(L);
 		QuestInfoWrap.Register(L);
@@ -251,33 +203,24 @@ public static class LuaBinder
 		RechargeWrap.Register(L);
 		RendererWrap.Register(L);
 		RenderTexControllerWrap.Register(L);
-		RenderTextureWrap.Register(L);
 		ResourcesWrap.Register(L);
 		RoleAttrConfigWrap.Register(L);
 		RoleAttrRateWrap.Register(L);
 		RoleDataWrap.Register(L);
 		RoleLevelAttrConfigWrap.Register(L);
 		RoleSelectConfigWrap.Register(L);
-		RoleUpgradeConfigWrap.Register(L);
 		RunicInfoWrap.Register(L);
 		RuntimePlatformWrap.Register(L);
-		// This wrap has the same short name as the UnityEngine_SceneManagement_SceneManagerWrap
-		// registered further down. Both are registered, and the namespace prefix on the other one
-		// keeps the two wrap classes apart. Removing either line drops only that one type from
-		// scripts.
 		SceneManagerWrap.Register(L);
 		ServerInfoWrap.Register(L);
-		SevendayConfigWrap.Register(L);
 		SevenDayRankRewardWrap.Register(L);
 		ShaderWrap.Register(L);
 		ShopItemInfoWrap.Register(L);
-		SignPopWrap.Register(L);
 		// The SimpleFramework_ group follows the same namespace-prefix rule. The Manager_ entries
 		// belong to a nested namespace under it.
 		SimpleFramework_AppConstWrap.Register(L);
 		SimpleFramework_BehaviourBaseWrap.Register(L);
 		SimpleFramework_ByteBufferWrap.Register(L);
-		SimpleFramework_LuaBehaviourWrap.Register(L);
 		SimpleFramework_LuaHelperWrap.Register(L);
 		SimpleFramework_Manager_AnnounceDelayTimeWrap.Register(L);
 		SimpleFramework_Manager_AnnounceManagerWrap.Register(L);
@@ -293,24 +236,17 @@ public static class LuaBinder
 		SimpleFramework_Manager_MulPveShopSigleDataWrap.Register(L);
 		SimpleFramework_Manager_MusicManagerWrap.Register(L);
 		SimpleFramework_Manager_NetworkManagerWrap.Register(L);
-		SimpleFramework_Manager_OpenFuncConditionWrap.Register(L);
-		SimpleFramework_Manager_OpenFuncWrap.Register(L);
-		SimpleFramework_Manager_RedPointManagerWrap.Register(L);
 		SimpleFramework_Manager_ResourceManagerWrap.Register(L);
 		SimpleFramework_Manager_RunBusinessWrap.Register(L);
 		SimpleFramework_Manager_RuneItemWrap.Register(L);
 		SimpleFramework_Manager_SelectRoleInfoWrap.Register(L);
 		SimpleFramework_Manager_ShopInfoWrap.Register(L);
-		SimpleFramework_Manager_TimerManagerWrap.Register(L);
 		SimpleFramework_Manager_UIManagerWrap.Register(L);
 		SimpleFramework_Manager_YoumeTalkManagerWrap.Register(L);
 		SimpleFramework_TabLuaBehaviourWrap.Register(L);
 		SimpleFramework_UtilWrap.Register(L);
-		SimpleFramework_WrapGridWrap.Register(L);
 		SkillConfigWrap.Register(L);
-		SkillSlotConfigWrap.Register(L);
 		SkinnedMeshRendererWrap.Register(L);
-		SoundConfigWrap.Register(L);
 		SpaceWrap.Register(L);
 		SpringPanelWrap.Register(L);
 		// Wraps for core .NET types such as string, Type, Enum, Delegate and Convert are
@@ -318,14 +254,12 @@ public static class LuaBinder
 		// their wraps being present.
 		stringWrap.Register(L);
 		SweepEnergyInfoWrap.Register(L);
-		SystemInfoWrap.Register(L);
 		SystemLanguageWrap.Register(L);
 		System_IO_PathWrap.Register(L);
 		// Prefixed counterpart of ObjectWrap above. Registering one does not stand in for the
 		// other.
 		System_ObjectWrap.Register(L);
 		System_Reflection_FieldInfoWrap.Register(L);
-		TalentConfigWrap.Register(L);
 		TextAssetWrap.Register(L);
 		Texture2DWrap.Register(L);
 		TextureWrap.Register(L);
@@ -333,7 +267,6 @@ public static class LuaBinder
 		TitleConfigWrap.Register(L);
 		TowerConfigWrap.Register(L);
 		TransformWrap.Register(L);
-		TrapConfigWrap.Register(L);
 		TriggerConfigWrap.Register(L);
 		TweenPositionWrap.Register(L);
 		TypeWrap.Register(L);
@@ -353,9 +286,6 @@ public static class LuaBinder
 		UITextureWrap.Register(L);
 		UIWidgetContainerWrap.Register(L);
 		UIWidgetWrap.Register(L);
-		// Namespaced counterpart of the SceneManagerWrap registered earlier. Keep the prefix so
-		// the two wrap class names stay distinct.
-		UnityEngine_SceneManagement_SceneManagerWrap.Register(L);
 		VipConfigWrap.Register(L);
 		WeakReferenceWrap.Register(L);
 		WeaponSimpleInfoWrap.Register(L);
