@@ -30,14 +30,14 @@ public class VoicePlatformTests : IDisposable
     }
 
     [Fact]
-    public void VoiceFlagsReadOffWhateverScriptsSet()
+    public void VoiceFlagsKeepWhatScriptsSet()
     {
         YoumeTalkManager talk = new GameObject("voice").AddComponent<YoumeTalkManager>();
         SimpleFramework_Manager_YoumeTalkManagerWrap.Register(mLua.L);
 
-        object[] flags = Run("m:SetIsMike(true) m:SetIsJinyin(true) return m:GetIsMike(), m:GetIsJinyin()", talk);
+        object[] flags = Run("m:SetIsMike(true) m:SetIsJinyin(false) return m:GetIsMike(), m:GetIsJinyin()", talk);
 
-        Assert.Equal(new object[] { false, false }, flags);
+        Assert.Equal(new object[] { true, false }, flags);
     }
 
     [Fact]

@@ -12,8 +12,8 @@ using WaitFor = Protocol.Utility.WaitFor;
 namespace SimpleFramework.Manager
 {
     /// <summary>
-    /// Voice room controller exposed to scripts. Every call here returns without effect, so scripts
-    /// may call them in any order and any number of times.
+    /// Voice room controller exposed to scripts. The voice calls return without effect, so scripts
+    /// may call them in any order and any number of times; the mike and mute flags are kept.
     /// </summary>
     public class YoumeTalkManager : MonoBehaviour
     {
@@ -104,12 +104,16 @@ namespace SimpleFramework.Manager
         {
         }
 
+        private bool mIsMike;
+        private bool mIsJinyin;
+
         /// <summary>
         /// 设置默认状态 是否麦克状态
         /// </summary>
         /// <param name="bIsMike"></param>
         public void SetIsMike(bool bIsMike)
         {
+            mIsMike = bIsMike;
         }
 
         /// <summary>
@@ -118,8 +122,7 @@ namespace SimpleFramework.Manager
         /// <returns></returns>
         public bool GetIsMike()
         {
-            // Always false, so scripts always see the microphone state as off.
-            return false;
+            return mIsMike;
         }
 
         /// <summary>
@@ -128,6 +131,7 @@ namespace SimpleFramework.Manager
         /// <param name="bIsJinyin"></param>
         public void SetIsJinyin(bool bIsJinyin)
         {
+            mIsJinyin = bIsJinyin;
         }
 
         /// <summary>
@@ -136,8 +140,7 @@ namespace SimpleFramework.Manager
         /// <returns></returns>
         public bool GetIsJinyin()
         {
-            // Always false, whatever was passed to SetIsJinyin.
-            return false;
+            return mIsJinyin;
         }
         #endregion
 
