@@ -1,0 +1,52 @@
+using System;
+using VellavanCore;
+using Xunit;
+
+/// <summary>Scripts reach the C# classes through the wraps, as the game binds them on its Lua state.</summary>
+public class LuaBindingTests
+{
+	/// <summary>
+	/// The wraps the scripts below use. The game calls LuaBinder.Bind(L), which registers these
+	/// and the rest; it joins the build once every wrap it names does.
+	/// </summary>
+	static void Bind(IntPtr L)
+	{
+		System_ObjectWrap.Register(L);
+		GuildLevelConfigWrap.Register(L);
+		MailInfoWrap.Register(L);
+		System_IO_PathWrap.Register(L);
+	}
+
+	[Fact]
+	public void ScriptFillsARowAndAMessageCallsMethodsAndCatchesBadArguments()
+	{
+		LuaScriptMgr mgr = new LuaScriptMgr();
+		try
+		{
+			Bind(mgr.L);
+			object[] r = mgr.DoString(@"
+				local row = GuildLevelConfig.New()
+				row.id = 3
+				row.Skill = { 'slash', 'guard' }
+				local mail = MailInfo.New()
+				mail.title = System.IO.Path.GetFileNameWithoutExtension('Config/' .. row.Skill[2] .. '.bytes')
+				mail.itemCount = row.id * 2
+				local ok, err = pcall(GuildLevelConfig.Get, 'three')
+				return function(stream) mail:Write(stream) end, ok, err, mail.itemCount");
+			CWriteStream w = new CWriteStream();
+			((LuaInterface.LuaFunction)r[0]).Call(w);
+			MailInfo back = new MailInfo();
+			back.Read(new CReadStream(w.ToBytes()));
+
+			Assert.Equal("guard", back.title);
+			Assert.Equal(6u, back.itemCount);
+			Assert.Equal(false, r[1]);
+			Assert.Contains("bad argument #1 (number expected, got string)", (string)r[2]);
+			Assert.Equal(6.0, r[3]);
+		}
+		finally
+		{
+			mgr.Destroy();
+		}
+	}
+}
