@@ -737,14 +737,6 @@ public class DateTimeWrap
 
 		if (count == 2 && LuaScriptMgr.CheckTypes(L, 1, typeof(System.DateTime), typeof(System.DateTime)))
 		{
-			System.DateTime obj = (System.DateTime)LuaScriptMgr.GetNetObjectSelf(L, 1, "System.DateTime");
-			System.DateTime arg0 = (System.DateTime)LuaScriptMgr.GetNetObject(L, 2, typeof(System.DateTime));
-			bool o = obj.Equals(arg0);
-			LuaScriptMgr.Push(L, o);
-			return 1;
-		}
-		else if (count == 2 && LuaScriptMgr.CheckTypes(L, 1, typeof(System.DateTime), typeof(System.DateTime)))
-		{
 			System.DateTime arg0 = (System.DateTime)LuaScriptMgr.GetNetObject(L, 1, typeof(System.DateTime));
 			System.DateTime arg1 = (System.DateTime)LuaScriptMgr.GetNetObject(L, 2, typeof(System.DateTime));
 			bool o = System.DateTime.Equals(arg0, arg1);

@@ -197,14 +197,6 @@ public class stringWrap
 
 		if (count == 2 && LuaScriptMgr.CheckTypes(L, 1, typeof(string), typeof(string)))
 		{
-			string obj = (string)LuaScriptMgr.GetNetObjectSelf(L, 1, "System.String");
-			string arg0 = LuaScriptMgr.GetLuaString(L, 2);
-			bool o = obj.Equals(arg0);
-			LuaScriptMgr.Push(L, o);
-			return 1;
-		}
-		else if (count == 2 && LuaScriptMgr.CheckTypes(L, 1, typeof(string), typeof(string)))
-		{
 			string arg0 = LuaScriptMgr.GetLuaString(L, 1);
 			string arg1 = LuaScriptMgr.GetLuaString(L, 2);
 			bool o = string.Equals(arg0, arg1);
@@ -219,16 +211,7 @@ public class stringWrap
 			LuaScriptMgr.Push(L, o);
 			return 1;
 		}
-		else if (count == 3 && LuaScriptMgr.CheckTypes(L, 1, typeof(string), typeof(string), typeof(System.StringComparison)))
-		{
-			string obj = (string)LuaScriptMgr.GetNetObjectSelf(L, 1, "System.String");
-			string arg0 = LuaScriptMgr.GetLuaString(L, 2);
-			System.StringComparison arg1 = (System.StringComparison)LuaScriptMgr.GetNetObject(L, 3, typeof(System.StringComparison));
-			bool o = obj.Equals(arg0, arg1);
-			LuaScriptMgr.Push(L, o);
-			return 1;
-		}
-		else if (count == 3 && LuaScriptMgr.CheckTypes(L, 1, typeof(string), typeof(string), typeof(System.StringComparison)))
+		else if (count == 3)
 		{
 			string arg0 = LuaScriptMgr.GetLuaString(L, 1);
 			string arg1 = LuaScriptMgr.GetLuaString(L, 2);
