@@ -729,7 +729,7 @@ public partial class FighterMgr : BehaviourBase {
         {
             if (unit.IsDead == false)
                 if (unit.BufMgr.HasBuf(this.MeleeCfg.BigBoxBuff) == false)
-                    this.SendBuffToServer(unit, unit, this.MeleeCfg.BigBoxBuff, 0, 0);
+                    SendBuffToServer(unit, unit, this.MeleeCfg.BigBoxBuff, 0, 0);
         }
     }
 
@@ -784,7 +784,7 @@ public partial class FighterMgr : BehaviourBase {
         // and the buff is still present.
         if (bigBoxNum == 0 && fighterUid == GetPlayer.Data.FighterUid && GetPlayer.BufMgr.HasBuf(this.MeleeCfg.BigBoxBuff))
         {
-            this.SendRemoveBuffToServer(GetPlayer, MeleeCfg.BigBoxBuff);
+            SendRemoveBuffToServer(GetPlayer, MeleeCfg.BigBoxBuff);
         }
     }
 

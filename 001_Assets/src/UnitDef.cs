@@ -56,6 +56,19 @@ public enum SkillType
 	SkillType_ChangeWeapon, // 更换武器与技能
     SkillType_Skill,   // 技能
 	SkillType_SpeAttack,
+	// Kinds of SkillSimpleInfo.type that RoleData sorts into the two weapons' skill lists.
+	SkillType_Skill1,
+	SkillType_RoleSkill,
+	SkillType_GroupSkill,
+	SkillType_PetSkill,
+	SkillType_Equip1Attack,
+	SkillType_Equip2Attack,
+	SkillType_Equip1Roll,
+	SkillType_Equip2Roll,
+	SkillType_Equip1Special,
+	SkillType_Equip2Special,
+	SkillType_Equip1Replace,
+	SkillType_Equip2Replace,
 };
 
 public enum UnitFuncType

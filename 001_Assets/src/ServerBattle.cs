@@ -1,0 +1,22 @@
+using SimpleFramework;
+
+/// <summary>
+/// Sends the fight messages of server battles (team copies, melee, runtime PVP) to the server.
+/// </summary>
+public class ServerBattle : TSingle<ServerBattle>
+{
+    /// <summary>
+    /// One fight event, in a ClientMsgFightReq of its own.
+    /// </summary>
+    public void SendToSever(ClientFightInfo info)
+    {
+        ClientMsgFightReq req = new ClientMsgFightReq();
+        req.dataInfo.Add(info);
+        SendToSever(req);
+    }
+
+    public void SendToSever(Message msg)
+    {
+        LuaHelper.GetNetManager.SendMessage(msg);
+    }
+}

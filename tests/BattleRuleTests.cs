@@ -1,0 +1,151 @@
+// These tests wait for the types other parts bring in: DataManager (F-data), LuaHelper's
+// managers (E-start, G-ui: GetUIManager.HP_Parent, GetResManager), NetworkManager (D) and
+// SkillConfig (C-config). Until they land, RoleData, FighterMgr, BattleOptimization and the battle
+// units stay in build/excluded.txt and this file is not compiled; when they do, drop the #if.
+#if BATTLE_DEPS
+using System;
+using System.Collections.Generic;
+using Assets.Scripts.Battle;
+using Assets.Scripts.Config.vo;
+using Assets.Scripts.Data;
+using SimpleFramework;
+using UnityEngine;
+using UnityEngine.StandIn;
+using Xunit;
+
+/// <summary>Part H: role attributes from config rows, the fighter manager's auto battle switch,
+/// health-bar pooling.</summary>
+public class BattleRuleTests : IDisposable
+{
+    public BattleRuleTests()
+    {
+        PlayerLoop.Reset();
+        MonsterConfig.m_dic = new Dictionary<int, MonsterConfig>
+        {
+            { 7, new MonsterConfig { Id = 7, BaseAttribute = new[] { Attr(0, 1000), Attr(1, 50), Attr(105, 7), Attr(0, 200) }, PassiveBuff = new[] { 31, 0 } } },
+        };
+    }
+
+    public void Dispose()
+    {
+        PlayerLoop.Reset();
+        MonsterConfig.m_dic = null;
+        BattleSystem.Mode = BattleMode.NONE;
+    }
+
+    private static ConfigAttriInt Attr(int attrtype, int value)
+    {
+        return new ConfigAttriInt { type = 1, attrtype = attrtype, value = value };
+    }
+
+    [Fact]
+    public void MonsterRoleTakesAttributesResistancesAndBuffsFromItsRow()
+    {
+        RoleData role = new RoleData(null, 7);
+
+        Assert.Equal(1200, role.GetHP);
+        Assert.Equal(50, role.attr_vice[(int)E_ATTRIBUTE_TYPE.PHYSIQUE_ATTACK]);
+        Assert.Equal(7, role.resistance_main[5]);
+        Assert.Equal(7, role.temp_resistance_vice[5]);
+        Assert.Equal(new List<int> { 31 }, role.buff_shared);
+    }
+
+    [Fact]
+    public void MonsterRoleIsHandedOutAsACopyThatLeavesTheCacheAlone()
+    {
+        RoleData first = TSingle<RoleDataFactory>.Instance.GetMonsterRoleData(7);
+        first.attr_main[(int)E_ATTRIBUTE_TYPE.HP] = 1;
+
+        RoleData second = TSingle<RoleDataFactory>.Instance.GetMonsterRoleData(7);
+
+        Assert.NotSame(first, second);
+        Assert.Equal(1200, second.GetHP);
+        TSingle<RoleDataFactory>.Instance.Clear();
+    }
+
+    private static FighterMgr NewBattle(bool autoMode)
+    {
+        new GameObject("BattleFrame").AddComponent<BattleFrame>().AutoMode = autoMode;
+        FighterMgr mgr = new GameObject("FighterMgr").AddComponent<FighterMgr>();
+        PlayerLoop.Step(0.1f);
+        UnitData data = new UnitData();
+        data.Type = UnitType.Player;
+        data.FuncType = UnitFuncType.UnitFuncType_Fighter;
+        data.FighterUid = 9;
+        EventMgr.Instance.DispatchEvent<UnitData>(new CoreEvent<UnitData>(EVENT_TYPE.ET_BATTLE_LOADFIGHTER, data));
+        mgr.AddRoleAI();
+        mgr.AutoBattle = true;
+        return mgr;
+    }
+
+    [Fact]
+    public void HandControlSwitchesAutoBattleOffAtTheMaxAndBackOnAtZero()
+    {
+        FighterMgr mgr = NewBattle(true);
+        PlayerAI ai = (PlayerAI)mgr.GetPlayer.BaseAI;
+        mgr.GetPlayer.AttackSkillIDList.Add(3);
+
+        mgr.HandInAutoBattleTime = 1.4f;
+        Assert.False(mgr.AutoBattle);
+        Assert.False(ai.IsAutoBattle);
+        Assert.Empty(mgr.GetPlayer.AttackSkillIDList);
+
+        mgr.HandInAutoBattleTime = 0;
+        Assert.True(mgr.AutoBattle);
+        Assert.True(ai.IsAutoBattle);
+        Assert.Same(mgr.GetPlayer, mgr.GetPlayByFighterUid(9));
+    }
+
+    [Fact]
+    public void AutoBattleSwitchesOnlyAtTheExactLimitsAndOnlyInAutoMode()
+    {
+        FighterMgr mgr = NewBattle(false);
+        mgr.HandInAutoBattleTime = 1.4f;
+        Assert.True(mgr.AutoBattle);
+
+        BattleFrame.Instance.AutoMode = true;
+        mgr.HandInAutoBattleTime = 1.39f;
+        mgr.HandInAutoBattleTime = 2f;
+        Assert.True(mgr.AutoBattle);
+        mgr.HandInAutoBattleTime = 1.4f;
+        mgr.HandInAutoBattleTime = 0.01f;
+        Assert.False(mgr.AutoBattle);
+
+        BattleFrame.Instance.AutoMode = false;
+        mgr.HandInAutoBattleTime = 0;
+        Assert.False(mgr.AutoBattle);
+    }
+
+    [Fact]
+    public void HealthBarsArePreloadedForTheBiggestWaveAndReusedBeforeANewOneIsMade()
+    {
+        BattleOptimization pool = new BattleOptimization();
+        pool.AddMonsterHp(3);
+        pool.AddMonsterHp(3);
+        pool.AddMonsterHp(7);
+        Transform bars = LuaHelper.GetUIManager.HP_Parent.transform;
+        int made = bars.childCount;
+        LoadHpFrame(pool);
+        Assert.Equal(made + 2, bars.childCount);
+
+        GameObject a = pool.GetHpGO();
+        GameObject b = pool.GetHpGO();
+        Assert.NotNull(b);
+        Assert.NotSame(a, b);
+
+        pool.HpBack2Pool(a);
+        Assert.Same(a, pool.GetHpGO());
+        Assert.Equal(BattleOptimization.HpOutScreenVector3, a.transform.localPosition);
+        Assert.Equal(made + 2, bars.childCount);
+        Assert.NotNull(pool.GetHpGO());
+        Assert.Equal(made + 3, bars.childCount);
+    }
+
+    private static void LoadHpFrame(BattleOptimization pool)
+    {
+        // The bar prefab comes from the resource manager (blank placeholder art).
+        pool.CreateMonsterHp();
+        PlayerLoop.Run(1f, 0.1f);
+    }
+}
+#endif
