@@ -215,7 +215,7 @@ public partial class SimpleFramework_Manager_DataManagerWrap
         }
 		// The UInt32 cast needs a whole number from 0 to 4294967295. A fraction is dropped, so 7.5
 		// stores 7.
-		self.GuildReward = (System.UInt32)LuaScriptMgr.GetNumber(L, 3);
+		self.GuildReward = (System.Collections.Generic.List<int>)LuaScriptMgr.GetNetObject(L, 3, typeof(System.Collections.Generic.List<int>));
         return 0;
 	}
 	
@@ -237,7 +237,7 @@ public partial class SimpleFramework_Manager_DataManagerWrap
                 LuaDLL.luaL_error(L, "attempt to index GuildWeekHuoyueReward on a nil value");
             }
         }
-		self.GuildWeekHuoyueReward = (System.UInt32)LuaScriptMgr.GetNumber(L, 3);
+		self.GuildWeekHuoyueReward = (System.Int32)LuaScriptMgr.GetNumber(L, 3);
         return 0;
 	}
 	
@@ -259,7 +259,7 @@ public partial class SimpleFramework_Manager_DataManagerWrap
                 LuaDLL.luaL_error(L, "attempt to index GuildQiandao on a nil value");
             }
         }
-		self.GuildQiandao = (System.UInt32)LuaScriptMgr.GetNumber(L, 3);
+		self.GuildQiandao = (System.Int32)LuaScriptMgr.GetNumber(L, 3);
         return 0;
 	}
 	
@@ -281,7 +281,7 @@ public partial class SimpleFramework_Manager_DataManagerWrap
                 LuaDLL.luaL_error(L, "attempt to index CreateRole on a nil value");
             }
         }
-		self.CreateRole = (System.Int32)LuaScriptMgr.GetNumber(L, 3);
+		self.CreateRole = LuaScriptMgr.GetBoolean(L, 3);
         return 0;
 	}
 	
@@ -392,28 +392,6 @@ public partial class SimpleFramework_Manager_DataManagerWrap
             }
         }
 		self.IsNeedReqEmail = LuaScriptMgr.GetBoolean(L, 3);
-        return 0;
-	}
-	
-	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static int set_WebOpenStatus(IntPtr L)
-	{
-        object o = LuaScriptMgr.GetLuaObject(L, 1);
-        SimpleFramework.Manager.DataManager self = (SimpleFramework.Manager.DataManager)o;
-        if (self == null)
-        {
-            LuaTypes types = LuaDLL.lua_type(L, 1);
-
-            if (types == LuaTypes.LUA_TTABLE)
-            {
-                LuaDLL.luaL_error(L, "unknown member name WebOpenStatus");
-            }
-            else
-            {
-                LuaDLL.luaL_error(L, "attempt to index WebOpenStatus on a nil value");
-            }
-        }
-		self.WebOpenStatus = LuaScriptMgr.GetBoolean(L, 3);
         return 0;
 	}
 	

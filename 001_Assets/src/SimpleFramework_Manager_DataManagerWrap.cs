@@ -217,7 +217,7 @@ public partial class SimpleFramework_Manager_DataManagerWrap
 			new LuaField("mEmails", get_mEmails, set_mEmails),
 			new LuaField("Email_Total_Page_Count", get_Email_Total_Page_Count, set_Email_Total_Page_Count),
 			new LuaField("IsNeedReqEmail", get_IsNeedReqEmail, set_IsNeedReqEmail),
-			new LuaField("WebOpenStatus", get_WebOpenStatus, set_WebOpenStatus),
+			new LuaField("WebOpenStatus", get_WebOpenStatus, null),
 			new LuaField("ExpTotal", get_ExpTotal, null),
 			new LuaField("DailyDungeonChallenge_Remain", get_DailyDungeonChallenge_Remain, null),
 			new LuaField("DailyDungeonChallenge_Limit", get_DailyDungeonChallenge_Limit, null),

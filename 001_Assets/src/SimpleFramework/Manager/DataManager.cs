@@ -1,14 +1,14 @@
 using System.Collections.Generic;
 using CsvHelper;
 using UnityEngine;
-using SimpleFramework.Xml;
+using Assets.Scripts.Manager.databranch;
 using ProtoBuf;
 
 namespace SimpleFramework.Manager {
 	/// <summary>
     /// 数据管理器与DataMgr相仿(重复)
     /// </summary>
-    public class DataManager : BaseManager
+    public partial class DataManager : BaseManager
     {
         /// <summary>
         /// 全局
@@ -19,7 +19,9 @@ namespace SimpleFramework.Manager {
         /// DataManager instances share one set; the getters below hand them out unchecked.
         /// </summary>
         private static GetDancerManager mGetDancerManager = null;
-        private static EquipSkillGiftManager mEquipSkillGiftManager = null;
+#if DATA_BRANCHES
+        private static Data_EquipSkillGiftManager mEquipSkillGiftManager = null;
+#endif
         private static PartnerManager mPartnerManager = null;
         private static PartnerTableManager mPartnerTableManager = null;
         /// <summary>
@@ -29,23 +31,33 @@ namespace SimpleFramework.Manager {
         /// <summary>
         /// 主界面信息管理器
         /// </summary>
-        private static MainInterfaceManager mMainInterfaceManager = null;
+#if DATA_BRANCHES
+        private static Data_MainInterfaceManager mMainInterfaceManager = null;
+#endif
         /// <summary>
         /// 玩家装备管理器
         /// </summary>
-        private static PlayerEquipGridManager mPlayerEquipGridManager = null;
+#if DATA_BRANCHES
+        private static Data_PlayerEquipGridManager mPlayerEquipGridManager = null;
+#endif
         /// <summary>
         /// 装备界面管理器
         /// </summary>
-        private static EquipFrameManager mEquipFrameManager = null;
+#if DATA_BRANCHES
+        private static Data_EquipFrameManager mEquipFrameManager = null;
+#endif
         /// <summary>
         /// 任务对话管理器
         /// </summary>
-        private static MissionDialogueManager mMissionDialogueManager = null;
+#if DATA_BRANCHES
+        private static Data_QuestDialogueManager mMissionDialogueManager = null;
+#endif
         /// <summary>
         /// 副本信息管理器
         /// </summary>
-        private static MulGateManager mMulGateManager = null;
+#if DATA_BRANCHES
+        private static Data_MulGateManager mMulGateManager = null;
+#endif
         /// <summary>
         /// 每日副本信息管理器
         /// </summary>
@@ -53,7 +65,9 @@ namespace SimpleFramework.Manager {
         /// <summary>
         /// 竞技场管理器
         /// </summary>
-        private static ArenaManager mArenaManager = null;
+#if DATA_BRANCHES
+        private static Data_ArenaManager mArenaManager = null;
+#endif
         /// <summary>
         ///  聊天管理器
         /// </summary>
@@ -70,7 +84,9 @@ namespace SimpleFramework.Manager {
         /// <summary>
         /// 功能开启状态
         /// </summary>
-        private static MoudleOpenManager mMoudleOpenManager = null;
+#if DATA_BRANCHES
+        private static Data_MoudleOpenManager mMoudleOpenManager = null;
+#endif
         /// <summary>
         /// 军团信息
         /// </summary>
@@ -91,7 +107,9 @@ namespace SimpleFramework.Manager {
         /// <summary>
         /// 扫荡数据
         /// </summary>
-        private static SweepManager mSweepManager = null;
+#if DATA_BRANCHES
+        private static Data_SweepManager mSweepManager = null;
+#endif
         /// <summary>
         /// 商店数据
         /// </summary>
@@ -114,11 +132,15 @@ namespace SimpleFramework.Manager {
         /// <summary>
         /// 组队副本
         /// </summary>
-        private static TeamCopyManager mTeamCopyManager = null;
+#if DATA_BRANCHES
+        private static Data_TeamCopyMgr mTeamCopyManager = null;
+#endif
         /// <summary>
         /// 组队副本——副本序号
         /// </summary>
-        private static TeamCopyNumberManager mTeamCopyNumberMgr = null;
+#if DATA_BRANCHES
+        private static Data_TeamCopyNumberMgr mTeamCopyNumberMgr = null;
+#endif
         /// <summary>
         /// 爬塔管理类
         /// </summary>
@@ -143,7 +165,9 @@ namespace SimpleFramework.Manager {
         /// <summary>
         /// 被邀请好友管理类
         /// </summary>
-        private static BeenInviteMgr mBeenInviteMgr = null;
+#if DATA_BRANCHES
+        private static Data_BeenInviteMgr mBeenInviteMgr = null;
+#endif
         /// <summary>
         /// 羁绊buffs管理
         /// </summary>
@@ -152,7 +176,9 @@ namespace SimpleFramework.Manager {
         /// <summary>
         /// Feast界面数据管理
         /// </summary>
-        private static FeastMgr mFeastMgr = null;
+#if DATA_BRANCHES
+        private static Data_FeastManager mFeastMgr = null;
+#endif
         /// <summary>
         /// 尤米神格背包管理器
         /// </summary>
@@ -191,11 +217,15 @@ namespace SimpleFramework.Manager {
         /// Unlike the manager fields, the two shop holders are instance fields, created with each
         /// DataManager, so each instance has its own.
         /// </summary>
-        public MultiplePVECoinShopManager mulPveShopInfo = new MultiplePVECoinShopManager();
+#if DATA_BRANCHES
+        public MulPveShopData mulPveShopInfo = new MulPveShopData();
+#endif
         #endregion
 
         #region 恶魔之城商店
-        public BossRushCoinShopManager bossrushShopInfo = new BossRushCoinShopManager();
+#if DATA_BRANCHES
+        public MulPveShopData bossrushShopInfo = new MulPveShopData();
+#endif
         #endregion
 
         /// <summary>
@@ -223,20 +253,20 @@ namespace SimpleFramework.Manager {
         /// <summary>
         /// Static and public: Lua reads these two lists without a DataManager instance.
         /// </summary>
-        public static List<string> RandomEvents = new List<string>();
-        public static List<string> PartnerEvents = new List<string>();
+        public static List<RandomEvent> RandomEvents = new List<RandomEvent>();
+        public static List<PartnerEvent> PartnerEvents = new List<PartnerEvent>();
 
         #region Email
         /// <summary>
         /// Static backing field behind an instance property, so every DataManager instance reads
         /// and writes the same list.
         /// </summary>
-        private static List<Xml.Email.EmailEntry> _mEmails = new List<Xml.Email.EmailEntry>();
+        private static List<MailInfo> _mEmails = new List<MailInfo>();
         /// <summary>
         /// The setter swaps the list object; anyone still holding the earlier list, Lua included,
         /// keeps the old contents.
         /// </summary>
-        public List<Xml.Email.EmailEntry> mEmails { get { return _mEmails; } set { _mEmails = value; } }
+        public List<MailInfo> mEmails { get { return _mEmails; } set { _mEmails = value; } }
 
 
         /// <summary>
@@ -323,10 +353,12 @@ namespace SimpleFramework.Manager {
         /// <summary>
         /// 神魂技能赠送
         /// </summary>
-        public static EquipSkillGiftManager GetEquipSkillGiftManager
+#if DATA_BRANCHES
+        public static Data_EquipSkillGiftManager GetEquipSkillGiftManager
         {
             get { return mEquipSkillGiftManager; }
         }
+#endif
         /// <summary>
         /// 获得伙伴管理器
         /// </summary>
@@ -353,40 +385,50 @@ namespace SimpleFramework.Manager {
         /// <summary>
         /// 主界面信息管理器
         /// </summary>
-        public static MainInterfaceManager GetMainInterfaceManager
+#if DATA_BRANCHES
+        public static Data_MainInterfaceManager GetMainInterfaceManager
         {
             get { return mMainInterfaceManager; }
         }
+#endif
         /// <summary>
         /// 玩家装备管理器
         /// </summary>
-        public static PlayerEquipGridManager GetPlayerEquipGridManager
+#if DATA_BRANCHES
+        public static Data_PlayerEquipGridManager GetPlayerEquipGridManager
         {
             get { return mPlayerEquipGridManager; }
         }
+#endif
         /// <summary>
         /// 获得装备界面管理器
         /// </summary>
-        public static EquipFrameManager GetEquipFrameManager
+#if DATA_BRANCHES
+        public static Data_EquipFrameManager GetEquipFrameManager
         {
             get { return mEquipFrameManager; }
         }
+#endif
         /// <summary>
         ///  获得任务对话管理器
         /// </summary>
-        public static MissionDialogueManager GetQuestDialogueManager
+#if DATA_BRANCHES
+        public static Data_QuestDialogueManager GetQuestDialogueManager
         {
             // The public name says Quest while the field holds a MissionDialogueManager; Lua sees
             // it as GetQuestDialogueManager.
             get { return mMissionDialogueManager; }
         }
+#endif
         /// <summary>
         /// 副本信息管理器
         /// </summary>
-        public static MulGateManager GetMulGateManager
+#if DATA_BRANCHES
+        public static Data_MulGateManager GetMulGateManager
         {
             get { return mMulGateManager; }
         }
+#endif
         /// <summary>
         /// 每日副本信息管理器
         /// </summary>
@@ -398,10 +440,12 @@ namespace SimpleFramework.Manager {
         /// <summary>
         /// 竞技场管理器
         /// </summary>
-        public static ArenaManager GetArenaManager
+#if DATA_BRANCHES
+        public static Data_ArenaManager GetArenaManager
         {
             get { return mArenaManager; }
         }
+#endif
         /// <summary>
         /// 聊天管理器
         /// </summary>
@@ -427,10 +471,12 @@ namespace SimpleFramework.Manager {
         /// <summary>
         /// 获取功能开启数据管理
         /// </summary>
-        public static MoudleOpenManager GetMoudleOpenManager
+#if DATA_BRANCHES
+        public static Data_MoudleOpenManager GetMoudleOpenManager
         {
             get { return mMoudleOpenManager; }
         }
+#endif
         /// <summary>
         /// 获取军团数据信息
         /// </summary>
@@ -458,7 +504,9 @@ namespace SimpleFramework.Manager {
         /// <summary>
         /// 扫荡信息
         /// </summary>
-        public static SweepManager GetSweepManager { get { return mSweepManager; } }
+#if DATA_BRANCHES
+        public static Data_SweepManager GetSweepManager { get { return mSweepManager; } }
+#endif
         /// <summary>
         /// 商店数据信息
         /// </summary>
@@ -479,11 +527,15 @@ namespace SimpleFramework.Manager {
         /// <summary>
         ///  组队副本
         /// </summary>
-        public static TeamCopyManager GetTeamCopyManager { get { return mTeamCopyManager; } }
+#if DATA_BRANCHES
+        public static Data_TeamCopyMgr GetTeamCopyManager { get { return mTeamCopyManager; } }
+#endif
         /// <summary>
         ///  组队副本——副本序号 
         /// </summary>
-        public static TeamCopyNumberManager GetTeamCopyNumberMgr { get { return mTeamCopyNumberMgr; } }
+#if DATA_BRANCHES
+        public static Data_TeamCopyNumberMgr GetTeamCopyNumberMgr { get { return mTeamCopyNumberMgr; } }
+#endif
         /// <summary>
         /// 爬塔管理类
         /// </summary>
@@ -511,7 +563,9 @@ namespace SimpleFramework.Manager {
         /// <summary>
         /// 被邀请好友管理类
         /// </summary>
-        public static BeenInviteMgr GetBeenInviteMgr { get { return mBeenInviteMgr; } }
+#if DATA_BRANCHES
+        public static Data_BeenInviteMgr GetBeenInviteMgr { get { return mBeenInviteMgr; } }
+#endif
         /// <summary>
         /// 获取羁绊管理类
         /// </summary>
@@ -519,7 +573,9 @@ namespace SimpleFramework.Manager {
         /// <summary>
         /// Feast界面数据管理
         /// </summary>
-        public static FeastMgr GetFeastMgr { get { return mFeastMgr; } }
+#if DATA_BRANCHES
+        public static Data_FeastManager GetFeastMgr { get { return mFeastMgr; } }
+#endif
         /// <summary>
         /// 尤米神格背包管理器
         /// </summary>
