@@ -207,7 +207,7 @@ namespace SimpleFramework.Manager {
             CreatePlayerReq req = new CreatePlayerReq();
             req.name = RoleName;
             req.job = job;
-            LuaHelper.GetNetManager.SendMessage(req);
+            mLoginManager.SendMessage(req);
             CreateRole = true;
         }
         #endregion

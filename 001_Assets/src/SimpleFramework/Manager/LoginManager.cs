@@ -48,6 +48,14 @@ namespace SimpleFramework.Manager
         }
 
         /// <summary>
+        /// Sends a login-server message (major command 2) over the login connection.
+        /// </summary>
+        public void SendMessage(Message message)
+        {
+            mLogin.SendMessage(message);
+        }
+
+        /// <summary>
         /// Runs the login connection; the net manager does not run it.
         /// </summary>
         public void Update()

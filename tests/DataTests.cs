@@ -1,0 +1,111 @@
+using System;
+using System.Threading;
+using SimpleFramework;
+using SimpleFramework.Manager;
+using StandIn;
+using UnityEngine;
+using UnityEngine.StandIn;
+using Xunit;
+
+/// <summary>The player's data: DataManager started on the managers' object, and its rules.</summary>
+public class DataTests : IDisposable
+{
+    private readonly DataManager mData;
+
+    public DataTests()
+    {
+        PlayerLoop.Reset();
+        GameObject go = new GameObject("GameManager");
+        go.AddComponent<NetworkManager>();
+        mData = go.AddComponent<DataManager>();
+        mData.clear();
+    }
+
+    public void Dispose()
+    {
+        PlayerLoop.Reset();
+    }
+
+    [Fact]
+    public void StartingHandsOutLiveManagers()
+    {
+        Assert.Same(mData, DataManager.Instance);
+        Assert.NotNull(DataManager.GetFriendManager);
+        Assert.NotNull(DataManager.GetLoginManager);
+        Assert.NotNull(DataManager.GetGodsTrialManager);
+    }
+
+    [Fact]
+    public void FriendListRequestReachesTheServerAndItsReplyLandsInTheManager()
+    {
+        GameServer server = new GameServer(0);
+        server.Start();
+        NetworkManager net = LuaHelper.GetNetManager;
+        try
+        {
+            bool connected = false;
+            net.GameDispatch.Init("127.0.0.1", server.Port, () => connected = true);
+            net.GameDispatch.Connect();
+            Assert.True(Pump(() => connected));
+            DataManager.GetFriendManager.SendFriendListReq((uint)FriendManager.E_RELITAIONTYPE.FRIEND);
+            Assert.True(Pump(() => DataManager.GetFriendManager.dic_Relations.ContainsKey(0)));
+        }
+        finally
+        {
+            net.OffLine();
+            server.Stop();
+        }
+    }
+
+    // Frames while the socket thread works, until the condition holds (5 s at most).
+    private static bool Pump(Func<bool> condition)
+    {
+        for (int i = 0; i < 500 && !condition(); i++)
+        {
+            PlayerLoop.Step(0f);
+            Thread.Sleep(10);
+        }
+        return condition();
+    }
+
+    [Fact]
+    public void MoneyChecksFollowWhatIsAddedAndSpent()
+    {
+        int gold = (int)MONEY_TYPE.MT_GOLD;
+        DataManager.AddMoney(gold, 100);
+        Assert.True(DataManager.HasEnoughMoney(gold, 100));
+        Assert.False(DataManager.HasEnoughMoney(gold, 101));
+        DataManager.AddMoney(gold, -40);
+        Assert.Equal(60, mData.Gold);
+        Assert.True(DataManager.IsMaterialEnough("3;1;60"));
+        Assert.False(DataManager.IsMaterialEnough("3;1;60|3;2;1"));
+    }
+
+    [Fact]
+    public void ShopRedPointStaysUntilTheShopsAreSeen()
+    {
+        GameObject dot = new GameObject("dot");
+        mData.dic_Shops[1] = new ShopInfo { shopId = 1, isNew = true };
+        mData.SetShopRedPointState();
+        mData.SetRedPointShop(dot);
+        Assert.True(dot.activeSelf);
+        mData.SetRedPointShopState();
+        mData.SetShopRedPointState();
+        mData.SetRedPointShop(dot);
+        Assert.False(dot.activeSelf);
+    }
+
+    [Fact]
+    public void MailStateIsSharedByEveryInstance()
+    {
+        DataManager other = new GameObject("other").AddComponent<DataManager>();
+        mData.mEmails.AddRange(new[] { new MailInfo(), new MailInfo() });
+        mData.Email_Total_Page_Count = 3;
+        mData.OpenWeb();
+        Assert.Equal(3, other.Email_Total_Page_Count);
+        Assert.True(other.GetMailRedPoint());
+        Assert.Equal(2, other.GetEmailInfoByPage(1).Length);
+        Assert.Empty(other.GetEmailInfoByPage(2));
+        Assert.True(other.IsOpenWeb());
+    }
+}
