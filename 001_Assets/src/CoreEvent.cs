@@ -11,4 +11,10 @@ public class CoreEvent<T>
         Type = type;
         Data = data;
     }
+
+    /// <summary>Replaces Data, so one event object is raised again with new data.</summary>
+    public T SetData
+    {
+        set { Data = value; }
+    }
 }

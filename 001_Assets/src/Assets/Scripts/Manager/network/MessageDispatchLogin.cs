@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Net.Sockets;
 using Assets.Scripts.Manager;
-using Assets.Scripts.UINodesManager;
 using SimpleFramework;
 using SimpleFramework.Manager;
 using Assets.Scripts.Upgrade;
