@@ -1,0 +1,50 @@
+using System;
+using System.IO;
+using LuaInterface;
+using SimpleFramework.Manager;
+using UnityEngine;
+
+namespace Assets.Scripts.Framework
+{
+    /// <summary>
+    /// Starts the game once the start scene has done its work: the managers go on the "GameManager"
+    /// object, which outlives scene loads, and the Lua state is opened, bound and its main script run.
+    /// </summary>
+    public partial class GameFacade : TSingle<GameFacade>
+    {
+        private GameObject mManagers;
+        private LuaScriptMgr mLuaMgr;
+
+        /// <summary>The Lua script unpacked from lua.zip that the state runs first.</summary>
+        public const string MainScript = "lua/main.lua";
+
+        public void Start()
+        {
+            mManagers = GameObject.Find("GameManager");
+            UnityEngine.Object.DontDestroyOnLoad(mManagers);
+            mManagers.AddComponent<GameManager>();
+
+            mLuaMgr = new LuaScriptMgr();
+            BindLua(mLuaMgr.L);
+            string main = Path.Combine(Application.persistentDataPath, MainScript);
+            if (File.Exists(main))
+            {
+                mLuaMgr.DoFile(main);
+            }
+        }
+
+        /// <summary>Registers the wraps (LuaBinder.Bind) on the new state.</summary>
+        partial void BindLua(IntPtr L);
+
+        public LuaScriptMgr LuaMgr
+        {
+            get { return mLuaMgr; }
+        }
+
+        /// <summary>The manager component of type T; null before Start or after its object is gone.</summary>
+        public T GetManager<T>() where T : Component
+        {
+            return mManagers == null ? null : mManagers.GetComponent<T>();
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using Assets.Scripts.Framework;
+using SimpleFramework.Manager;
+
+namespace SimpleFramework
+{
+    /// <summary>
+    /// Hands out the game's managers to C# and Lua. Each getter is null until GameFacade.Start has
+    /// created that manager.
+    /// </summary>
+    public static class LuaHelper
+    {
+        public static GameManager GetGameManager
+        {
+            get { return TSingle<GameFacade>.Instance.GetManager<GameManager>(); }
+        }
+    }
+}
