@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using Assets.Scripts.Upgrade;
 using LuaInterface;
 using UnityEngine;
 
@@ -51,6 +53,19 @@ namespace SimpleFramework
                 }
             }
             return null;
+        }
+
+        /// <summary>
+        /// The WWW address of a package file: the persistent folder's copy when there is one (an
+        /// update downloaded it), else the package's own.
+        /// </summary>
+        public static string GetPersisPath(string path)
+        {
+            if (File.Exists(UpgradeConfig.PersistentDataPath + "/" + path))
+            {
+                return UpgradeConfig.FilePersistentDataPath + "/" + path;
+            }
+            return UpgradeConfig.FileDataPath + "/" + path;
         }
 
         /// <summary>Puts go and all its children on the named layer.</summary>
