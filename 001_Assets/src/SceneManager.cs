@@ -18,7 +18,7 @@ using UnityEngine;
 /// state, load the scene, then raise onEnterScene on the next Update. Progress is reported as 5,
 /// 10, 15 and 30, or 100 on role creation and login.
 /// </summary>
-public class SceneManager : BehaviourBase
+public partial class SceneManager : BehaviourBase
 {
     /// <summary>
     /// True from the start of a scene load until its load callback runs.

@@ -1,4 +1,5 @@
 using Assets.Scripts.Framework;
+using ObveTo.JLWZ.Platform;
 using SimpleFramework.Manager;
 
 namespace SimpleFramework
@@ -12,6 +13,16 @@ namespace SimpleFramework
         public static GameManager GetGameManager
         {
             get { return TSingle<GameFacade>.Instance.GetManager<GameManager>(); }
+        }
+
+        public static MpassportManager GetMpassportManager
+        {
+            get { return TSingle<GameFacade>.Instance.GetManager<MpassportManager>(); }
+        }
+
+        public static LanguageManager GetLanguageManager
+        {
+            get { return LanguageManager.Instance; }
         }
     }
 }

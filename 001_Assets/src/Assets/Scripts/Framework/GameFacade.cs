@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using LuaInterface;
+using ObveTo.JLWZ.Platform;
 using SimpleFramework.Manager;
 using UnityEngine;
 
@@ -23,6 +24,9 @@ namespace Assets.Scripts.Framework
             mManagers = GameObject.Find("GameManager");
             UnityEngine.Object.DontDestroyOnLoad(mManagers);
             mManagers.AddComponent<GameManager>();
+            mManagers.AddComponent<MpassportManager>();
+            mManagers.AddComponent<WebGMUtil>();
+            mManagers.AddComponent<MusicManager>();
 
             mLuaMgr = new LuaScriptMgr();
             BindLua(mLuaMgr.L);
