@@ -101,21 +101,11 @@ public class DelegateWrap
 	static int DynamicInvoke(IntPtr L)
 	{
 		int count = LuaDLL.lua_gettop(L);
-
-		if (count >= 1)
-		{
-			System.Delegate obj = (System.Delegate)LuaScriptMgr.GetNetObjectSelf(L, 1, "System.Delegate");
-			object[] arg0 = LuaScriptMgr.GetParamsObject(L, 2, count - 1);
-			object o = obj.DynamicInvoke(arg0);
-			LuaScriptMgr.Push(L, o);
-			return 1;
-		}
-		else
-		{
-			LuaDLL.luaL_error(L, "invalid arguments to method: System.Delegate.DynamicInvoke");
-		}
-
-		return 0;
+		System.Delegate obj = (System.Delegate)LuaScriptMgr.GetNetObjectSelf(L, 1, "System.Delegate");
+		object[] arg0 = LuaScriptMgr.GetParamsObject(L, 2, count - 1);
+		object o = obj.DynamicInvoke(arg0);
+		LuaScriptMgr.Push(L, o);
+		return 1;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
@@ -154,7 +144,7 @@ public class DelegateWrap
 		}
 		else if (count >= 0 && LuaScriptMgr.CheckParamsType(L, typeof(System.Delegate), 1, count - 0))
 		{
-			System.Delegate[] arg0 = new System.Delegate[count - 0];
+			System.Delegate[] arg0 = new System.Delegate[count];
 
 			for (int i = 0; i < arg0.Length; i++)
 			{

@@ -14,6 +14,7 @@ public class SimpleFramework_UtilWrap
 		{
 			new LuaMethod("CallMethod", CallMethod),
 			new LuaMethod("GetGameObjectByName", GetGameObjectByName),
+			new LuaMethod("GetPersisPath", GetPersisPath),
 			new LuaMethod("SetGameObjectLayerEx", SetGameObjectLayerEx),
 			new LuaMethod("New", _CreateSimpleFramework_Util),
 			new LuaMethod("GetClassType", GetClassType),
@@ -54,22 +55,12 @@ public class SimpleFramework_UtilWrap
 	static int CallMethod(IntPtr L)
 	{
 		int count = LuaDLL.lua_gettop(L);
-
-		if (count >= 2)
-		{
-			string arg0 = LuaScriptMgr.GetLuaString(L, 1);
-			string arg1 = LuaScriptMgr.GetLuaString(L, 2);
-			object[] arg2 = LuaScriptMgr.GetParamsObject(L, 3, count - 2);
-			object[] o = SimpleFramework.Util.CallMethod(arg0, arg1, arg2);
-			LuaScriptMgr.PushArray(L, o);
-			return 1;
-		}
-		else
-		{
-			LuaDLL.luaL_error(L, "invalid arguments to method: SimpleFramework.Util.CallMethod");
-		}
-
-		return 0;
+		string arg0 = LuaScriptMgr.GetLuaString(L, 1);
+		string arg1 = LuaScriptMgr.GetLuaString(L, 2);
+		object[] arg2 = LuaScriptMgr.GetParamsObject(L, 3, count - 2);
+		object[] o = SimpleFramework.Util.CallMethod(arg0, arg1, arg2);
+		LuaScriptMgr.PushArray(L, o);
+		return 1;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
@@ -79,6 +70,16 @@ public class SimpleFramework_UtilWrap
 		string arg0 = LuaScriptMgr.GetLuaString(L, 1);
 		UnityEngine.Transform arg1 = (UnityEngine.Transform)LuaScriptMgr.GetUnityObject(L, 2, typeof(UnityEngine.Transform));
 		UnityEngine.GameObject o = SimpleFramework.Util.GetGameObjectByName(arg0, arg1);
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetPersisPath(IntPtr L)
+	{
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		string arg0 = LuaScriptMgr.GetLuaString(L, 1);
+		string o = SimpleFramework.Util.GetPersisPath(arg0);
 		LuaScriptMgr.Push(L, o);
 		return 1;
 	}

@@ -254,7 +254,7 @@ public class System_IO_PathWrap
 		}
 		else if (count >= 0 && LuaScriptMgr.CheckParamsType(L, typeof(string), 1, count - 0))
 		{
-			string[] arg0 = LuaScriptMgr.GetParamsString(L, 1, count - 0);
+			string[] arg0 = LuaScriptMgr.GetParamsString(L, 1, count);
 			string o = System.IO.Path.Combine(arg0);
 			LuaScriptMgr.Push(L, o);
 			return 1;

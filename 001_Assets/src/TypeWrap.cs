@@ -2686,27 +2686,17 @@ public class TypeWrap
 	static int MakeGenericType(IntPtr L)
 	{
 		int count = LuaDLL.lua_gettop(L);
+		System.Type obj = (System.Type)LuaScriptMgr.GetNetObjectSelf(L, 1, "System.Type");
+		System.Type[] arg0 = new System.Type[count - 1];
 
-		if (count >= 1)
+		for (int i = 0; i < arg0.Length; i++)
 		{
-			System.Type obj = (System.Type)LuaScriptMgr.GetNetObjectSelf(L, 1, "System.Type");
-			System.Type[] arg0 = new System.Type[count - 1];
-
-			for (int i = 0; i < arg0.Length; i++)
-			{
-				arg0[i] = (System.Type)LuaScriptMgr.GetNetObject(L, 2 + i, typeof(System.Type));
-			}
-
-			System.Type o = obj.MakeGenericType(arg0);
-			LuaScriptMgr.Push(L, o);
-			return 1;
-		}
-		else
-		{
-			LuaDLL.luaL_error(L, "invalid arguments to method: System.Type.MakeGenericType");
+			arg0[i] = (System.Type)LuaScriptMgr.GetNetObject(L, 2 + i, typeof(System.Type));
 		}
 
-		return 0;
+		System.Type o = obj.MakeGenericType(arg0);
+		LuaScriptMgr.Push(L, o);
+		return 1;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]

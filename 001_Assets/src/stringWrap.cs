@@ -442,54 +442,34 @@ public class stringWrap
 	static int TrimStart(IntPtr L)
 	{
 		int count = LuaDLL.lua_gettop(L);
+		string obj = (string)LuaScriptMgr.GetNetObjectSelf(L, 1, "System.String");
+		char[] arg0 = new char[count - 1];
 
-		if (count >= 1)
+		for (int i = 0; i < arg0.Length; i++)
 		{
-			string obj = (string)LuaScriptMgr.GetNetObjectSelf(L, 1, "System.String");
-			char[] arg0 = new char[count - 1];
-
-			for (int i = 0; i < arg0.Length; i++)
-			{
-				arg0[i] = (char)LuaScriptMgr.GetNumber(L, 2 + i);
-			}
-
-			string o = obj.TrimStart(arg0);
-			LuaScriptMgr.Push(L, o);
-			return 1;
-		}
-		else
-		{
-			LuaDLL.luaL_error(L, "invalid arguments to method: string.TrimStart");
+			arg0[i] = (char)LuaScriptMgr.GetNumber(L, 2 + i);
 		}
 
-		return 0;
+		string o = obj.TrimStart(arg0);
+		LuaScriptMgr.Push(L, o);
+		return 1;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	static int TrimEnd(IntPtr L)
 	{
 		int count = LuaDLL.lua_gettop(L);
+		string obj = (string)LuaScriptMgr.GetNetObjectSelf(L, 1, "System.String");
+		char[] arg0 = new char[count - 1];
 
-		if (count >= 1)
+		for (int i = 0; i < arg0.Length; i++)
 		{
-			string obj = (string)LuaScriptMgr.GetNetObjectSelf(L, 1, "System.String");
-			char[] arg0 = new char[count - 1];
-
-			for (int i = 0; i < arg0.Length; i++)
-			{
-				arg0[i] = (char)LuaScriptMgr.GetNumber(L, 2 + i);
-			}
-
-			string o = obj.TrimEnd(arg0);
-			LuaScriptMgr.Push(L, o);
-			return 1;
-		}
-		else
-		{
-			LuaDLL.luaL_error(L, "invalid arguments to method: string.TrimEnd");
+			arg0[i] = (char)LuaScriptMgr.GetNumber(L, 2 + i);
 		}
 
-		return 0;
+		string o = obj.TrimEnd(arg0);
+		LuaScriptMgr.Push(L, o);
+		return 1;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
@@ -1513,14 +1493,14 @@ public class stringWrap
 		}
 		else if (count >= 0)
 		{
-			object[] arg0 = LuaScriptMgr.GetParamsObject(L, 1, count - 0);
+			object[] arg0 = LuaScriptMgr.GetParamsObject(L, 1, count);
 			string o = string.Concat(arg0);
 			LuaScriptMgr.Push(L, o);
 			return 1;
 		}
 		else if (count >= 0 && LuaScriptMgr.CheckParamsType(L, typeof(string), 1, count - 0))
 		{
-			string[] arg0 = LuaScriptMgr.GetParamsString(L, 1, count - 0);
+			string[] arg0 = LuaScriptMgr.GetParamsString(L, 1, count);
 			string o = string.Concat(arg0);
 			LuaScriptMgr.Push(L, o);
 			return 1;
