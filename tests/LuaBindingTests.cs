@@ -15,6 +15,9 @@ public class LuaBindingTests
 		GuildLevelConfigWrap.Register(L);
 		MailInfoWrap.Register(L);
 		System_IO_PathWrap.Register(L);
+		ObjectWrap.Register(L);
+		GameObjectWrap.Register(L);
+		SimpleFramework_TabLuaBehaviourWrap.Register(L);
 	}
 
 	[Fact]
@@ -43,6 +46,32 @@ public class LuaBindingTests
 			Assert.Equal(false, r[1]);
 			Assert.Contains("bad argument #1 (number expected, got string)", (string)r[2]);
 			Assert.Equal(6.0, r[3]);
+		}
+		finally
+		{
+			mgr.Destroy();
+		}
+	}
+
+	[Fact]
+	public void ClickOnAnObjectCallsItsLuaHandlerUntilTheClicksAreCleared()
+	{
+		LuaScriptMgr mgr = new LuaScriptMgr();
+		try
+		{
+			Bind(mgr.L);
+			UnityEngine.GameObject button = new UnityEngine.GameObject("buy");
+			SimpleFramework.TabLuaBehaviour tab = new UnityEngine.GameObject("shop").AddComponent<SimpleFramework.TabLuaBehaviour>();
+			((LuaInterface.LuaFunction)mgr.DoString(@"
+				return function(tab, button)
+					tab:AddClick(button, function(go, item) clicked = go.name .. ':' .. item end, 'sword')
+				end")[0]).Call(tab, button);
+
+			UIEventListener.Get(button).onClick(button);
+			Assert.Equal("buy:sword", mgr.DoString("return clicked")[0]);
+
+			tab.ClearClick();
+			Assert.Null(UIEventListener.Get(button).onClick);
 		}
 		finally
 		{
