@@ -20,6 +20,11 @@ namespace SimpleFramework
             get { return TSingle<GameFacade>.Instance.GetManager<MpassportManager>(); }
         }
 
+        public static NetworkManager GetNetManager
+        {
+            get { return TSingle<GameFacade>.Instance.GetManager<NetworkManager>(); }
+        }
+
         public static LanguageManager GetLanguageManager
         {
             get { return LanguageManager.Instance; }

@@ -24,6 +24,7 @@ namespace Assets.Scripts.Framework
             mManagers = GameObject.Find("GameManager");
             UnityEngine.Object.DontDestroyOnLoad(mManagers);
             mManagers.AddComponent<GameManager>();
+            mManagers.AddComponent<NetworkManager>();
             mManagers.AddComponent<MpassportManager>();
             mManagers.AddComponent<WebGMUtil>();
             mManagers.AddComponent<MusicManager>();
