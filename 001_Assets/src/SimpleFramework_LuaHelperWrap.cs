@@ -20,6 +20,7 @@ public class SimpleFramework_LuaHelperWrap
 		{
 			new LuaField("GetGameManager", get_GetGameManager, null),
 			new LuaField("GetMpassportManager", get_GetMpassportManager, null),
+			new LuaField("GetNetManager", get_GetNetManager, null),
 			new LuaField("GetLanguageManager", get_GetLanguageManager, null),
 		};
 
@@ -51,6 +52,13 @@ public class SimpleFramework_LuaHelperWrap
 	static int get_GetMpassportManager(IntPtr L)
 	{
 		LuaScriptMgr.Push(L, SimpleFramework.LuaHelper.GetMpassportManager);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int get_GetNetManager(IntPtr L)
+	{
+		LuaScriptMgr.Push(L, SimpleFramework.LuaHelper.GetNetManager);
 		return 1;
 	}
 
