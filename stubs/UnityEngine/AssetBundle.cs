@@ -197,7 +197,7 @@ namespace UnityEngine
             }
             if (type == typeof(GameObject))
             {
-                return GameObject.CreatePrefab(name);
+                return PrefabFile.Fill(GameObject.CreatePrefab(name), file);
             }
             if (typeof(Component).IsAssignableFrom(type))
             {

@@ -78,5 +78,21 @@ namespace SimpleFramework
                 SetGameObjectLayerEx(go.transform.GetChild(i).gameObject, layerName);
             }
         }
+
+        /// <summary>Shows the text as a tip through the UI manager.</summary>
+        public static void ShowToast(string text)
+        {
+            if (Manager.UIManager.Instance != null)
+            {
+                Manager.UIManager.Instance.AddTips(text);
+            }
+        }
+
+        /// <summary>Shows the language text "errorcode_" + code as a tip, else defaultText.</summary>
+        public static void ShowErrorToast(uint code, string defaultText)
+        {
+            LanguageConfig text = LanguageConfig.Get("errorcode_" + code);
+            ShowToast(text != null && !string.IsNullOrEmpty(text.mValue0) ? text.mValue0 : defaultText);
+        }
     }
 }
