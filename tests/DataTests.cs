@@ -1,5 +1,6 @@
 using System;
 using System.Threading;
+using Assets.Scripts.Framework;
 using SimpleFramework;
 using SimpleFramework.Manager;
 using StandIn;
@@ -15,9 +16,9 @@ public class DataTests : IDisposable
     public DataTests()
     {
         PlayerLoop.Reset();
-        GameObject go = new GameObject("GameManager");
-        go.AddComponent<NetworkManager>();
-        mData = go.AddComponent<DataManager>();
+        new GameObject("GameManager");
+        TSingle<GameFacade>.Instance.Start();
+        mData = LuaHelper.GetDataManager;
         mData.clear();
     }
 

@@ -25,6 +25,21 @@ namespace SimpleFramework
             get { return TSingle<GameFacade>.Instance.GetManager<NetworkManager>(); }
         }
 
+        public static UIManager GetUIManager
+        {
+            get { return UIManager.Instance; }
+        }
+
+        public static ResourceManager GetResManager
+        {
+            get { return ResourceManager.Instance; }
+        }
+
+        public static DataManager GetDataManager
+        {
+            get { return TSingle<GameFacade>.Instance.GetManager<DataManager>(); }
+        }
+
         public static LanguageManager GetLanguageManager
         {
             get { return LanguageManager.Instance; }

@@ -25,6 +25,9 @@ namespace Assets.Scripts.Framework
             UnityEngine.Object.DontDestroyOnLoad(mManagers);
             mManagers.AddComponent<GameManager>();
             mManagers.AddComponent<NetworkManager>();
+            mManagers.AddComponent<ResourceManager>();
+            mManagers.AddComponent<UIManager>();
+            mManagers.AddComponent<DataManager>();
             mManagers.AddComponent<MpassportManager>();
             mManagers.AddComponent<WebGMUtil>();
             mManagers.AddComponent<MusicManager>();
