@@ -1,4 +1,5 @@
 using LuaInterface;
+using Assets.Scripts.Manager.databranch;
 
 /// <summary>
 /// Binds ArenaEnemyInfo to Lua under the global name "ArenaEnemyInfo". Every callback takes the Lua

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using LuaInterface;
+using Assets.Scripts.Manager.databranch;
 
 /// <summary>
 /// Lua binding for ArenaPlayerInfo. Every callback reads its arguments from the Lua stack and
