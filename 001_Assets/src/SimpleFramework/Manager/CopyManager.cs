@@ -416,7 +416,8 @@ namespace SimpleFramework.Manager
         }
 
         /// <summary>
-        /// On success the dungeon's drops are kept by monster and its first map is loaded.
+        /// On success the dungeon's drops are kept by monster; the answer goes on to Lua, which
+        /// loads the dungeon's first map.
         /// </summary>
         private void OnDungeonsEnterRes(byte[] data)
         {
@@ -447,7 +448,6 @@ namespace SimpleFramework.Manager
                 CopyDrop[(int)monster.index] = (NpcDropType)mQuestMapConfig.LootType;
                 m_MonsterIndexIds.Add((int)monster.index);
             }
-            LuaHelper.GetSceneManager.LoadScene(mQuestMapConfig.MapId[0], BattleMode.Normal);
         }
 
         /// <summary>
@@ -754,11 +754,11 @@ namespace SimpleFramework.Manager
             int count = DataManager.Instance.SweepEnergy;
             if (mQuestMapConfig.Vitality > 0)
             {
-                count = Mathf.Min(count, DataManager.Instance.Energy / mQuestMapConfig.Vitality);
+                count = System.Math.Min(count, DataManager.Instance.Energy / mQuestMapConfig.Vitality);
             }
             if (mQuestMapConfig.BossVitality > 0)
             {
-                count = Mathf.Min(count, DataManager.Instance.BossKeyCount / mQuestMapConfig.BossVitality);
+                count = System.Math.Min(count, DataManager.Instance.BossKeyCount / mQuestMapConfig.BossVitality);
             }
             return count;
         }
@@ -783,7 +783,7 @@ namespace SimpleFramework.Manager
         /// </summary>
         public static bool canBuySweepLimit()
         {
-            VipConfig vip = VipConfig.Get(DataManager.Instance.VipLevel);
+            VipConfig vip = VipConfig.Get(DataManager.Instance.RoleVIPLevel);
             return vip != null && Instance.mSweepInfo != null && Instance.mSweepInfo.curBuySweepCount < vip.BuyStoryDungeonCount;
         }
         #endregion

@@ -207,13 +207,13 @@ namespace Assets.Scripts.Manager.databranch
                         }
                         else if (nexttype == 2)
                         {
-                            QuestMapConfig questMapConfig = QuestMapConfig.Get(nextvalue);
-                            if (questMapConfig != null)
+                            QuestMapConfig nextMapConfig = QuestMapConfig.Get(nextvalue);
+                            if (nextMapConfig != null)
                             {
                                 SimpleFramework.Manager.DungeonInformation info = SimpleFramework.Manager.DataManager.GetDungeonInformation(nextvalue);
                                 string toName = info.chapterID.ToString() + "-" + info.dungIndex.ToString();
                                 result = string.Format(LanguageManager.Instance.GetKey(config.conditiontips2),
-                                    toName, LanguageManager.Instance.GetKey(questMapConfig.Name));
+                                    toName, LanguageManager.Instance.GetKey(nextMapConfig.Name));
                             }
                             else
                             {
