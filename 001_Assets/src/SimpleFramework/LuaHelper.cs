@@ -40,6 +40,11 @@ namespace SimpleFramework
             get { return TSingle<GameFacade>.Instance.GetManager<DataManager>(); }
         }
 
+        public static CopyManager GetCopyManager
+        {
+            get { return TSingle<GameFacade>.Instance.GetManager<CopyManager>(); }
+        }
+
         public static LanguageManager GetLanguageManager
         {
             get { return LanguageManager.Instance; }

@@ -28,6 +28,8 @@ namespace Assets.Scripts.Framework
             mManagers.AddComponent<ResourceManager>();
             mManagers.AddComponent<UIManager>();
             mManagers.AddComponent<DataManager>();
+            mManagers.AddComponent<CopyManager>();
+            mManagers.AddComponent<AnnounceManager>();
             mManagers.AddComponent<MpassportManager>();
             mManagers.AddComponent<WebGMUtil>();
             mManagers.AddComponent<MusicManager>();
