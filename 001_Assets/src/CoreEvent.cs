@@ -12,6 +12,11 @@ public class CoreEvent<T>
         Data = data;
     }
 
+    /// <summary>An event that carries no data (Data is T's default).</summary>
+    public CoreEvent(EVENT_TYPE type) : this(type, default(T))
+    {
+    }
+
     /// <summary>Replaces Data, so one event object is raised again with new data.</summary>
     public T SetData
     {

@@ -4,3 +4,8 @@ namespace GCGame { }
 namespace CSVExperience { }
 namespace Assets.Scripts.Common { }
 namespace Assets.Scripts.UI { }
+// The same for the scene flow (SceneManager, LoadFrame, CheckEnterMaincityScene).
+namespace Common.Base { }
+namespace Engine.Utility { }
+namespace Assets.Scripts.UINodesManager { }
+namespace Assets.Scripts.BattleLogic { }
