@@ -1,8 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// The start's message box. It sits on the start scene's object and shows its messages in the
-/// StartMsgBox child that GlobalGenerator loads there; the last message is kept in Message.
+/// The start's message box, on the StartMsgBox prefab that GlobalGenerator loads from the entry
+/// bundle. The last message shown is kept in Message.
 /// </summary>
 public class AlterCtrl : MonoBehaviour
 {
@@ -19,11 +19,7 @@ public class AlterCtrl : MonoBehaviour
     /// <summary>Shows or hides the message box.</summary>
     public void SetView(bool show)
     {
-        Transform box = transform.Find("StartMsgBox");
-        if (box != null)
-        {
-            box.gameObject.SetActive(show);
-        }
+        gameObject.SetActive(show);
     }
 
     /// <summary>Shows a message that stops the start.</summary>

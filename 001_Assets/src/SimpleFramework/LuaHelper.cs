@@ -25,6 +25,17 @@ namespace SimpleFramework
             get { return TSingle<GameFacade>.Instance.GetManager<NetworkManager>(); }
         }
 
+        /// <summary>The start scene holds it: GlobalGenerator loads through it before GameFacade starts.</summary>
+        public static UIManager GetUIManager
+        {
+            get { return UIManager.Instance; }
+        }
+
+        public static ResourceManager GetResManager
+        {
+            get { return TSingle<GameFacade>.Instance.GetManager<ResourceManager>(); }
+        }
+
         public static LanguageManager GetLanguageManager
         {
             get { return LanguageManager.Instance; }

@@ -25,6 +25,7 @@ namespace Assets.Scripts.Framework
             UnityEngine.Object.DontDestroyOnLoad(mManagers);
             mManagers.AddComponent<GameManager>();
             mManagers.AddComponent<NetworkManager>();
+            mManagers.AddComponent<ResourceManager>();
             mManagers.AddComponent<MpassportManager>();
             mManagers.AddComponent<WebGMUtil>();
             mManagers.AddComponent<MusicManager>();
@@ -46,9 +47,13 @@ namespace Assets.Scripts.Framework
             get { return mLuaMgr; }
         }
 
-        /// <summary>The manager component of type T; null before Start or after its object is gone.</summary>
+        /// <summary>The manager component of type T on the "GameManager" object; null while there is none.</summary>
         public T GetManager<T>() where T : Component
         {
+            if (mManagers == null)
+            {
+                mManagers = GameObject.Find("GameManager");
+            }
             return mManagers == null ? null : mManagers.GetComponent<T>();
         }
     }
