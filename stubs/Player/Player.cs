@@ -49,10 +49,13 @@ public static class Player
         new GameObject("UI_logo").transform.SetParent(start.transform);
         start.AddComponent<GlobalGenerator>();
 
+        // The UI root with its manager: GlobalGenerator loads through UIManager before GameFacade
+        // starts, and the interface lives on through the game's scenes.
         GameObject uiRoot = new GameObject("UIRoot");
         uiRoot.AddComponent<UIRoot>();
         uiRoot.AddComponent<UIManager>();
         new GameObject("Share_Parent").transform.SetParent(uiRoot.transform);
+        UnityEngine.Object.DontDestroyOnLoad(uiRoot);
 
         GameObject movieRoot = new GameObject("MovieRoot");
         movieRoot.AddComponent<MedaiPlayerSample>().scrMedia = movieRoot.AddComponent<MediaPlayerCtrl>();

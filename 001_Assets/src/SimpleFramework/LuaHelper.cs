@@ -33,7 +33,12 @@ namespace SimpleFramework
 
         public static ResourceManager GetResManager
         {
-            get { return TSingle<GameFacade>.Instance.GetManager<ResourceManager>(); }
+            get { return ResourceManager.Instance; }
+        }
+
+        public static DataManager GetDataManager
+        {
+            get { return TSingle<GameFacade>.Instance.GetManager<DataManager>(); }
         }
 
         public static LanguageManager GetLanguageManager

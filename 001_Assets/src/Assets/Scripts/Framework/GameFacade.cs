@@ -26,6 +26,7 @@ namespace Assets.Scripts.Framework
             mManagers.AddComponent<GameManager>();
             mManagers.AddComponent<NetworkManager>();
             mManagers.AddComponent<ResourceManager>();
+            mManagers.AddComponent<DataManager>();
             mManagers.AddComponent<MpassportManager>();
             mManagers.AddComponent<WebGMUtil>();
             mManagers.AddComponent<MusicManager>();
