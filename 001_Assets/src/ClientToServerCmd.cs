@@ -1,0 +1,7 @@
+/// <summary>
+/// Commands the client sends in a ClientFightInfo; the numbers are those of ServerMsgType.
+/// </summary>
+public enum ClientToServerCmd
+{
+    loadingProgress = ServerMsgType.ServerMsgType_Loading,
+}
