@@ -10,22 +10,23 @@ public class UILanguageScript : TSingle<UILanguageScript>
 {
     private Dictionary<string, string> mTexts;
 
-    /// <summary>The text of the key; empty when the table has none.</summary>
+    /// <summary>The text of the key; empty when the table (read once it is there) has none.</summary>
     public string GetKey(string key)
     {
         if (mTexts == null)
         {
-            mTexts = new Dictionary<string, string>();
             TextAsset table = Resources.Load("UILanguage") as TextAsset;
-            if (table != null)
+            if (table == null)
             {
-                foreach (string line in table.text.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
+                return string.Empty;
+            }
+            mTexts = new Dictionary<string, string>();
+            foreach (string line in table.text.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                int eq = line.IndexOf('=');
+                if (eq > 0)
                 {
-                    int eq = line.IndexOf('=');
-                    if (eq > 0)
-                    {
-                        mTexts[line.Substring(0, eq).Trim()] = line.Substring(eq + 1).Trim();
-                    }
+                    mTexts[line.Substring(0, eq).Trim()] = line.Substring(eq + 1).Trim();
                 }
             }
         }

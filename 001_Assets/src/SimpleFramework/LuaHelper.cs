@@ -25,6 +25,7 @@ namespace SimpleFramework
             get { return TSingle<GameFacade>.Instance.GetManager<NetworkManager>(); }
         }
 
+        /// <summary>The start scene holds it: GlobalGenerator loads through it before GameFacade starts.</summary>
         public static UIManager GetUIManager
         {
             get { return UIManager.Instance; }

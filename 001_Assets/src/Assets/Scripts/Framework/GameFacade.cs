@@ -26,7 +26,6 @@ namespace Assets.Scripts.Framework
             mManagers.AddComponent<GameManager>();
             mManagers.AddComponent<NetworkManager>();
             mManagers.AddComponent<ResourceManager>();
-            mManagers.AddComponent<UIManager>();
             mManagers.AddComponent<DataManager>();
             mManagers.AddComponent<CopyManager>();
             mManagers.AddComponent<AnnounceManager>();
@@ -51,9 +50,13 @@ namespace Assets.Scripts.Framework
             get { return mLuaMgr; }
         }
 
-        /// <summary>The manager component of type T; null before Start or after its object is gone.</summary>
+        /// <summary>The manager component of type T on the "GameManager" object; null while there is none.</summary>
         public T GetManager<T>() where T : Component
         {
+            if (mManagers == null)
+            {
+                mManagers = GameObject.Find("GameManager");
+            }
             return mManagers == null ? null : mManagers.GetComponent<T>();
         }
     }
