@@ -62,7 +62,6 @@ namespace Assets.Scripts.Manager.databranch
 			LuaHelper.GetNetManager.RegisterNetWorkEvent(NetMsgDefine.E_PlayerInfoCommand_EquipGridUpRes, this, "OnEquipGridUpRes");
 			LuaHelper.GetNetManager.RegisterNetWorkEvent(NetMsgDefine.E_PlayerInfoCommand_GemStonesInlayRes, this, "OnGemStonesInlayRes");
 			LuaHelper.GetNetManager.RegisterNetWorkEvent(NetMsgDefine.E_PlayerInfoCommand_GemStonesComposeRes, this, "OnGemStonesComposeRes");
-			InitEquipForgeInfo();
 		}
 
 		#region 宝石
@@ -405,7 +404,7 @@ namespace Assets.Scripts.Manager.databranch
 
 		#region 锻造
 		/// <summary>
-		/// ForgeList rows grouped by equipment type (subId).
+		/// ForgeList rows grouped by equipment type (subId); read on first use when not called.
 		/// </summary>
 		public void InitEquipForgeInfo()
 		{
@@ -424,6 +423,10 @@ namespace Assets.Scripts.Manager.databranch
 
 		public ForgeList[] GetForgeInfoByEquipType(int type)
 		{
+			if (mForge.Count == 0)
+			{
+				InitEquipForgeInfo();
+			}
 			List<ForgeList> list;
 			return mForge.TryGetValue(type, out list) ? list.ToArray() : new ForgeList[0];
 		}
@@ -439,6 +442,10 @@ namespace Assets.Scripts.Manager.databranch
 
 		public int GetEquipForgeCount()
 		{
+			if (mForge.Count == 0)
+			{
+				InitEquipForgeInfo();
+			}
 			return mForge.Values.Sum(list => list.Count(GetForgeItemRed));
 		}
 

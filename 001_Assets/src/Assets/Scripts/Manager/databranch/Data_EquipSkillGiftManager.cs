@@ -40,9 +40,19 @@ namespace Assets.Scripts.Manager.databranch
 
 		private bool mWaitAnswer;
 
+		/// <summary>
+		/// Every skill of the gift tree, read from GiftTreeConfig on first use.
+		/// </summary>
 		public Dictionary<uint, SkillGift> dic_skillGiftInfo
 		{
-			get { return mSkillGifts; }
+			get
+			{
+				if (mSkillGifts.Count == 0)
+				{
+					InitSkillGiftData();
+				}
+				return mSkillGifts;
+			}
 		}
 
 		public bool needUpdate
@@ -64,7 +74,6 @@ namespace Assets.Scripts.Manager.databranch
 
 		public void Init()
 		{
-			InitSkillGiftData();
 			LuaHelper.GetNetManager.RegisterNetWorkEvent(NetMsgDefine.E_PlayerInfoCommand_EquipGiftUpRes, this, "OnEquipGiftUpRes");
 			LuaHelper.GetNetManager.RegisterNetWorkEvent(NetMsgDefine.E_PlayerInfoCommand_SetGiftTreeRes, this, "OnSetGiftTreeRes");
 			LuaHelper.GetNetManager.RegisterNetWorkEvent(NetMsgDefine.E_PlayerInfoCommand_ResetPassiveSkillRes, this, "OnResetPassiveSkillRes");
@@ -116,7 +125,7 @@ namespace Assets.Scripts.Manager.databranch
 		/// </summary>
 		public void InitRoleSkillInfo()
 		{
-			foreach (SkillGift gift in mSkillGifts.Values)
+			foreach (SkillGift gift in dic_skillGiftInfo.Values)
 			{
 				gift.level = 0;
 				gift.isuse = false;
@@ -223,18 +232,18 @@ namespace Assets.Scripts.Manager.databranch
 		public SkillGift GetSkillDataBySubid(int subid)
 		{
 			SkillGift gift;
-			mSkillGifts.TryGetValue((uint)subid, out gift);
+			dic_skillGiftInfo.TryGetValue((uint)subid, out gift);
 			return gift;
 		}
 
 		public SkillGift[] GetSkillGiftInfo()
 		{
-			return mSkillGifts.Values.ToArray();
+			return dic_skillGiftInfo.Values.ToArray();
 		}
 
 		public List<SkillGift> GetSkillInfoByType(int type)
 		{
-			return mSkillGifts.Values.Where(gift => gift.type == type).OrderBy(gift => gift.subid).ToList();
+			return dic_skillGiftInfo.Values.Where(gift => gift.type == type).OrderBy(gift => gift.subid).ToList();
 		}
 
 		public LuaTable GetRoleSkillDataByType_luatable(int type)
@@ -254,7 +263,7 @@ namespace Assets.Scripts.Manager.databranch
 		public Dictionary<uint, SkillGift> GetSkillSortByType(int type)
 		{
 			Dictionary<uint, SkillGift> slots = new Dictionary<uint, SkillGift>();
-			foreach (SkillGift gift in mSkillGifts.Values)
+			foreach (SkillGift gift in dic_skillGiftInfo.Values)
 			{
 				if (gift.type == type && gift.isuse)
 				{
@@ -274,7 +283,7 @@ namespace Assets.Scripts.Manager.databranch
 		/// </summary>
 		public bool HaveEmptyPassiveSlot()
 		{
-			return HaveNewPassiveSlot && mSkillGifts.Values.Any(gift => gift.type == TYPE_PASSIVE && gift.level > 0 && !gift.isuse);
+			return HaveNewPassiveSlot && dic_skillGiftInfo.Values.Any(gift => gift.type == TYPE_PASSIVE && gift.level > 0 && !gift.isuse);
 		}
 
 		/// <summary>
@@ -282,7 +291,7 @@ namespace Assets.Scripts.Manager.databranch
 		/// </summary>
 		public List<SkillGift> GetSkillOptionalByType(int type, int tree)
 		{
-			return mSkillGifts.Values.Where(gift => gift.type == type && gift.tree == tree && gift.level > 0 && !gift.isuse).OrderBy(gift => gift.subid).ToList();
+			return dic_skillGiftInfo.Values.Where(gift => gift.type == type && gift.tree == tree && gift.level > 0 && !gift.isuse).OrderBy(gift => gift.subid).ToList();
 		}
 
 		/// <summary>
@@ -290,7 +299,7 @@ namespace Assets.Scripts.Manager.databranch
 		/// </summary>
 		public List<SkillGift> GetSkillPassiveByTree(int tree, int level)
 		{
-			return mSkillGifts.Values.Where(gift => gift.type == TYPE_PASSIVE && gift.tree == tree && gift.level >= level).OrderBy(gift => gift.subid).ToList();
+			return dic_skillGiftInfo.Values.Where(gift => gift.type == TYPE_PASSIVE && gift.tree == tree && gift.level >= level).OrderBy(gift => gift.subid).ToList();
 		}
 
 		/// <summary>
@@ -298,7 +307,7 @@ namespace Assets.Scripts.Manager.databranch
 		/// </summary>
 		public int GetUsedPointByType(int type, int tree)
 		{
-			return mSkillGifts.Values.Where(gift => gift.type == type && gift.tree == tree).Sum(gift => (int)gift.level);
+			return dic_skillGiftInfo.Values.Where(gift => gift.type == type && gift.tree == tree).Sum(gift => (int)gift.level);
 		}
 
 		/// <summary>
@@ -306,7 +315,7 @@ namespace Assets.Scripts.Manager.databranch
 		/// </summary>
 		public void ResetPassiveSkill()
 		{
-			foreach (SkillGift gift in mSkillGifts.Values)
+			foreach (SkillGift gift in dic_skillGiftInfo.Values)
 			{
 				if (gift.type == TYPE_PASSIVE)
 				{
@@ -322,17 +331,17 @@ namespace Assets.Scripts.Manager.databranch
 		/// </summary>
 		public int GetAllUnLockSkillLevel()
 		{
-			return mSkillGifts.Values.Sum(gift => (int)gift.level);
+			return dic_skillGiftInfo.Values.Sum(gift => (int)gift.level);
 		}
 
 		public List<SkillGift> GetActiveSkillsOnUse()
 		{
-			return mSkillGifts.Values.Where(gift => gift.type == TYPE_ACTIVE && gift.isuse).OrderBy(gift => gift.index).ToList();
+			return dic_skillGiftInfo.Values.Where(gift => gift.type == TYPE_ACTIVE && gift.isuse).OrderBy(gift => gift.index).ToList();
 		}
 
 		public List<SkillGift> GetPassiveSkillsOnUse()
 		{
-			return mSkillGifts.Values.Where(gift => gift.type == TYPE_PASSIVE && gift.isuse).OrderBy(gift => gift.index).ToList();
+			return dic_skillGiftInfo.Values.Where(gift => gift.type == TYPE_PASSIVE && gift.isuse).OrderBy(gift => gift.index).ToList();
 		}
 
 		/// <summary>
@@ -343,7 +352,7 @@ namespace Assets.Scripts.Manager.databranch
 		{
 			sendStructs.Clear();
 			ress.Clear();
-			foreach (SkillGift gift in mSkillGifts.Values.Where(g => g.type == type).OrderBy(g => g.subid))
+			foreach (SkillGift gift in dic_skillGiftInfo.Values.Where(g => g.type == type).OrderBy(g => g.subid))
 			{
 				int level = (int)gift.level;
 				while (level < gift.maxLevel && CanLearn(gift, level + 1))
@@ -436,12 +445,12 @@ namespace Assets.Scripts.Manager.databranch
 		/// </summary>
 		public bool GetRedPointInfo(int tree)
 		{
-			return mSkillGifts.Values.Any(gift => gift.tree == tree && GetRedPointData(gift));
+			return dic_skillGiftInfo.Values.Any(gift => gift.tree == tree && GetRedPointData(gift));
 		}
 
 		public bool GetRedPointInfo_Type(int type)
 		{
-			return mSkillGifts.Values.Any(gift => gift.type == type && GetRedPointData(gift));
+			return dic_skillGiftInfo.Values.Any(gift => gift.type == type && GetRedPointData(gift));
 		}
 
 		public bool GetSkillFuncRedPoint()

@@ -33,8 +33,22 @@ namespace Assets.Scripts.Manager.databranch
 
 		public void Init()
 		{
-			list_mainInterfaceConfig = MainInterfaceConfig.dic.Values.OrderBy(config => config.Id).ToList();
 			LuaHelper.GetNetManager.RegisterNetWorkEvent(NetMsgDefine.E_PlayerInfoCommand_RedIconNotify, this, "OnRedIconNotify");
+		}
+
+		/// <summary>
+		/// The buttons, read from MainInterfaceConfig on first use.
+		/// </summary>
+		private List<MainInterfaceConfig> Configs
+		{
+			get
+			{
+				if (list_mainInterfaceConfig.Count == 0)
+				{
+					list_mainInterfaceConfig = MainInterfaceConfig.dic.Values.OrderBy(config => config.Id).ToList();
+				}
+				return list_mainInterfaceConfig;
+			}
 		}
 
 		private void OnRedIconNotify(byte[] data)
@@ -60,7 +74,7 @@ namespace Assets.Scripts.Manager.databranch
 		/// </summary>
 		public bool GetBtnRedPointbyType(int type)
 		{
-			return list_mainInterfaceConfig.Any(config => config.Grid == type && HaveRedPointByServer(config.Id));
+			return Configs.Any(config => config.Grid == type && HaveRedPointByServer(config.Id));
 		}
 
 		/// <summary>
@@ -69,7 +83,7 @@ namespace Assets.Scripts.Manager.databranch
 		public LuaTable GetMainInterfaceConfigByType(int type)
 		{
 			LuaTable table = LuaScriptMgr.Instance.NewTable();
-			List<MainInterfaceConfig> configs = list_mainInterfaceConfig.Where(config => config.Grid == type).OrderBy(config => config.Position).ToList();
+			List<MainInterfaceConfig> configs = Configs.Where(config => config.Grid == type).OrderBy(config => config.Position).ToList();
 			for (int i = 0; i < configs.Count; i++)
 			{
 				table.RawSet(i + 1, configs[i]);
