@@ -21,6 +21,10 @@ public class SimpleFramework_LuaHelperWrap
 			new LuaField("GetGameManager", get_GetGameManager, null),
 			new LuaField("GetMpassportManager", get_GetMpassportManager, null),
 			new LuaField("GetNetManager", get_GetNetManager, null),
+			new LuaField("GetUIManager", get_GetUIManager, null),
+			new LuaField("GetResManager", get_GetResManager, null),
+			new LuaField("GetDataManager", get_GetDataManager, null),
+			new LuaField("GetCopyManager", get_GetCopyManager, null),
 			new LuaField("GetLanguageManager", get_GetLanguageManager, null),
 		};
 
@@ -59,6 +63,34 @@ public class SimpleFramework_LuaHelperWrap
 	static int get_GetNetManager(IntPtr L)
 	{
 		LuaScriptMgr.Push(L, SimpleFramework.LuaHelper.GetNetManager);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int get_GetUIManager(IntPtr L)
+	{
+		LuaScriptMgr.Push(L, SimpleFramework.LuaHelper.GetUIManager);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int get_GetResManager(IntPtr L)
+	{
+		LuaScriptMgr.Push(L, SimpleFramework.LuaHelper.GetResManager);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int get_GetDataManager(IntPtr L)
+	{
+		LuaScriptMgr.Push(L, SimpleFramework.LuaHelper.GetDataManager);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int get_GetCopyManager(IntPtr L)
+	{
+		LuaScriptMgr.Push(L, SimpleFramework.LuaHelper.GetCopyManager);
 		return 1;
 	}
 

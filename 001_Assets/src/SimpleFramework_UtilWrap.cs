@@ -16,6 +16,8 @@ public class SimpleFramework_UtilWrap
 			new LuaMethod("GetGameObjectByName", GetGameObjectByName),
 			new LuaMethod("GetPersisPath", GetPersisPath),
 			new LuaMethod("SetGameObjectLayerEx", SetGameObjectLayerEx),
+			new LuaMethod("ShowToast", ShowToast),
+			new LuaMethod("ShowErrorToast", ShowErrorToast),
 			new LuaMethod("New", _CreateSimpleFramework_Util),
 			new LuaMethod("GetClassType", GetClassType),
 		};
@@ -91,6 +93,25 @@ public class SimpleFramework_UtilWrap
 		UnityEngine.GameObject arg0 = (UnityEngine.GameObject)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.GameObject));
 		string arg1 = LuaScriptMgr.GetLuaString(L, 2);
 		SimpleFramework.Util.SetGameObjectLayerEx(arg0, arg1);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int ShowToast(IntPtr L)
+	{
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		string arg0 = LuaScriptMgr.GetLuaString(L, 1);
+		SimpleFramework.Util.ShowToast(arg0);
+		return 0;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int ShowErrorToast(IntPtr L)
+	{
+		LuaScriptMgr.CheckArgsCount(L, 2);
+		uint arg0 = (uint)LuaScriptMgr.GetNumber(L, 1);
+		string arg1 = LuaScriptMgr.GetLuaString(L, 2);
+		SimpleFramework.Util.ShowErrorToast(arg0, arg1);
 		return 0;
 	}
 }
