@@ -46,6 +46,11 @@ namespace SimpleFramework
             get { return TSingle<GameFacade>.Instance.GetManager<CopyManager>(); }
         }
 
+        public static SceneManager GetSceneManager
+        {
+            get { return TSingle<GameFacade>.Instance.GetManager<SceneManager>(); }
+        }
+
         public static LanguageManager GetLanguageManager
         {
             get { return LanguageManager.Instance; }

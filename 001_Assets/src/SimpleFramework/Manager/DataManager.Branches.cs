@@ -1,4 +1,3 @@
-#if DATA_BRANCHES
 using Assets.Scripts.Manager.databranch;
 
 namespace SimpleFramework.Manager {
@@ -35,4 +34,3 @@ namespace SimpleFramework.Manager {
         }
     }
 }
-#endif

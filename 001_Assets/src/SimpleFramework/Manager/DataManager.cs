@@ -19,9 +19,7 @@ namespace SimpleFramework.Manager {
         /// DataManager instances share one set; the getters below hand them out unchecked.
         /// </summary>
         private static GetDancerManager mGetDancerManager = null;
-#if DATA_BRANCHES
         private static Data_EquipSkillGiftManager mEquipSkillGiftManager = null;
-#endif
         private static PartnerManager mPartnerManager = null;
         private static PartnerTableManager mPartnerTableManager = null;
         /// <summary>
@@ -31,33 +29,23 @@ namespace SimpleFramework.Manager {
         /// <summary>
         /// 主界面信息管理器
         /// </summary>
-#if DATA_BRANCHES
         private static Data_MainInterfaceManager mMainInterfaceManager = null;
-#endif
         /// <summary>
         /// 玩家装备管理器
         /// </summary>
-#if DATA_BRANCHES
         private static Data_PlayerEquipGridManager mPlayerEquipGridManager = null;
-#endif
         /// <summary>
         /// 装备界面管理器
         /// </summary>
-#if DATA_BRANCHES
         private static Data_EquipFrameManager mEquipFrameManager = null;
-#endif
         /// <summary>
         /// 任务对话管理器
         /// </summary>
-#if DATA_BRANCHES
         private static Data_QuestDialogueManager mMissionDialogueManager = null;
-#endif
         /// <summary>
         /// 副本信息管理器
         /// </summary>
-#if DATA_BRANCHES
         private static Data_MulGateManager mMulGateManager = null;
-#endif
         /// <summary>
         /// 每日副本信息管理器
         /// </summary>
@@ -65,9 +53,7 @@ namespace SimpleFramework.Manager {
         /// <summary>
         /// 竞技场管理器
         /// </summary>
-#if DATA_BRANCHES
         private static Data_ArenaManager mArenaManager = null;
-#endif
         /// <summary>
         ///  聊天管理器
         /// </summary>
@@ -84,9 +70,7 @@ namespace SimpleFramework.Manager {
         /// <summary>
         /// 功能开启状态
         /// </summary>
-#if DATA_BRANCHES
         private static Data_MoudleOpenManager mMoudleOpenManager = null;
-#endif
         /// <summary>
         /// 军团信息
         /// </summary>
@@ -107,9 +91,7 @@ namespace SimpleFramework.Manager {
         /// <summary>
         /// 扫荡数据
         /// </summary>
-#if DATA_BRANCHES
         private static Data_SweepManager mSweepManager = null;
-#endif
         /// <summary>
         /// 商店数据
         /// </summary>
@@ -132,15 +114,11 @@ namespace SimpleFramework.Manager {
         /// <summary>
         /// 组队副本
         /// </summary>
-#if DATA_BRANCHES
         private static Data_TeamCopyMgr mTeamCopyManager = null;
-#endif
         /// <summary>
         /// 组队副本——副本序号
         /// </summary>
-#if DATA_BRANCHES
         private static Data_TeamCopyNumberMgr mTeamCopyNumberMgr = null;
-#endif
         /// <summary>
         /// 爬塔管理类
         /// </summary>
@@ -165,9 +143,7 @@ namespace SimpleFramework.Manager {
         /// <summary>
         /// 被邀请好友管理类
         /// </summary>
-#if DATA_BRANCHES
         private static Data_BeenInviteMgr mBeenInviteMgr = null;
-#endif
         /// <summary>
         /// 羁绊buffs管理
         /// </summary>
@@ -176,9 +152,7 @@ namespace SimpleFramework.Manager {
         /// <summary>
         /// Feast界面数据管理
         /// </summary>
-#if DATA_BRANCHES
         private static Data_FeastManager mFeastMgr = null;
-#endif
         /// <summary>
         /// 尤米神格背包管理器
         /// </summary>
@@ -217,15 +191,11 @@ namespace SimpleFramework.Manager {
         /// Unlike the manager fields, the two shop holders are instance fields, created with each
         /// DataManager, so each instance has its own.
         /// </summary>
-#if DATA_BRANCHES
         public MulPveShopData mulPveShopInfo = new MulPveShopData();
-#endif
         #endregion
 
         #region 恶魔之城商店
-#if DATA_BRANCHES
         public MulPveShopData bossrushShopInfo = new MulPveShopData();
-#endif
         #endregion
 
         /// <summary>
@@ -353,12 +323,10 @@ namespace SimpleFramework.Manager {
         /// <summary>
         /// 神魂技能赠送
         /// </summary>
-#if DATA_BRANCHES
         public static Data_EquipSkillGiftManager GetEquipSkillGiftManager
         {
             get { return mEquipSkillGiftManager; }
         }
-#endif
         /// <summary>
         /// 获得伙伴管理器
         /// </summary>
@@ -385,50 +353,40 @@ namespace SimpleFramework.Manager {
         /// <summary>
         /// 主界面信息管理器
         /// </summary>
-#if DATA_BRANCHES
         public static Data_MainInterfaceManager GetMainInterfaceManager
         {
             get { return mMainInterfaceManager; }
         }
-#endif
         /// <summary>
         /// 玩家装备管理器
         /// </summary>
-#if DATA_BRANCHES
         public static Data_PlayerEquipGridManager GetPlayerEquipGridManager
         {
             get { return mPlayerEquipGridManager; }
         }
-#endif
         /// <summary>
         /// 获得装备界面管理器
         /// </summary>
-#if DATA_BRANCHES
         public static Data_EquipFrameManager GetEquipFrameManager
         {
             get { return mEquipFrameManager; }
         }
-#endif
         /// <summary>
         ///  获得任务对话管理器
         /// </summary>
-#if DATA_BRANCHES
         public static Data_QuestDialogueManager GetQuestDialogueManager
         {
             // The public name says Quest while the field holds a MissionDialogueManager; Lua sees
             // it as GetQuestDialogueManager.
             get { return mMissionDialogueManager; }
         }
-#endif
         /// <summary>
         /// 副本信息管理器
         /// </summary>
-#if DATA_BRANCHES
         public static Data_MulGateManager GetMulGateManager
         {
             get { return mMulGateManager; }
         }
-#endif
         /// <summary>
         /// 每日副本信息管理器
         /// </summary>
@@ -440,12 +398,10 @@ namespace SimpleFramework.Manager {
         /// <summary>
         /// 竞技场管理器
         /// </summary>
-#if DATA_BRANCHES
         public static Data_ArenaManager GetArenaManager
         {
             get { return mArenaManager; }
         }
-#endif
         /// <summary>
         /// 聊天管理器
         /// </summary>
@@ -471,12 +427,10 @@ namespace SimpleFramework.Manager {
         /// <summary>
         /// 获取功能开启数据管理
         /// </summary>
-#if DATA_BRANCHES
         public static Data_MoudleOpenManager GetMoudleOpenManager
         {
             get { return mMoudleOpenManager; }
         }
-#endif
         /// <summary>
         /// 获取军团数据信息
         /// </summary>
@@ -504,9 +458,7 @@ namespace SimpleFramework.Manager {
         /// <summary>
         /// 扫荡信息
         /// </summary>
-#if DATA_BRANCHES
         public static Data_SweepManager GetSweepManager { get { return mSweepManager; } }
-#endif
         /// <summary>
         /// 商店数据信息
         /// </summary>
@@ -527,15 +479,11 @@ namespace SimpleFramework.Manager {
         /// <summary>
         ///  组队副本
         /// </summary>
-#if DATA_BRANCHES
         public static Data_TeamCopyMgr GetTeamCopyManager { get { return mTeamCopyManager; } }
-#endif
         /// <summary>
         ///  组队副本——副本序号 
         /// </summary>
-#if DATA_BRANCHES
         public static Data_TeamCopyNumberMgr GetTeamCopyNumberMgr { get { return mTeamCopyNumberMgr; } }
-#endif
         /// <summary>
         /// 爬塔管理类
         /// </summary>
@@ -563,9 +511,7 @@ namespace SimpleFramework.Manager {
         /// <summary>
         /// 被邀请好友管理类
         /// </summary>
-#if DATA_BRANCHES
         public static Data_BeenInviteMgr GetBeenInviteMgr { get { return mBeenInviteMgr; } }
-#endif
         /// <summary>
         /// 获取羁绊管理类
         /// </summary>
@@ -573,9 +519,7 @@ namespace SimpleFramework.Manager {
         /// <summary>
         /// Feast界面数据管理
         /// </summary>
-#if DATA_BRANCHES
         public static Data_FeastManager GetFeastMgr { get { return mFeastMgr; } }
-#endif
         /// <summary>
         /// 尤米神格背包管理器
         /// </summary>

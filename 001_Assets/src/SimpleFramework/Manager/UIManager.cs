@@ -38,6 +38,8 @@ namespace SimpleFramework.Manager
         public Camera UICam;
         public UICamera NGUICamera;
         public uint AvatarRenderTextureMultipleIndex;
+        public AvatarRenderTextureScript AvatarRenderTextureSingle;
+        public List<AvatarRenderTextureScript> AvatarRenderTextureMultiple = new List<AvatarRenderTextureScript>();
         public GameObject AutoFindWayGO;
         public MessageFrame mMessageFrame;
         public ModuleOpenFrame mModuleOpenFrame;

@@ -27,6 +27,7 @@ namespace Assets.Scripts.Framework
             mManagers.AddComponent<NetworkManager>();
             mManagers.AddComponent<ResourceManager>();
             mManagers.AddComponent<DataManager>();
+            mManagers.AddComponent<SceneManager>();
             mManagers.AddComponent<CopyManager>();
             mManagers.AddComponent<AnnounceManager>();
             mManagers.AddComponent<MpassportManager>();
