@@ -1,14 +1,13 @@
-// These tests wait for the types other parts bring in: DataManager (F-data), LuaHelper's
-// managers (E-start, G-ui: GetUIManager.HP_Parent, GetResManager), NetworkManager (D) and
-// SkillConfig (C-config). Until they land, RoleData, FighterMgr, BattleOptimization and the battle
-// units stay in build/excluded.txt and this file is not compiled; when they do, drop the #if.
-#if BATTLE_DEPS
 using System;
 using System.Collections.Generic;
+using System.IO;
 using Assets.Scripts.Battle;
 using Assets.Scripts.Config.vo;
 using Assets.Scripts.Data;
+using Assets.Scripts.Framework;
+using Assets.Scripts.Manager.databranch;
 using SimpleFramework;
+using SimpleFramework.Manager;
 using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
@@ -20,6 +19,9 @@ public class BattleRuleTests : IDisposable
     public BattleRuleTests()
     {
         PlayerLoop.Reset();
+        new GameObject("GameManager");
+        TSingle<GameFacade>.Instance.Start();
+        GiftTreeConfig.m_dic = new Dictionary<int, GiftTreeConfig>();
         MonsterConfig.m_dic = new Dictionary<int, MonsterConfig>
         {
             { 7, new MonsterConfig { Id = 7, BaseAttribute = new[] { Attr(0, 1000), Attr(1, 50), Attr(105, 7), Attr(0, 200) }, PassiveBuff = new[] { 31, 0 } } },
@@ -30,6 +32,7 @@ public class BattleRuleTests : IDisposable
     {
         PlayerLoop.Reset();
         MonsterConfig.m_dic = null;
+        GiftTreeConfig.m_dic = null;
         BattleSystem.Mode = BattleMode.NONE;
     }
 
@@ -117,13 +120,31 @@ public class BattleRuleTests : IDisposable
     }
 
     [Fact]
+    public void QuestAutoBattleIsUnknownWhileFightersPrepareAndAiOffStopsTheirBodies()
+    {
+        FighterMgr mgr = NewBattle(true);
+        new GameObject("UIRoot").AddComponent<UIManager>();
+        CharacterController body = mgr.GetPlayer.gameObject.AddComponent<CharacterController>();
+        Data_QuestDialogueManager quest = new Data_QuestDialogueManager();
+
+        FighterMgr.State = FighterMgrState.prepare;
+        Assert.Null(quest.AutoBattle);
+        FighterMgr.State = FighterMgrState.FighterState_None;
+        Assert.Equal(true, quest.AutoBattle);
+
+        quest.AIEnable = false;
+        Assert.False(body.enabled);
+    }
+
+    [Fact]
     public void HealthBarsArePreloadedForTheBiggestWaveAndReusedBeforeANewOneIsMade()
     {
         BattleOptimization pool = new BattleOptimization();
         pool.AddMonsterHp(3);
         pool.AddMonsterHp(3);
         pool.AddMonsterHp(7);
-        Transform bars = LuaHelper.GetUIManager.HP_Parent.transform;
+        UIManager ui = new GameObject("UIRoot").AddComponent<UIManager>();
+        Transform bars = (ui.HP_Parent = new GameObject("HP_Parent")).transform;
         int made = bars.childCount;
         LoadHpFrame(pool);
         Assert.Equal(made + 2, bars.childCount);
@@ -143,9 +164,14 @@ public class BattleRuleTests : IDisposable
 
     private static void LoadHpFrame(BattleOptimization pool)
     {
-        // The bar prefab comes from the resource manager (blank placeholder art).
+        // The bar prefab comes from the resource manager: a blank placeholder in a bundle folder.
+        string dir = Path.Combine(Path.GetTempPath(), "hp" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(Path.Combine(dir, "battleeffect/effect.assetbundle"));
+        File.WriteAllText(Path.Combine(dir, "battleeffect/effect.assetbundle/HpFrame.prefab"), "");
+        Settings.StreamingAssetsPath = Settings.PersistentDataPath = dir;
         pool.CreateMonsterHp();
         PlayerLoop.Run(1f, 0.1f);
+        Settings.StreamingAssetsPath = Settings.PersistentDataPath = null;
+        Directory.Delete(dir, true);
     }
 }
-#endif

@@ -15,6 +15,29 @@ public class BattleSystem : TSingle<BattleSystem>
     public string[] AnnounceArgs;
 
     /// <summary>
+    /// Set once this side's loading progress goes to the other players of a team or PVP battle.
+    /// </summary>
+    public bool TeamLoad;
+
+    /// <summary>
+    /// Set once every unit of the battle is loaded; a new scene starts it false.
+    /// </summary>
+    public bool AllLoad;
+
+    /// <summary>
+    /// Damage done to monsters in the current scene.
+    /// </summary>
+    public int MonsterDamage;
+
+    /// <summary>
+    /// The live PVP fight (an invite or an application taken up).
+    /// </summary>
+    public PVPBattle PVPRunTime
+    {
+        get { return PVPBattle.Instance; }
+    }
+
+    /// <summary>
     /// Team modes whose fight messages go through the map server.
     /// </summary>
     public static bool IsTeamMode_MulServer()
@@ -29,6 +52,15 @@ public class BattleSystem : TSingle<BattleSystem>
     public static bool IsTeamMode_SelfServer()
     {
         return Mode == BattleMode.TEAM_JS || Mode == BattleMode.PVP_RunTime || Mode == BattleMode.PVP_MEN;
+    }
+
+    /// <summary>
+    /// Switches the player's auto battle, with the auto-battle effect following it.
+    /// </summary>
+    public void DispatchAutoBattle(bool open)
+    {
+        FighterMgr.Instance.AutoBattle = open;
+        FighterMgr.Instance.SetShowAutoBattleEffect(open);
     }
 
     public void ShowAnnouce(int id, string[] args)

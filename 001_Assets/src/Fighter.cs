@@ -14,4 +14,12 @@ public class Fighter : Unit
     /// Set once the server confirms the death (the fighter may lie at 0 HP before that).
     /// </summary>
     public bool RealDead = false;
+
+    /// <summary>
+    /// The fighter's avatar model on its object.
+    /// </summary>
+    public ThroneAvatar Avatar
+    {
+        get { return GetComponent<ThroneAvatar>(); }
+    }
 }

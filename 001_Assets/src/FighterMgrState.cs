@@ -4,4 +4,5 @@
 public enum FighterMgrState
 {
     FighterState_None = 0,
+    prepare,                    // fighters not in the battle yet (no AI to ask)
 }

@@ -37,6 +37,15 @@ public class MapMgr : TSingle<MapMgr>
         }
     }
 
+    /// <summary>
+    /// A team copy moves to its next map: the events of the map left no longer run.
+    /// </summary>
+    public void TeamCopyChangeSceneHandle()
+    {
+        dic_MapEvents.Clear();
+        dic_MapEventExecuteTimes.Clear();
+    }
+
     public void RemoveMapEvent(E_MAPEVENT_TYPE type, List<int> ids)
     {
         Dictionary<int, MapEventCofig> events;

@@ -19,4 +19,12 @@ public class ServerBattle : TSingle<ServerBattle>
     {
         LuaHelper.GetNetManager.SendMessage(msg);
     }
+
+    /// <summary>
+    /// The server battle ends. Each fight message went out at once over the game connection,
+    /// which is not this class's and stays open, so nothing is held here to release.
+    /// </summary>
+    public void Dispose()
+    {
+    }
 }

@@ -92,6 +92,18 @@ public class Unit : MonoBehaviour
         m_States.Clear();
     }
 
+    /// <summary>
+    /// Turns the unit's CharacterController (its body in the physics) on or off, as its AI is.
+    /// </summary>
+    public void SetCharacterControllerEnable(bool enable)
+    {
+        CharacterController controller = GetComponent<CharacterController>();
+        if (controller != null)
+        {
+            controller.enabled = enable;
+        }
+    }
+
     public void Dispose()
     {
         Destroy(gameObject);

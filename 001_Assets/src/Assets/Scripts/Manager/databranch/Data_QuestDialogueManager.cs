@@ -294,7 +294,7 @@ namespace Assets.Scripts.Manager.databranch
             get
             {
                 //还没进入战斗的时候(拿不到BaseAI,取不到状态)
-                if (FighterMgr.State == BattleState.prepare) return null;
+                if (FighterMgr.State == FighterMgrState.prepare) return null;
 
                 bool open = FighterMgr.Instance.AutoBattle;
 
