@@ -13,8 +13,7 @@ using VellavanCore;
 using Xunit;
 
 /// <summary>
-/// The data branches DataManager hands out (feast, module opening, multi-gate, tower panel): held
-/// out of the test build until DataManager joins them (DATA_BRANCHES).
+/// The data branches DataManager hands out (feast, module opening, multi-gate, tower panel).
 /// </summary>
 public class BranchJoinTests : IDisposable
 {
@@ -23,6 +22,8 @@ public class BranchJoinTests : IDisposable
     public BranchJoinTests()
     {
         PlayerLoop.Reset();
+        // The quest dialogue branch reads its table when it starts (the branches after it start only then).
+        QuestDialogueConfig.m_dic = new Dictionary<int, QuestDialogueConfig>();
         new GameObject("GameManager");
         TSingle<GameFacade>.Instance.Start();
         mData = LuaHelper.GetDataManager;
@@ -36,6 +37,7 @@ public class BranchJoinTests : IDisposable
         TriggerConfig.m_dic = null;
         MulGateConfig.m_dic = null;
         TowerConfig.m_dic = null;
+        QuestDialogueConfig.m_dic = null;
         PlayerLoop.Reset();
     }
 

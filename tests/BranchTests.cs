@@ -100,6 +100,21 @@ public class BranchTests : IDisposable
     }
 
     [Fact]
+    public void ChapterStarBoxStageOpensWithItsShareOfStarsAndRedPointGoesOnceTaken()
+    {
+        QuestMapConfig.m_dic[101].Number = QuestMapConfig.m_dic[102].Number = 2;
+        Receive(mCopy, "OnDungeonsListRes", new DungeonsListRes { ids = { 101 }, stars = { 2 } });
+        Assert.Equal(0, DataManager.CheckChapterBonus(1u));
+        Receive(mCopy, "OnDungeonsListRes", new DungeonsListRes { ids = { 101 }, stars = { 3 } });
+        Assert.Equal(1, DataManager.CheckChapterBonus(1u));
+        Assert.False(DataManager.CheckChapterBonus(1, 2));
+        Assert.True(mData.GetInstRedPointByType(1) && mData.GetIntsRedPoint());
+        Receive(mCopy, "OnGetChapterRewardRes", new GetChapterRewardRes { ret = 1, info = new ChapterRewards { chapterId = 1, rewards = 1 } });
+        Assert.Equal(0, DataManager.CheckChapterBonus(1u));
+        Assert.False(mData.GetInstRedPointByChapter(1, 1));
+    }
+
+    [Fact]
     public void SweepRunsBecomeDisplayBatchesWithGoldApartAndExpAddedPerRun()
     {
         DungeonsSweepRes res = new DungeonsSweepRes { ret = 1 };

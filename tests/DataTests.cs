@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using Assets.Scripts.Framework;
 using SimpleFramework;
@@ -53,6 +55,40 @@ public class DataTests : IDisposable
         }
         finally
         {
+            net.OffLine();
+            server.Stop();
+        }
+    }
+
+    [Fact]
+    public void EntryCheckLoadsTheCityOnlyOnceEveryAwaitedReplyIsIn()
+    {
+        GameServer server = new GameServer(0);
+        server.Start();
+        NetworkManager net = LuaHelper.GetNetManager;
+        SceneManager scene = LuaHelper.GetSceneManager;
+        List<uint> before = new List<uint>();
+        Action<CoreEvent<uint>> listener = e => { if (!scene.FirstEnterCity) before.Add(e.Data); };
+        EventMgr.Instance.AddEventListener(EVENT_TYPE.ET_RECEIVESERVERDATA, listener);
+        // Already in the city: the load it reports with only marks the first entry.
+        BattleSystem.Mode = BattleMode.CITY;
+        try
+        {
+            bool connected = false;
+            net.GameDispatch.Init("127.0.0.1", server.Port, () => connected = true);
+            net.GameDispatch.Connect();
+            Assert.True(Pump(() => connected));
+            mData.InitRoleData(new PlayerInfoBase { name = "hero" });
+            Assert.True(Pump(() => scene.FirstEnterCity));
+            Message[] awaited = { new GetEquipBagInfoRes(), new GodheadInfoRes(), new GodheadEquipInfoRes(), new GetBagInfoRes(),
+                new GetPartnerTeamRes(), new GemStonesBagRes(), new FriendListRes(), new PartnerPassiveRes(), new PartnersBagRes(),
+                new FashionArmorBagRes(), new MountsInfoRes(), new FateGuardBagRes(), new PlayerDumpInfoRes() };
+            Assert.Empty(awaited.Select(m => m.majorCmd * 1000 + m.minorCmd).Except(before));
+        }
+        finally
+        {
+            EventMgr.Instance.RemoveEventListener(EVENT_TYPE.ET_RECEIVESERVERDATA, listener);
+            BattleSystem.Mode = BattleMode.NONE;
             net.OffLine();
             server.Stop();
         }
