@@ -5,28 +5,13 @@ using Xunit;
 /// <summary>Scripts reach the C# classes through the wraps, as the game binds them on its Lua state.</summary>
 public class LuaBindingTests
 {
-	/// <summary>
-	/// The wraps the scripts below use. The game calls LuaBinder.Bind(L), which registers these
-	/// and the rest; it joins the build once every wrap it names does.
-	/// </summary>
-	static void Bind(IntPtr L)
-	{
-		System_ObjectWrap.Register(L);
-		GuildLevelConfigWrap.Register(L);
-		MailInfoWrap.Register(L);
-		System_IO_PathWrap.Register(L);
-		ObjectWrap.Register(L);
-		GameObjectWrap.Register(L);
-		SimpleFramework_TabLuaBehaviourWrap.Register(L);
-	}
-
 	[Fact]
 	public void ScriptFillsARowAndAMessageCallsMethodsAndCatchesBadArguments()
 	{
 		LuaScriptMgr mgr = new LuaScriptMgr();
 		try
 		{
-			Bind(mgr.L);
+			LuaBinder.Bind(mgr.L);
 			object[] r = mgr.DoString(@"
 				local row = GuildLevelConfig.New()
 				row.id = 3
@@ -59,7 +44,7 @@ public class LuaBindingTests
 		LuaScriptMgr mgr = new LuaScriptMgr();
 		try
 		{
-			Bind(mgr.L);
+			LuaBinder.Bind(mgr.L);
 			UnityEngine.GameObject button = new UnityEngine.GameObject("buy");
 			SimpleFramework.TabLuaBehaviour tab = new UnityEngine.GameObject("shop").AddComponent<SimpleFramework.TabLuaBehaviour>();
 			((LuaInterface.LuaFunction)mgr.DoString(@"

@@ -25,6 +25,7 @@ public class SimpleFramework_LuaHelperWrap
 			new LuaField("GetResManager", get_GetResManager, null),
 			new LuaField("GetDataManager", get_GetDataManager, null),
 			new LuaField("GetCopyManager", get_GetCopyManager, null),
+			new LuaField("GetSceneManager", get_GetSceneManager, null),
 			new LuaField("GetLanguageManager", get_GetLanguageManager, null),
 		};
 
@@ -91,6 +92,13 @@ public class SimpleFramework_LuaHelperWrap
 	static int get_GetCopyManager(IntPtr L)
 	{
 		LuaScriptMgr.Push(L, SimpleFramework.LuaHelper.GetCopyManager);
+		return 1;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int get_GetSceneManager(IntPtr L)
+	{
+		LuaScriptMgr.Push(L, SimpleFramework.LuaHelper.GetSceneManager);
 		return 1;
 	}
 

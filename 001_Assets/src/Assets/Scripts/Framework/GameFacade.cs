@@ -11,7 +11,7 @@ namespace Assets.Scripts.Framework
     /// Starts the game once the start scene has done its work: the managers go on the "GameManager"
     /// object, which outlives scene loads, and the Lua state is opened, bound and its main script run.
     /// </summary>
-    public partial class GameFacade : TSingle<GameFacade>
+    public class GameFacade : TSingle<GameFacade>
     {
         private GameObject mManagers;
         private LuaScriptMgr mLuaMgr;
@@ -35,16 +35,13 @@ namespace Assets.Scripts.Framework
             mManagers.AddComponent<MusicManager>();
 
             mLuaMgr = new LuaScriptMgr();
-            BindLua(mLuaMgr.L);
+            LuaBinder.Bind(mLuaMgr.L);
             string main = Path.Combine(Application.persistentDataPath, MainScript);
             if (File.Exists(main))
             {
                 mLuaMgr.DoFile(main);
             }
         }
-
-        /// <summary>Registers the wraps (LuaBinder.Bind) on the new state.</summary>
-        partial void BindLua(IntPtr L);
 
         public LuaScriptMgr LuaMgr
         {
