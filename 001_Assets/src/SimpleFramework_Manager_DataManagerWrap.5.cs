@@ -213,8 +213,6 @@ public partial class SimpleFramework_Manager_DataManagerWrap
                 LuaDLL.luaL_error(L, "attempt to index GuildReward on a nil value");
             }
         }
-		// The UInt32 cast needs a whole number from 0 to 4294967295. A fraction is dropped, so 7.5
-		// stores 7.
 		self.GuildReward = (System.Collections.Generic.List<int>)LuaScriptMgr.GetNetObject(L, 3, typeof(System.Collections.Generic.List<int>));
         return 0;
 	}

@@ -1,6 +1,7 @@
 using UnityEngine;
 using System.Net.Sockets;
 using Assets.Scripts.Manager;
+using Assets.Scripts.UINodesManager;
 using SimpleFramework.Manager;
 using Assets.Scripts.Upgrade;
 using Assets.Scripts.Utility;
