@@ -38,6 +38,7 @@ public class BranchJoinTests : IDisposable
         MulGateConfig.m_dic = null;
         TowerConfig.m_dic = null;
         QuestDialogueConfig.m_dic = null;
+        QuestInfoConfig.m_dic = null;
         PlayerLoop.Reset();
     }
 
@@ -135,5 +136,26 @@ public class BranchJoinTests : IDisposable
         Assert.Equal(1u, panel.FirstAward.Layer);
         Assert.True(panel.FirstAward.CanGet);
         Assert.False(panel.HaveNextLayer);
+    }
+
+    [Fact]
+    public void QuestDialogueOrdersATeamsRowsAndOpensTheQuestsFirstTeamWhoseFirstRowMatches()
+    {
+        QuestDialogueConfig.m_dic = new Dictionary<int, QuestDialogueConfig>
+        {
+            { 1, new QuestDialogueConfig { id = 1, TeamId = 3, RankId = 2 } },
+            { 2, new QuestDialogueConfig { id = 2, TeamId = 3, RankId = 1, TriggerC = 2, TriggerV = "5" } },
+            { 3, new QuestDialogueConfig { id = 3, TeamId = 4, RankId = 1, TriggerC = 2, TriggerV = "6" } },
+        };
+        QuestInfoConfig.m_dic = new Dictionary<int, QuestInfoConfig> { { 10, new QuestInfoConfig { id = 10, DialogueTeam_ID = new[] { 4, 3 } } } };
+        DataManager.GetQuestManager.Normals.Add(new QuestInfo { id = 10 });
+        new GameObject("UIRoot").AddComponent<UIManager>();
+        Data_QuestDialogueManager quest = DataManager.GetQuestDialogueManager;
+
+        Assert.Equal(new[] { 2, 1 }, quest.GetQuestDialogueConfigList(3).Select(c => c.id));
+        Assert.False(quest.ConditionCheck(2, "7"));
+        Assert.False(quest.IsQuestDialoguing);
+        Assert.True(quest.ConditionCheck(2, "5"));
+        Assert.True(quest.IsQuestDialoguing);
     }
 }

@@ -1,9 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
+using Assets.Scripts.Framework;
 using Assets.Scripts.Manager.network;
+using Assets.Scripts.Upgrade;
+using SimpleFramework;
 using SimpleFramework.Manager;
 using StandIn;
 using UnityEngine;
@@ -166,6 +171,50 @@ public class NetworkTests
 		{
 			net.OffLine();
 			server.Stop();
+		}
+	}
+
+	[Fact]
+	public void ALoginRequestTimesOutWithATipAfterFiveSecondsOnTheDefaultChannelAndNineOnOthers()
+	{
+		// A port nothing listens on: the login connection never comes up (no heartbeat restarts the wait).
+		TcpListener gone = new TcpListener(IPAddress.Loopback, 0);
+		gone.Start();
+		LoginManager.LoginServerPort = ((IPEndPoint)gone.LocalEndpoint).Port;
+		gone.Stop();
+		AppConst.LoginServerIP = "127.0.0.1";
+		// The tip's text: the language text GetKey answers.
+		LanguageTxt.mValue0 = "no network";
+		try
+		{
+			foreach (KeyValuePair<ChannelModel, float> channel in new Dictionary<ChannelModel, float> { { ChannelModel.DEFAULT, 5f }, { ChannelModel.Android_QQ, 9f } })
+			{
+				UpgradeConfig.Channel = channel.Key.ToString();
+				PlayerLoop.Reset();
+				QuestDialogueConfig.m_dic = new Dictionary<int, QuestDialogueConfig>();
+				new GameObject("GameManager");
+				TSingle<GameFacade>.Instance.Start();
+				UIManager ui = new GameObject("UIRoot").AddComponent<UIManager>();
+				ui.Tip_Parent = new GameObject("Tip_Parent");
+				ui.LoadTool.mTip = new GameObject("tip");
+				DataManager.GetLoginManager.Connect();
+				DataManager.GetLoginManager.SendServerMessage(true);
+
+				PlayerLoop.Run(channel.Value, 0.25f);
+				Assert.Equal(0, ui.Tip_Parent.transform.childCount);
+				// The limit is checked before a frame's time is added: the tip shows on the frame after it.
+				PlayerLoop.Run(0.5f, 0.25f);
+				Assert.Equal(1, ui.Tip_Parent.transform.childCount);
+			}
+		}
+		finally
+		{
+			UpgradeConfig.Channel = ChannelModel.DEFAULT.ToString();
+			AppConst.LoginServerIP = string.Empty;
+			LoginManager.LoginServerPort = 9000;
+			LanguageTxt.mValue0 = null;
+			QuestDialogueConfig.m_dic = null;
+			PlayerLoop.Reset();
 		}
 	}
 
