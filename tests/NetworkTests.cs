@@ -183,8 +183,8 @@ public class NetworkTests
 		LoginManager.LoginServerPort = ((IPEndPoint)gone.LocalEndpoint).Port;
 		gone.Stop();
 		AppConst.LoginServerIP = "127.0.0.1";
-		// The tip's text: the language text GetKey answers.
-		LanguageTxt.mValue0 = "no network";
+		// The tip's text: the language row GetKey answers for the dispatch's key.
+		LanguageConfig.m_dic = new Dictionary<string, LanguageConfig> { { "network_errorlink", new LanguageConfig { mKey = "network_errorlink", mValue0 = "no network" } } };
 		try
 		{
 			foreach (KeyValuePair<ChannelModel, float> channel in new Dictionary<ChannelModel, float> { { ChannelModel.DEFAULT, 5f }, { ChannelModel.Android_QQ, 9f } })
@@ -212,7 +212,7 @@ public class NetworkTests
 			UpgradeConfig.Channel = ChannelModel.DEFAULT.ToString();
 			AppConst.LoginServerIP = string.Empty;
 			LoginManager.LoginServerPort = 9000;
-			LanguageTxt.mValue0 = null;
+			LanguageConfig.m_dic = null;
 			QuestDialogueConfig.m_dic = null;
 			PlayerLoop.Reset();
 		}

@@ -25,7 +25,7 @@ public class LanguageManager
         string text = string.Empty;
         try
         {
-            text = LanguageTxt.mValue0;
+            text = LanguageConfig.Get(key).mValue0;
         }
         catch (Exception e)
         {
