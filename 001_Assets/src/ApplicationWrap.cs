@@ -20,18 +20,10 @@ public class ApplicationWrap
 
 		LuaField[] fields = new LuaField[]
 		{
-			new LuaField("dataPath", get_dataPath, null),
 			new LuaField("streamingAssetsPath", get_streamingAssetsPath, null),
 			new LuaField("persistentDataPath", get_persistentDataPath, null),
-			new LuaField("temporaryCachePath", get_temporaryCachePath, null),
 			new LuaField("platform", get_platform, null),
-			new LuaField("isEditor", get_isEditor, null),
-			new LuaField("isMobilePlatform", get_isMobilePlatform, null),
-			new LuaField("internetReachability", get_internetReachability, null),
-			new LuaField("systemLanguage", get_systemLanguage, null),
 			new LuaField("version", get_version, null),
-			new LuaField("targetFrameRate", get_targetFrameRate, set_targetFrameRate),
-			new LuaField("runInBackground", get_runInBackground, set_runInBackground),
 		};
 
 		LuaScriptMgr.RegisterLib(L, "UnityEngine.Application", typeof(UnityEngine.Application), regs, fields, typeof(object));
@@ -54,13 +46,6 @@ public class ApplicationWrap
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static int get_dataPath(IntPtr L)
-	{
-		LuaScriptMgr.Push(L, UnityEngine.Application.dataPath);
-		return 1;
-	}
-
-	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	static int get_streamingAssetsPath(IntPtr L)
 	{
 		LuaScriptMgr.Push(L, UnityEngine.Application.streamingAssetsPath);
@@ -75,44 +60,9 @@ public class ApplicationWrap
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static int get_temporaryCachePath(IntPtr L)
-	{
-		LuaScriptMgr.Push(L, UnityEngine.Application.temporaryCachePath);
-		return 1;
-	}
-
-	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	static int get_platform(IntPtr L)
 	{
 		LuaScriptMgr.Push(L, UnityEngine.Application.platform);
-		return 1;
-	}
-
-	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static int get_isEditor(IntPtr L)
-	{
-		LuaScriptMgr.Push(L, UnityEngine.Application.isEditor);
-		return 1;
-	}
-
-	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static int get_isMobilePlatform(IntPtr L)
-	{
-		LuaScriptMgr.Push(L, UnityEngine.Application.isMobilePlatform);
-		return 1;
-	}
-
-	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static int get_internetReachability(IntPtr L)
-	{
-		LuaScriptMgr.Push(L, UnityEngine.Application.internetReachability);
-		return 1;
-	}
-
-	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static int get_systemLanguage(IntPtr L)
-	{
-		LuaScriptMgr.Push(L, UnityEngine.Application.systemLanguage);
 		return 1;
 	}
 
@@ -121,34 +71,6 @@ public class ApplicationWrap
 	{
 		LuaScriptMgr.Push(L, UnityEngine.Application.version);
 		return 1;
-	}
-
-	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static int get_targetFrameRate(IntPtr L)
-	{
-		LuaScriptMgr.Push(L, UnityEngine.Application.targetFrameRate);
-		return 1;
-	}
-
-	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static int get_runInBackground(IntPtr L)
-	{
-		LuaScriptMgr.Push(L, UnityEngine.Application.runInBackground);
-		return 1;
-	}
-
-	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static int set_targetFrameRate(IntPtr L)
-	{
-		UnityEngine.Application.targetFrameRate = (int)LuaScriptMgr.GetNumber(L, 3);
-		return 0;
-	}
-
-	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static int set_runInBackground(IntPtr L)
-	{
-		UnityEngine.Application.runInBackground = LuaScriptMgr.GetBoolean(L, 3);
-		return 0;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]

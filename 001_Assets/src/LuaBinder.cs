@@ -254,7 +254,6 @@ public static class LuaBinder
 		// their wraps being present.
 		stringWrap.Register(L);
 		SweepEnergyInfoWrap.Register(L);
-		SystemLanguageWrap.Register(L);
 		System_IO_PathWrap.Register(L);
 		// Prefixed counterpart of ObjectWrap above. Registering one does not stand in for the
 		// other.

@@ -16,7 +16,6 @@ public class MonoBehaviourWrap
 			new LuaMethod("StopCoroutine", StopCoroutine),
 			new LuaMethod("StopAllCoroutines", StopAllCoroutines),
 			new LuaMethod("Invoke", Invoke),
-			new LuaMethod("InvokeRepeating", InvokeRepeating),
 			new LuaMethod("CancelInvoke", CancelInvoke),
 			new LuaMethod("New", _CreateMonoBehaviour),
 			new LuaMethod("GetClassType", GetClassType),
@@ -124,18 +123,6 @@ public class MonoBehaviourWrap
 		string arg0 = LuaScriptMgr.GetLuaString(L, 2);
 		float arg1 = (float)LuaScriptMgr.GetNumber(L, 3);
 		obj.Invoke(arg0, arg1);
-		return 0;
-	}
-
-	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static int InvokeRepeating(IntPtr L)
-	{
-		LuaScriptMgr.CheckArgsCount(L, 4);
-		UnityEngine.MonoBehaviour obj = (UnityEngine.MonoBehaviour)LuaScriptMgr.GetUnityObjectSelf(L, 1, "UnityEngine.MonoBehaviour");
-		string arg0 = LuaScriptMgr.GetLuaString(L, 2);
-		float arg1 = (float)LuaScriptMgr.GetNumber(L, 3);
-		float arg2 = (float)LuaScriptMgr.GetNumber(L, 4);
-		obj.InvokeRepeating(arg0, arg1, arg2);
 		return 0;
 	}
 

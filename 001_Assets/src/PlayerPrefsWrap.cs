@@ -13,14 +13,10 @@ public class PlayerPrefsWrap
 		LuaMethod[] regs = new LuaMethod[]
 		{
 			new LuaMethod("GetString", GetString),
-			new LuaMethod("SetString", SetString),
 			new LuaMethod("GetInt", GetInt),
 			new LuaMethod("SetInt", SetInt),
 			new LuaMethod("GetFloat", GetFloat),
 			new LuaMethod("SetFloat", SetFloat),
-			new LuaMethod("HasKey", HasKey),
-			new LuaMethod("DeleteKey", DeleteKey),
-			new LuaMethod("DeleteAll", DeleteAll),
 			new LuaMethod("Save", Save),
 			new LuaMethod("New", _CreatePlayerPrefs),
 			new LuaMethod("GetClassType", GetClassType),
@@ -74,16 +70,6 @@ public class PlayerPrefsWrap
 			LuaDLL.luaL_error(L, "invalid arguments to method: UnityEngine.PlayerPrefs.GetString");
 		}
 
-		return 0;
-	}
-
-	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static int SetString(IntPtr L)
-	{
-		LuaScriptMgr.CheckArgsCount(L, 2);
-		string arg0 = LuaScriptMgr.GetLuaString(L, 1);
-		string arg1 = LuaScriptMgr.GetLuaString(L, 2);
-		UnityEngine.PlayerPrefs.SetString(arg0, arg1);
 		return 0;
 	}
 
@@ -160,33 +146,6 @@ public class PlayerPrefsWrap
 		string arg0 = LuaScriptMgr.GetLuaString(L, 1);
 		float arg1 = (float)LuaScriptMgr.GetNumber(L, 2);
 		UnityEngine.PlayerPrefs.SetFloat(arg0, arg1);
-		return 0;
-	}
-
-	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static int HasKey(IntPtr L)
-	{
-		LuaScriptMgr.CheckArgsCount(L, 1);
-		string arg0 = LuaScriptMgr.GetLuaString(L, 1);
-		bool o = UnityEngine.PlayerPrefs.HasKey(arg0);
-		LuaScriptMgr.Push(L, o);
-		return 1;
-	}
-
-	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static int DeleteKey(IntPtr L)
-	{
-		LuaScriptMgr.CheckArgsCount(L, 1);
-		string arg0 = LuaScriptMgr.GetLuaString(L, 1);
-		UnityEngine.PlayerPrefs.DeleteKey(arg0);
-		return 0;
-	}
-
-	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static int DeleteAll(IntPtr L)
-	{
-		LuaScriptMgr.CheckArgsCount(L, 0);
-		UnityEngine.PlayerPrefs.DeleteAll();
 		return 0;
 	}
 

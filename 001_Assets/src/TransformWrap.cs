@@ -35,7 +35,6 @@ public class TransformWrap
 			new LuaField("position", get_position, set_position),
 			new LuaField("rotation", get_rotation, set_rotation),
 			new LuaField("eulerAngles", get_eulerAngles, set_eulerAngles),
-			new LuaField("localEulerAngles", get_localEulerAngles, set_localEulerAngles),
 			new LuaField("lossyScale", get_lossyScale, null),
 			new LuaField("forward", get_forward, null),
 			new LuaField("right", get_right, null),
@@ -203,30 +202,6 @@ public class TransformWrap
 		}
 
 		LuaScriptMgr.Push(L, obj.eulerAngles);
-		return 1;
-	}
-
-	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static int get_localEulerAngles(IntPtr L)
-	{
-		object o = LuaScriptMgr.GetLuaObject(L, 1);
-		UnityEngine.Transform obj = (UnityEngine.Transform)o;
-
-		if (obj == null)
-		{
-			LuaTypes types = LuaDLL.lua_type(L, 1);
-
-			if (types == LuaTypes.LUA_TTABLE)
-			{
-				LuaDLL.luaL_error(L, "unknown member name localEulerAngles");
-			}
-			else
-			{
-				LuaDLL.luaL_error(L, "attempt to index localEulerAngles on a nil value");
-			}
-		}
-
-		LuaScriptMgr.Push(L, obj.localEulerAngles);
 		return 1;
 	}
 
@@ -539,30 +514,6 @@ public class TransformWrap
 		}
 
 		obj.eulerAngles = LuaScriptMgr.GetVector3(L, 3);
-		return 0;
-	}
-
-	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static int set_localEulerAngles(IntPtr L)
-	{
-		object o = LuaScriptMgr.GetLuaObject(L, 1);
-		UnityEngine.Transform obj = (UnityEngine.Transform)o;
-
-		if (obj == null)
-		{
-			LuaTypes types = LuaDLL.lua_type(L, 1);
-
-			if (types == LuaTypes.LUA_TTABLE)
-			{
-				LuaDLL.luaL_error(L, "unknown member name localEulerAngles");
-			}
-			else
-			{
-				LuaDLL.luaL_error(L, "attempt to index localEulerAngles on a nil value");
-			}
-		}
-
-		obj.localEulerAngles = LuaScriptMgr.GetVector3(L, 3);
 		return 0;
 	}
 

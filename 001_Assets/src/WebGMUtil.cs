@@ -11,12 +11,8 @@ using UnityEngine;
 /// Queries to the GM web server (api.php). Each query is URL + GetFS(code) + its own arguments; the
 /// code (fs) names the query. Replies are JSON with a numeric "code", 0 meaning success.
 /// </summary>
-public partial class WebGMUtil : MonoBehaviour
+public class WebGMUtil : MonoBehaviour
 {
-    /// <summary>The audit version list (GetAndroidAudite, GetIOSAudite).</summary>
-    public const int FS_AUDITE = 7000;
-    /// <summary>The forced-update version list (GetUpdateAudite).</summary>
-    public const int FS_UPDATE = 8000;
     public const int FS_SERVERLIST = 1000;
     public const int FS_GONGGAO = 2000;
     public const int FS_FEEDBACK = 3000;
@@ -101,6 +97,13 @@ public partial class WebGMUtil : MonoBehaviour
     public void SendTutorial(int step, int state)
     {
         StartCoroutine(Request(GetFS(FS_TUTORIAL) + Identity() + "&step=" + step + "&state=" + state, null, null));
+    }
+
+    /// <summary>Sends the player's feedback; the callback gets the reply's text, or null when none came.</summary>
+    public void SendFeedbackMsg(string msg, CallBack callback)
+    {
+        StartCoroutine(Request(GetFS(FS_FEEDBACK) + Identity() + "&msg=" + System.Uri.EscapeDataString(msg),
+            (text) => callback.Invoke(text), (error) => callback.Invoke(new object[] { null })));
     }
 
     private string Identity()

@@ -220,12 +220,6 @@ return class, register, setmetatable({}, { __mode = ""v"" })
         }
     }
 
-    /// <summary>Runs a full Lua garbage collection.</summary>
-    public void ClearLuaMem()
-    {
-        lua.GarbageCollector(LuaGC.Collect, 0);
-    }
-
     /// <summary>Closes the state (running every pending __gc).</summary>
     public void Destroy()
     {

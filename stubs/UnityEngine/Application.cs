@@ -1,5 +1,5 @@
-// Stand-in for the Unity engine (UnityEngine.Application and its enums): folders, platform facts and
-// level loading. The folders and facts come from UnityEngine.StandIn.Settings. Not the engine.
+// Stand-in for the Unity engine (UnityEngine.Application and RuntimePlatform): folders, platform facts
+// and level loading. The folders and facts come from UnityEngine.StandIn.Settings. Not the engine.
 using System.IO;
 using UnityEngine.StandIn;
 
@@ -17,37 +17,8 @@ namespace UnityEngine
         LinuxEditor = 16
     }
 
-    public enum NetworkReachability
-    {
-        NotReachable = 0,
-        ReachableViaCarrierDataNetwork = 1,
-        ReachableViaLocalAreaNetwork = 2
-    }
-
-    public enum SystemLanguage
-    {
-        Chinese = 6,
-        English = 10,
-        French = 14,
-        German = 15,
-        Japanese = 22,
-        Korean = 23,
-        Russian = 30,
-        Spanish = 34,
-        Thai = 36,
-        Vietnamese = 39,
-        ChineseSimplified = 40,
-        ChineseTraditional = 41,
-        Unknown = 42
-    }
-
     public sealed partial class Application
     {
-        public static string dataPath
-        {
-            get { return Settings.DataPath; }
-        }
-
         public static string streamingAssetsPath
         {
             get { return Settings.StreamingAssetsPath; }
@@ -57,11 +28,6 @@ namespace UnityEngine
         public static string persistentDataPath
         {
             get { return Existing(Settings.PersistentDataPath); }
-        }
-
-        public static string temporaryCachePath
-        {
-            get { return Existing(Settings.TemporaryCachePath); }
         }
 
         private static string Existing(string path)
@@ -75,34 +41,10 @@ namespace UnityEngine
             get { return Settings.Platform; }
         }
 
-        public static bool isEditor
-        {
-            get { return Settings.Platform == RuntimePlatform.WindowsEditor || Settings.Platform == RuntimePlatform.OSXEditor || Settings.Platform == RuntimePlatform.LinuxEditor; }
-        }
-
-        public static bool isMobilePlatform
-        {
-            get { return Settings.Platform == RuntimePlatform.Android || Settings.Platform == RuntimePlatform.IPhonePlayer; }
-        }
-
-        public static NetworkReachability internetReachability
-        {
-            get { return Settings.InternetReachability; }
-        }
-
-        public static SystemLanguage systemLanguage
-        {
-            get { return Settings.SystemLanguage; }
-        }
-
         public static string version
         {
             get { return Settings.Version; }
         }
-
-        public static int targetFrameRate { get; set; } = -1;
-
-        public static bool runInBackground { get; set; }
 
         /// <summary>Sends OnApplicationQuit, saves PlayerPrefs and sets PlayerLoop.QuitRequested.</summary>
         public static void Quit()
@@ -132,23 +74,14 @@ namespace UnityEngine.StandIn
     public static class Settings
     {
         private static string sRoot;
-        private static string sDataPath;
         private static string sStreamingAssetsPath;
         private static string sPersistentDataPath;
-        private static string sTemporaryCachePath;
         private static string sResourcesPath;
 
         public static string Root
         {
             get { return sRoot ?? Directory.GetCurrentDirectory(); }
             set { sRoot = value; }
-        }
-
-        /// <summary>UNITY_DATA_PATH, else Root/Data.</summary>
-        public static string DataPath
-        {
-            get { return Pick(sDataPath, "UNITY_DATA_PATH", "Data"); }
-            set { sDataPath = value; }
         }
 
         /// <summary>UNITY_STREAMING_PATH, else Root/StreamingAssets.</summary>
@@ -165,13 +98,6 @@ namespace UnityEngine.StandIn
             set { sPersistentDataPath = value; }
         }
 
-        /// <summary>UNITY_CACHE_PATH, else Root/Cache.</summary>
-        public static string TemporaryCachePath
-        {
-            get { return Pick(sTemporaryCachePath, "UNITY_CACHE_PATH", "Cache"); }
-            set { sTemporaryCachePath = value; }
-        }
-
         /// <summary>The folder Resources.Load reads: UNITY_RESOURCES_PATH, else Root/Resources.</summary>
         public static string ResourcesPath
         {
@@ -180,10 +106,6 @@ namespace UnityEngine.StandIn
         }
 
         public static RuntimePlatform Platform { get; set; } = RuntimePlatform.LinuxPlayer;
-
-        public static SystemLanguage SystemLanguage { get; set; } = SystemLanguage.English;
-
-        public static NetworkReachability InternetReachability { get; set; } = NetworkReachability.ReachableViaLocalAreaNetwork;
 
         public static string Version { get; set; } = "1.0";
 

@@ -198,12 +198,7 @@ namespace UnityEngine
         /// <summary>Calls the named method after <paramref name="time"/> seconds of loop time.</summary>
         public void Invoke(string methodName, float time)
         {
-            PlayerLoop.AddInvoke(this, methodName, time, -1f);
-        }
-
-        public void InvokeRepeating(string methodName, float time, float repeatRate)
-        {
-            PlayerLoop.AddInvoke(this, methodName, time, repeatRate);
+            PlayerLoop.AddInvoke(this, methodName, time);
         }
 
         public void CancelInvoke()

@@ -23,7 +23,6 @@ namespace UnityEngine.StandIn
             public MonoBehaviour Owner;
             public MethodInfo Method;
             public double Due;
-            public float Rate;
         }
 
         private static readonly List<GameObject> sScene = new List<GameObject>();
@@ -219,7 +218,7 @@ namespace UnityEngine.StandIn
             }
         }
 
-        internal static void AddInvoke(MonoBehaviour owner, string methodName, float delay, float rate)
+        internal static void AddInvoke(MonoBehaviour owner, string methodName, float delay)
         {
             MethodInfo m = MonoBehaviour.FindMethod(owner.GetType(), methodName);
             if (m == null)
@@ -227,7 +226,7 @@ namespace UnityEngine.StandIn
                 Debug.LogError("Trying to Invoke method: " + owner.GetType().Name + "." + methodName + " couldn't be called.");
                 return;
             }
-            sInvokes.Add(new PendingInvoke { Owner = owner, Method = m, Due = Time.sTime + delay, Rate = rate });
+            sInvokes.Add(new PendingInvoke { Owner = owner, Method = m, Due = Time.sTime + delay });
         }
 
         internal static void CancelInvokes(MonoBehaviour owner, string methodName)
@@ -243,14 +242,7 @@ namespace UnityEngine.StandIn
                 {
                     continue;
                 }
-                if (i.Rate > 0f)
-                {
-                    i.Due += i.Rate;
-                }
-                else
-                {
-                    sInvokes.Remove(i);
-                }
+                sInvokes.Remove(i);
                 if (i.Owner.mDestroyed)
                 {
                     sInvokes.Remove(i);

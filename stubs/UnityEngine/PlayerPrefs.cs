@@ -77,11 +77,6 @@ namespace UnityEngine
             return Get(key, defaultValue);
         }
 
-        public static void SetString(string key, string value)
-        {
-            Values[key] = value ?? string.Empty;
-        }
-
         public static int GetInt(string key)
         {
             return Get(key, 0);
@@ -110,21 +105,6 @@ namespace UnityEngine
         public static void SetFloat(string key, float value)
         {
             Values[key] = value;
-        }
-
-        public static bool HasKey(string key)
-        {
-            return Values.ContainsKey(key);
-        }
-
-        public static void DeleteKey(string key)
-        {
-            Values.Remove(key);
-        }
-
-        public static void DeleteAll()
-        {
-            Values.Clear();
         }
 
         public static void Save()

@@ -163,8 +163,6 @@ namespace UnityEngine
 
         public Color backgroundColor { get; set; } = new Color(0.19f, 0.3f, 0.47f, 0f);
 
-        public int cullingMask { get; set; } = -1;
-
         public float depth { get; set; }
 
         /// <summary>The first enabled camera on an active object tagged "MainCamera".</summary>

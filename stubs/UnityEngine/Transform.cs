@@ -58,12 +58,6 @@ namespace UnityEngine
             set { rotation = Quaternion.Euler(value); }
         }
 
-        public Vector3 localEulerAngles
-        {
-            get { return mLocalRotation.eulerAngles; }
-            set { mLocalRotation = Quaternion.Euler(value); }
-        }
-
         public Vector3 lossyScale
         {
             get { return mParent == null ? mLocalScale : Vector3.Scale(mParent.lossyScale, mLocalScale); }

@@ -224,14 +224,6 @@ namespace UnityEngine.StandIn
             }
         }
 
-        public static void Unmap(string host)
-        {
-            lock (sMap)
-            {
-                sMap.Remove(host);
-            }
-        }
-
         /// <summary>The URL with its host replaced when the map names it; otherwise the URL unchanged.</summary>
         public static string Apply(string url)
         {

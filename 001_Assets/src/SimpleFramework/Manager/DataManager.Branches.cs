@@ -6,7 +6,7 @@ namespace SimpleFramework.Manager {
     /// </summary>
     public partial class DataManager
     {
-        partial void InitBranches()
+        private void InitBranches()
         {
             mEquipSkillGiftManager = new Data_EquipSkillGiftManager();
             mEquipSkillGiftManager.Init();

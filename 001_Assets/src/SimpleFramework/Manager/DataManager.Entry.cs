@@ -9,7 +9,10 @@ namespace SimpleFramework.Manager {
     {
         private CheckEnterMaincityScene mEntryCityCheck;
 
-        partial void OnRoleDataInit()
+        /// <summary>
+        /// Runs once the player's record is in, to fetch what entering the city needs.
+        /// </summary>
+        private void OnRoleDataInit()
         {
             CloseEntryCityCheck();
             mEntryCityCheck = new CheckEnterMaincityScene();

@@ -87,20 +87,6 @@ namespace SimpleFramework.Manager {
             net.RegisterNetWorkEvent(FriendMessageCommand.MAX_CMD * 1000 + JJCRefBuffRes.MIN_CMD, this, "OnJJCRefBuffRes");
         }
 
-        /// <summary>
-        /// Creates the data branches and starts them.
-        /// </summary>
-        partial void InitBranches();
-
-        partial void QuestRedPoint(ref bool red)
-        {
-            red = mQuestManager.HasDoneQuest;
-        }
-
-        partial void ClearManagers()
-        {
-            mDiffTipsMgr.ClearTipsData();
-        }
 
         #region 网络
         private void OnGetBagInfoRes(byte[] data)

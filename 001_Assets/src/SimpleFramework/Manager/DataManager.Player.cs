@@ -170,22 +170,12 @@ namespace SimpleFramework.Manager {
         }
 
         /// <summary>
-        /// Runs once the player's record is in, to fetch what entering the city needs.
-        /// </summary>
-        partial void OnRoleDataInit();
-
-        /// <summary>
-        /// Clears the managers' own data when the player leaves.
-        /// </summary>
-        partial void ClearManagers();
-
-        /// <summary>
         /// 返回登录时清空玩家数据
         /// </summary>
         public void clear()
         {
             DefalultData();
-            ClearManagers();
+            mDiffTipsMgr.ClearTipsData();
         }
 
         /// <summary>
@@ -625,19 +615,7 @@ namespace SimpleFramework.Manager {
         /// </summary>
         public void SetRedPointQuest(GameObject go)
         {
-            go.SetActive(HasQuestRedPoint());
-        }
-
-        /// <summary>
-        /// The quest manager tells whether a quest is done.
-        /// </summary>
-        partial void QuestRedPoint(ref bool red);
-
-        private bool HasQuestRedPoint()
-        {
-            bool red = false;
-            QuestRedPoint(ref red);
-            return red;
+            go.SetActive(mQuestManager.HasDoneQuest);
         }
 
         /// <summary>

@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using LuaInterface;
 using ObveTo.JLWZ.Platform;
@@ -41,11 +40,6 @@ namespace Assets.Scripts.Framework
             {
                 mLuaMgr.DoFile(main);
             }
-        }
-
-        public LuaScriptMgr LuaMgr
-        {
-            get { return mLuaMgr; }
         }
 
         /// <summary>The manager component of type T on the "GameManager" object; null while there is none.</summary>

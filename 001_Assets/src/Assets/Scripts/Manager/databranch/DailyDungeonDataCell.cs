@@ -7,7 +7,6 @@ namespace Assets.Scripts.Manager.databranch
     public class DailyDungeonDataCell
     {
         public int dungeonId;
-        public int timesLeft;
         public bool isOpen;
     }
 }
