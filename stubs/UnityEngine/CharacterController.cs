@@ -1,13 +1,9 @@
-// Stand-in for the Unity engine (UnityEngine.Collider, CharacterController): a collider that keeps
+// Stand-in for the Unity engine (UnityEngine.CharacterController): a body that keeps
 // whether it is enabled. No physics. Not the engine.
 namespace UnityEngine
 {
-    public partial class Collider : Component
+    public sealed partial class CharacterController : Component
     {
         public bool enabled { get; set; } = true;
-    }
-
-    public sealed partial class CharacterController : Collider
-    {
     }
 }

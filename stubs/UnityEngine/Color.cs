@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine (UnityEngine.Color, UnityEngine.Rect, UnityEngine.LayerMask): plain
+// Stand-in for the Unity engine (UnityEngine.Color, UnityEngine.LayerMask): plain
 // values. Not the engine.
 namespace UnityEngine
 {
@@ -27,22 +27,6 @@ namespace UnityEngine
         public override string ToString()
         {
             return string.Format("RGBA({0:F3}, {1:F3}, {2:F3}, {3:F3})", r, g, b, a);
-        }
-    }
-
-    public partial struct Rect
-    {
-        public float x;
-        public float y;
-        public float width;
-        public float height;
-
-        public Rect(float x, float y, float width, float height)
-        {
-            this.x = x;
-            this.y = y;
-            this.width = width;
-            this.height = height;
         }
     }
 

@@ -52,15 +52,6 @@ namespace UnityEngine
             return m == null ? null : Call(m, null);
         }
 
-        internal void SendEngineMessage(string name, bool arg)
-        {
-            MethodInfo m = FindMethod(GetType(), name, typeof(bool));
-            if (m != null)
-            {
-                Call(m, new object[] { arg });
-            }
-        }
-
         private object Call(MethodInfo m, object[] args)
         {
             try

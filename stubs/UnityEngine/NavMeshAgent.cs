@@ -1,5 +1,5 @@
-// Stand-in for the Unity engine (UnityEngine.NavMeshAgent, and the UnityEngine.EventSystems namespace):
-// an agent that moves its object without a navigation mesh. Not the engine.
+// Stand-in for the Unity engine (UnityEngine.NavMeshAgent): an agent that moves its object without
+// a navigation mesh. Not the engine.
 namespace UnityEngine
 {
     public sealed partial class NavMeshAgent : Behaviour
@@ -12,10 +12,3 @@ namespace UnityEngine
     }
 }
 
-namespace UnityEngine.EventSystems
-{
-    /// <summary>Unity's UI event system; nothing here sends UI events.</summary>
-    public partial class EventSystem : MonoBehaviour
-    {
-    }
-}

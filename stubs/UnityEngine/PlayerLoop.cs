@@ -124,18 +124,6 @@ namespace UnityEngine.StandIn
             Resources.ClearCache();
         }
 
-        /// <summary>Sends OnApplicationPause(paused) to the active scripts, as Unity does when the app is paused or resumed.</summary>
-        public static void Pause(bool paused)
-        {
-            foreach (MonoBehaviour b in Running())
-            {
-                if (IsRunning(b))
-                {
-                    b.SendEngineMessage("OnApplicationPause", paused);
-                }
-            }
-        }
-
         internal static void Quit()
         {
             Send("OnApplicationQuit", false);

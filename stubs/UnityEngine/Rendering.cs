@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine (UnityEngine.Renderer, MeshRenderer, SkinnedMeshRenderer, Material,
+// Stand-in for the Unity engine (UnityEngine.Renderer, SkinnedMeshRenderer, Material,
 // Shader, Texture, Texture2D, Camera, CameraClearFlags, GL): blank art that keeps what is set on it.
 // Nothing is drawn. Not the engine.
 using System.Collections.Generic;
@@ -71,10 +71,6 @@ namespace UnityEngine
             mMaterials = (Material[])mMaterials.Clone();
             mInstanced = false;
         }
-    }
-
-    public partial class MeshRenderer : Renderer
-    {
     }
 
     public partial class SkinnedMeshRenderer : Renderer

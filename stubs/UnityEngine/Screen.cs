@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine (UnityEngine.Screen, Resolution, SleepTimeout): a 1920x1080 display
+// Stand-in for the Unity engine (UnityEngine.Screen, Resolution): a 1920x1080 display
 // whose window size SetResolution changes. Not the engine.
 namespace UnityEngine
 {
@@ -6,17 +6,11 @@ namespace UnityEngine
     {
         public int width { get; set; }
         public int height { get; set; }
-        public int refreshRate { get; set; }
-    }
-
-    public sealed partial class SleepTimeout
-    {
-        public const int SystemSetting = -2;
     }
 
     public sealed partial class Screen
     {
-        private static Resolution sDisplay = new Resolution { width = 1920, height = 1080, refreshRate = 60 };
+        private static Resolution sDisplay = new Resolution { width = 1920, height = 1080 };
         private static int sWidth = 1920;
         private static int sHeight = 1080;
 
@@ -36,23 +30,16 @@ namespace UnityEngine
             get { return sHeight; }
         }
 
-        public static bool fullScreen { get; set; } = true;
-
-        public static int sleepTimeout { get; set; } = SleepTimeout.SystemSetting;
-
         public static void SetResolution(int width, int height, bool fullscreen)
         {
             sWidth = width;
             sHeight = height;
-            fullScreen = fullscreen;
         }
 
         internal static void Reset()
         {
             sWidth = sDisplay.width;
             sHeight = sDisplay.height;
-            fullScreen = true;
-            sleepTimeout = SleepTimeout.SystemSetting;
         }
     }
 }

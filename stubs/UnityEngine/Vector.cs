@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine (UnityEngine.Vector2, Vector3, Vector4): plain vector values with
+// Stand-in for the Unity engine (UnityEngine.Vector2, Vector3): plain vector values with
 // Unity's approximate == . Not the engine.
 using System;
 
@@ -142,29 +142,6 @@ namespace UnityEngine
         public override string ToString()
         {
             return string.Format("({0:F1}, {1:F1})", x, y);
-        }
-    }
-
-    public partial struct Vector4
-    {
-        public float x;
-        public float y;
-        public float z;
-        public float w;
-
-        public Vector4(float x, float y, float z, float w)
-        {
-            this.x = x;
-            this.y = y;
-            this.z = z;
-            this.w = w;
-        }
-
-        public static Vector4 zero { get { return new Vector4(0f, 0f, 0f, 0f); } }
-
-        public override string ToString()
-        {
-            return string.Format("({0:F1}, {1:F1}, {2:F1}, {3:F1})", x, y, z, w);
         }
     }
 }
