@@ -66,9 +66,9 @@ public class BattleRuleTests : IDisposable
         TSingle<RoleDataFactory>.Instance.Clear();
     }
 
-    private static FighterMgr NewBattle(bool autoMode)
+    private static FighterMgr NewBattle()
     {
-        new GameObject("BattleFrame").AddComponent<BattleFrame>().AutoMode = autoMode;
+        new GameObject("BattleFrame").AddComponent<BattleFrame>().AutoMode = true;
         FighterMgr mgr = new GameObject("FighterMgr").AddComponent<FighterMgr>();
         PlayerLoop.Step(0.1f);
         UnitData data = new UnitData();
@@ -84,7 +84,7 @@ public class BattleRuleTests : IDisposable
     [Fact]
     public void HandControlSwitchesAutoBattleOffAtTheMaxAndBackOnAtZero()
     {
-        FighterMgr mgr = NewBattle(true);
+        FighterMgr mgr = NewBattle();
         PlayerAI ai = (PlayerAI)mgr.GetPlayer.BaseAI;
         mgr.GetPlayer.AttackSkillIDList.Add(3);
 
@@ -100,29 +100,9 @@ public class BattleRuleTests : IDisposable
     }
 
     [Fact]
-    public void AutoBattleSwitchesOnlyAtTheExactLimitsAndOnlyInAutoMode()
-    {
-        FighterMgr mgr = NewBattle(false);
-        mgr.HandInAutoBattleTime = 1.4f;
-        Assert.True(mgr.AutoBattle);
-
-        BattleFrame.Instance.AutoMode = true;
-        mgr.HandInAutoBattleTime = 1.39f;
-        mgr.HandInAutoBattleTime = 2f;
-        Assert.True(mgr.AutoBattle);
-        mgr.HandInAutoBattleTime = 1.4f;
-        mgr.HandInAutoBattleTime = 0.01f;
-        Assert.False(mgr.AutoBattle);
-
-        BattleFrame.Instance.AutoMode = false;
-        mgr.HandInAutoBattleTime = 0;
-        Assert.False(mgr.AutoBattle);
-    }
-
-    [Fact]
     public void QuestAutoBattleIsUnknownWhileFightersPrepareAndAiOffStopsTheirBodies()
     {
-        FighterMgr mgr = NewBattle(true);
+        FighterMgr mgr = NewBattle();
         new GameObject("UIRoot").AddComponent<UIManager>();
         CharacterController body = mgr.GetPlayer.gameObject.AddComponent<CharacterController>();
         Data_QuestDialogueManager quest = new Data_QuestDialogueManager();

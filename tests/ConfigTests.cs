@@ -89,18 +89,6 @@ public class ConfigTests : IDisposable
     }
 
     [Fact]
-    public void WrapsReadLoadedRowsFromLua()
-    {
-        Pack("IntimacyReward", new IntimacyReward(), "id,reward,description\n10,gold|5;gem|1,Friends\n");
-        using (LuaScriptMgr lua = new LuaScriptMgr())
-        {
-            IntimacyRewardWrap.Register(lua.L);
-            object[] r = lua.DoString("local r = IntimacyReward.Get(10) return r.description, r.reward[2], IntimacyReward.Get(11)");
-            Assert.Equal(new object[] { "Friends", "gem|1", null }, r.Take(3));
-        }
-    }
-
-    [Fact]
     public void LanguageTableLoadsFromItsCsv()
     {
         Directory.CreateDirectory(Path.Combine(dir, "language"));

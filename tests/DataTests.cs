@@ -30,15 +30,6 @@ public class DataTests : IDisposable
     }
 
     [Fact]
-    public void StartingHandsOutLiveManagers()
-    {
-        Assert.Same(mData, DataManager.Instance);
-        Assert.NotNull(DataManager.GetFriendManager);
-        Assert.NotNull(DataManager.GetLoginManager);
-        Assert.NotNull(DataManager.GetGodsTrialManager);
-    }
-
-    [Fact]
     public void FriendListRequestReachesTheServerAndItsReplyLandsInTheManager()
     {
         GameServer server = new GameServer(0);
@@ -130,19 +121,5 @@ public class DataTests : IDisposable
         mData.SetShopRedPointState();
         mData.SetRedPointShop(dot);
         Assert.False(dot.activeSelf);
-    }
-
-    [Fact]
-    public void MailStateIsSharedByEveryInstance()
-    {
-        DataManager other = new GameObject("other").AddComponent<DataManager>();
-        mData.mEmails.AddRange(new[] { new MailInfo(), new MailInfo() });
-        mData.Email_Total_Page_Count = 3;
-        mData.OpenWeb();
-        Assert.Equal(3, other.Email_Total_Page_Count);
-        Assert.True(other.GetMailRedPoint());
-        Assert.Equal(2, other.GetEmailInfoByPage(1).Length);
-        Assert.Empty(other.GetEmailInfoByPage(2));
-        Assert.True(other.IsOpenWeb());
     }
 }

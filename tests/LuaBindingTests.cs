@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using VellavanCore;
 using Xunit;
 
@@ -12,7 +13,7 @@ public class LuaBindingTests
 		try
 		{
 			LuaBinder.Bind(mgr.L);
-			object[] r = mgr.DoString(@"
+			object[] r = mgr.DoChunk(@"
 				local row = GuildLevelConfig.New()
 				row.id = 3
 				row.Skill = { 'slash', 'guard' }
@@ -47,13 +48,13 @@ public class LuaBindingTests
 			LuaBinder.Bind(mgr.L);
 			UnityEngine.GameObject button = new UnityEngine.GameObject("buy");
 			SimpleFramework.TabLuaBehaviour tab = new UnityEngine.GameObject("shop").AddComponent<SimpleFramework.TabLuaBehaviour>();
-			((LuaInterface.LuaFunction)mgr.DoString(@"
+			((LuaInterface.LuaFunction)mgr.DoChunk(@"
 				return function(tab, button)
 					tab:AddClick(button, function(go, item) clicked = go.name .. ':' .. item end, 'sword')
 				end")[0]).Call(tab, button);
 
 			UIEventListener.Get(button).onClick(button);
-			Assert.Equal("buy:sword", mgr.DoString("return clicked")[0]);
+			Assert.Equal("buy:sword", mgr.DoChunk("return clicked")[0]);
 
 			tab.ClearClick();
 			Assert.Null(UIEventListener.Get(button).onClick);
@@ -61,6 +62,24 @@ public class LuaBindingTests
 		finally
 		{
 			mgr.Destroy();
+		}
+	}
+}
+
+/// <summary>Runs a chunk as the program runs its scripts: from a file, through DoFile.</summary>
+static class LuaChunk
+{
+	public static object[] DoChunk(this LuaScriptMgr mgr, string chunk)
+	{
+		string file = Path.GetTempFileName();
+		File.WriteAllText(file, chunk);
+		try
+		{
+			return mgr.DoFile(file);
+		}
+		finally
+		{
+			File.Delete(file);
 		}
 	}
 }

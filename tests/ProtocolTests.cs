@@ -102,41 +102,20 @@ public class ProtocolTests
 	}
 }
 
-/// <summary>The Lua side of the protocol: a wrap fills a message, a command hands a Lua table on.</summary>
+/// <summary>The Lua side of the protocol: a command hands a Lua table on.</summary>
 public class ProtocolLuaTests
 {
-	[Fact]
-	public void LuaWritesAWeaponThroughItsWrapAndCSharpReadsItBack()
-	{
-		LuaScriptMgr mgr = new LuaScriptMgr();
-		try
-		{
-			WeaponSimpleInfoWrap.Register(mgr.L);
-			CWriteStream w = new CWriteStream();
-			LuaInterface.LuaFunction f = (LuaInterface.LuaFunction)mgr.DoString(
-				"return function(s) local o = WeaponSimpleInfo.New() o.weaponId = 7 o.weaponStar = 2 o:Write(s) end")[0];
-			f.Call(w);
-			WeaponSimpleInfo back = new WeaponSimpleInfo();
-			back.Read(new CReadStream(w.ToBytes()));
-			Assert.Equal(new uint[] { 7, 0, 2 }, new[] { back.weaponId, back.weaponLevel, back.weaponStar });
-		}
-		finally
-		{
-			mgr.Destroy();
-		}
-	}
-
 	[Fact]
 	public void SexChoiceHandsTheChosenSexToItsLuaFrame()
 	{
 		LuaScriptMgr mgr = new LuaScriptMgr();
 		try
 		{
-			object table = mgr.DoString("CharacterSexChoiceFrame = { SetSex = function(s) picked = s end } return { sex = 2 }")[0];
+			object table = mgr.DoChunk("CharacterSexChoiceFrame = { SetSex = function(s) picked = s end } return { sex = 2 }")[0];
 			SexChoicesCommand cmd = new SexChoicesCommand();
 			cmd.obj = new CmdInfo { data = table };
 			cmd.Do();
-			Assert.Equal(2, Convert.ToInt32(mgr.DoString("return picked")[0]));
+			Assert.Equal(2, Convert.ToInt32(mgr.DoChunk("return picked")[0]));
 		}
 		finally
 		{

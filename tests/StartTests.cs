@@ -71,7 +71,7 @@ public class StartTests : IDisposable
         Assert.Equal("1.0.0.1", UpgradeConfig.GMUpdateAuditeVersion);
         Assert.False(UpgradeConfig.IsNeedUpdateVersion);
         Assert.Equal("1.0.0.1", UpgradeConfig.PackageVersion);
-        Assert.Equal(true, LuaScriptMgr.Instance.DoString("return GameStarted")[0]);
+        Assert.Equal(true, LuaScriptMgr.Instance.DoChunk("return GameStarted")[0]);
         Assert.StartsWith("version=1.0.0.1", File.ReadAllText(Path.Combine(Settings.PersistentDataPath, "version.txt")));
         Assert.Null(mStart.GetComponent<GlobalGenerator>());
         Assert.Equal(string.Empty, Message);

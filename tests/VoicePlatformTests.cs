@@ -25,7 +25,7 @@ public class VoicePlatformTests : IDisposable
 
     private object[] Run(string body, object self)
     {
-        mLua.DoString("function run(m) " + body + " end");
+        mLua.DoChunk("function run(m) " + body + " end");
         return mLua.GetLuaFunction("run").Call(self);
     }
 

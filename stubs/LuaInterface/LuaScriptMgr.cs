@@ -161,13 +161,8 @@ return class, register, setmetatable({}, { __mode = ""v"" })
         metaRefs[typeof(object)] = lua.Ref(LuaRegistry.Index);
     }
 
-    /// <summary>Runs a chunk; returns its results (an empty array when none). Errors throw LuaScriptException.</summary>
-    public object[] DoString(string chunk)
-    {
-        return Run(lua.LoadString(chunk, "chunk"));
-    }
-
-    /// <summary>Runs a Lua file from disk (named @fileName in messages), as DoString.</summary>
+    /// <summary>Runs a Lua file from disk (named @fileName in messages); returns its results (an empty
+    /// array when none). Errors throw LuaScriptException.</summary>
     public object[] DoFile(string fileName)
     {
         return Run(lua.LoadBuffer(File.ReadAllBytes(fileName), "@" + fileName));
