@@ -99,7 +99,7 @@ public class StartTests : IDisposable
         Assert.Equal("1.0.0.3", UpgradeConfig.PackageVersion);
         Assert.Equal("1.0.0.1", UpgradeConfig.PackageInitVersion);
         Assert.True(File.Exists(Path.Combine(Settings.PersistentDataPath, "downloaded.txt")));
-        Assert.False(Directory.Exists(Path.Combine(Settings.PersistentDataPath, "lua")));
+        Assert.True(File.Exists(Path.Combine(Settings.PersistentDataPath, "lua/main.lua")));
     }
 
     [Fact]

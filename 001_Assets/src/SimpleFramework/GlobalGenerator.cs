@@ -768,9 +768,7 @@ namespace SimpleFramework
         } 
         private void StartGame()
         {
-            // GetDirectoryName drops the last segment, so this tests whether PersistentDataPath
-            // itself exists, not the lua folder.
-            if (!Directory.Exists(Path.GetDirectoryName(UpgradeConfig.PersistentDataPath + "/lua")))
+            if (!Directory.Exists(Path.GetDirectoryName(UpgradeConfig.PersistentDataPath + "/lua/")))
             {
                 UnzipLua();
             }
