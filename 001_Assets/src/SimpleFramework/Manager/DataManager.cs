@@ -376,7 +376,7 @@ namespace SimpleFramework.Manager {
         /// </summary>
         public static Data_QuestDialogueManager GetQuestDialogueManager
         {
-            // The public name says Quest while the field holds a MissionDialogueManager; Lua sees
+            // The public name says Quest while the field is named mMissionDialogueManager; Lua sees
             // it as GetQuestDialogueManager.
             get { return mMissionDialogueManager; }
         }
