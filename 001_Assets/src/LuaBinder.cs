@@ -232,6 +232,7 @@ public static class LuaBinder
 		SimpleFramework_Manager_DungeonInformationWrap.Register(L);
 		SimpleFramework_Manager_EquipAttributeInfoWrap.Register(L);
 		SimpleFramework_Manager_EquipDataWrap.Register(L);
+		SimpleFramework_Manager_LoginManagerWrap.Register(L);
 		SimpleFramework_Manager_MulPveShopDataWrap.Register(L);
 		SimpleFramework_Manager_MulPveShopSigleDataWrap.Register(L);
 		SimpleFramework_Manager_MusicManagerWrap.Register(L);

@@ -2,6 +2,7 @@ using ObveTo.JLWZ.Platform.interfaces;
 using ObveTo.JLWZ.Platform.StandIn;
 using ObveTo.JLWZ.Platform.vo;
 using SimpleFramework;
+using SimpleFramework.Manager;
 using UnityEngine;
 
 namespace ObveTo.JLWZ.Platform
@@ -204,6 +205,7 @@ namespace ObveTo.JLWZ.Platform
         {
             mIsPopLogin = false;
             mpassport.callbackloginsuccess(desc);
+            LoginManager.OpenId = desc;
         }
 
         /// <summary>
