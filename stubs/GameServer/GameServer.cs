@@ -1,10 +1,13 @@
 // Stand-in for the game's login, gateway and game servers (a game's server is not rebuilt). It
 // listens on 127.0.0.1 at the port it is given (0: any free one), speaks the client's framing (a
 // 4-byte body length in machine byte order, 4 zero bytes, the body), reads each request with the
-// project's own Message classes and answers from what it got: a heartbeat with a heartbeat, a
-// login request with LoginSessionAccountRes carrying its account, any other XxxReq with XxxRes
-// holding the request's fields of the same name. Requests it has no class or reply for go
-// unanswered.
+// project's own Message classes and answers from what it got: a heartbeat with a heartbeat; the
+// login: the server list (this listener, 127.0.0.1 and its port, is the one server), a sign-in
+// (LoginAccountReq/LoginSessionReq) with LoginSessionAccountRes carrying its account and a new
+// session, SelectLogicReq with this listener as the game server and the account's player, and
+// LoginWGatewayReq (the gateway's greeting) accepted when its session is one handed out for its
+// account; any other XxxReq with XxxRes holding the request's fields of the same name. Requests it
+// has no class or reply for go unanswered.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -22,6 +25,10 @@ namespace StandIn
 
 		private readonly TcpListener mListener;
 		private readonly List<TcpClient> mClients = new List<TcpClient>();
+
+		/// <summary>The sessions handed out, with their accounts; an account's player id is its place in mAccounts plus 1.</summary>
+		private readonly Dictionary<string, string> mSessions = new Dictionary<string, string>();
+		private readonly List<string> mAccounts = new List<string>();
 
 		public GameServer(int port)
 		{
@@ -63,6 +70,7 @@ namespace StandIn
 					{
 						mClients.Add(client);
 					}
+					Console.WriteLine("GameServer: connection from " + client.Client.RemoteEndPoint + " on port " + Port);
 					new Thread(() => Serve(client)) { IsBackground = true }.Start();
 				}
 			}
@@ -74,6 +82,7 @@ namespace StandIn
 
 		private void Serve(TcpClient client)
 		{
+			EndPoint from = client.Client.RemoteEndPoint;
 			try
 			{
 				NetworkStream stream = client.GetStream();
@@ -90,7 +99,7 @@ namespace StandIn
 						byte[] body = new byte[BitConverter.ToUInt32(data, pos)];
 						Array.Copy(data, pos + 8, body, 0, body.Length);
 						pos += 8 + body.Length;
-						byte[] reply = Answer(body);
+						byte[] reply = Answer(body, from);
 						if (reply != null)
 						{
 							byte[] frame = new byte[reply.Length + 8];
@@ -107,11 +116,12 @@ namespace StandIn
 			{
 				// The client or the server closed the connection.
 			}
+			Console.WriteLine("GameServer: connection from " + from + " closed");
 			client.Close();
 		}
 
 		/// <summary>The reply's body for one request's body, or null when there is none.</summary>
-		private static byte[] Answer(byte[] body)
+		private byte[] Answer(byte[] body, EndPoint from)
 		{
 			try
 			{
@@ -130,6 +140,7 @@ namespace StandIn
 				{
 					return null;
 				}
+				Console.WriteLine("GameServer: " + type.Name + " from " + from + " answered with " + reply.GetType().Name);
 				CWriteStream w = new CWriteStream();
 				reply.Write(w);
 				return w.ToBytes();
@@ -141,7 +152,7 @@ namespace StandIn
 			}
 		}
 
-		private static Message Reply(Message request)
+		private Message Reply(Message request)
 		{
 			string name = request.GetType().Name;
 			if (request is ServerHreatRes || request is ServerHreatSync)
@@ -171,11 +182,61 @@ namespace StandIn
 			{
 				((LoginSessionAccountRes)reply).account = ((LoginSessionReq)request).openid;
 			}
+			lock (mSessions)
+			{
+				Login(request, reply);
+			}
 			if (reply is ServerHreatRes)
 			{
 				((ServerHreatRes)reply).serverTime = (ulong)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalMilliseconds;
 			}
 			return reply;
+		}
+
+		/// <summary>The login replies' parts that come from this server: its list, the sessions, the players.</summary>
+		private void Login(Message request, Message reply)
+		{
+			ServerInfo self = new ServerInfo { serverID = 1, ip = "127.0.0.1", port = (uint)Port, serverName = "127.0.0.1:" + Port };
+			if (reply is GetServerListRes)
+			{
+				((GetServerListRes)reply).data.Add(self);
+			}
+			LoginSessionAccountRes signIn = reply as LoginSessionAccountRes;
+			if (signIn != null)
+			{
+				if (!mAccounts.Contains(signIn.account))
+				{
+					mAccounts.Add(signIn.account);
+				}
+				signIn.accountId = (uint)mAccounts.IndexOf(signIn.account) + 1;
+				signIn.session = Guid.NewGuid().ToString("N");
+				signIn.data.Add(self);
+				mSessions[signIn.session] = signIn.account;
+			}
+			SelectLogicRes logic = reply as SelectLogicRes;
+			if (logic != null)
+			{
+				SelectLogicReq req = (SelectLogicReq)request;
+				logic.ret = Accepts(req.session, req.account) ? 0u : 1u;
+				logic.characterNum = 1;
+				logic.playerInfo.playerId = (uint)mAccounts.IndexOf(req.account) + 1;
+				logic.playerInfo.name = req.account;
+				logic.playerInfo.level = 1;
+				logic.serverIP = self.ip;
+				logic.serverPort = self.port;
+				logic.serverName = self.serverName;
+			}
+			if (reply is LoginWGatewayRes)
+			{
+				LoginWGatewayReq req = (LoginWGatewayReq)request;
+				((LoginWGatewayRes)reply).ret = Accepts(req.session, req.account) ? 0u : 1u;
+			}
+		}
+
+		private bool Accepts(string session, string account)
+		{
+			string owner;
+			return mSessions.TryGetValue(session, out owner) && owner == account;
 		}
 
 		/// <summary>The reply's fields and properties take the request's of the same name and type; its command stays.</summary>
@@ -216,6 +277,8 @@ namespace StandIn
 							sRequests[(uint)f.GetValue(null)] = type;
 						}
 					}
+					// The gateway's greeting has no NetMsgDefine line.
+					sRequests[WorldMessageCommand.MAX_CMD * 1000 + LoginWGatewayReq.MIN_CMD] = typeof(LoginWGatewayReq);
 				}
 				return sRequests;
 			}

@@ -81,5 +81,7 @@ public static class Player
                 Thread.Sleep(rest);
             }
         }
+        // The player's process ends with its loop, whatever connection threads the game still runs.
+        Environment.Exit(0);
     }
 }
