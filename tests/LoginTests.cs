@@ -39,6 +39,8 @@ public class LoginTests : IDisposable
     public void Dispose()
     {
         LuaHelper.GetNetManager.OffLine();
+        // The town entry check started by the login listens on the global event manager.
+        LuaHelper.GetDataManager.CloseEntryCityCheck();
         // The login connection is kept for going back to login; nothing of the game's stops it.
         ((MessageDispatchLogin)typeof(LoginManager).GetField("mLogin", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(DataManager.GetLoginManager)).Stop();
         mServer.Stop();
