@@ -2,6 +2,7 @@
 // activation (Awake/OnEnable/OnDisable through the player loop), component look-up and Find. Not the engine.
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using UnityEngine.StandIn;
 
 namespace UnityEngine
@@ -238,10 +239,15 @@ namespace UnityEngine
             return null;
         }
 
-        /// <summary>A copy of this object, its components (fields copied shallowly) and children.</summary>
-        internal GameObject CloneHierarchy(Transform parent)
+        /// <summary>
+        /// A copy of this object, its components (fields copied shallowly) and children; copies maps
+        /// each original object and component to its copy.
+        /// </summary>
+        internal GameObject CloneHierarchy(Transform parent, Dictionary<Object, Object> copies)
         {
             GameObject clone = new GameObject(name, true);
+            copies[this] = clone;
+            copies[transform] = clone.transform;
             clone.mActiveApplied = false;
             clone.mActiveSelf = mActiveSelf;
             clone.layer = layer;
@@ -265,12 +271,36 @@ namespace UnityEngine
                 Component copy = (Component)c.CloneAsset();
                 copy.mGameObject = clone;
                 clone.mComponents.Add(copy);
+                copies[c] = copy;
             }
             foreach (Transform child in src.mChildren)
             {
-                child.gameObject.CloneHierarchy(dst);
+                child.gameObject.CloneHierarchy(dst, copies);
             }
             return clone;
+        }
+
+        /// <summary>
+        /// As Unity's Instantiate: a script field of a copy that names an object or component of the
+        /// original hierarchy names its copy instead.
+        /// </summary>
+        internal static void Remap(Dictionary<Object, Object> copies)
+        {
+            foreach (Object copy in copies.Values)
+            {
+                for (Type t = copy.GetType(); t.Assembly != typeof(Object).Assembly; t = t.BaseType)
+                {
+                    foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                    {
+                        Object value = f.GetValue(copy) as Object;
+                        Object mapped;
+                        if (!ReferenceEquals(value, null) && copies.TryGetValue(value, out mapped))
+                        {
+                            f.SetValue(copy, mapped);
+                        }
+                    }
+                }
+            }
         }
 
         internal void DestroyHierarchy()

@@ -160,7 +160,9 @@ namespace UnityEngine
                 asset.name = original.name + "(Clone)";
                 return asset;
             }
-            GameObject clone = go.CloneHierarchy(null);
+            Dictionary<Object, Object> copies = new Dictionary<Object, Object>();
+            GameObject clone = go.CloneHierarchy(null, copies);
+            GameObject.Remap(copies);
             clone.name = go.name + "(Clone)";
             clone.transform.position = go.transform.position;
             clone.transform.rotation = go.transform.rotation;
