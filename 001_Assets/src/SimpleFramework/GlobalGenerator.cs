@@ -511,6 +511,8 @@ namespace SimpleFramework
             }
             GameObject objRes = Instantiate(obj) as GameObject;
             objRes.name = "TopLayer";
+            // The loading frame (LoadFrame) shows every later scene change, so it outlives scene loads.
+            DontDestroyOnLoad(objRes);
             CurInitCount += 1;
             CheckSuccess();
         }
