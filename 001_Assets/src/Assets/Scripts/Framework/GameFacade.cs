@@ -32,6 +32,8 @@ namespace Assets.Scripts.Framework
             mManagers.AddComponent<MpassportManager>();
             mManagers.AddComponent<WebGMUtil>();
             mManagers.AddComponent<MusicManager>();
+            mManagers.AddComponent<MainCityManager>();
+            mManagers.AddComponent<FighterMgr>();
 
             mLuaMgr = new LuaScriptMgr();
             LuaBinder.Bind(mLuaMgr.L);
