@@ -1,8 +1,8 @@
 // Stand-in for the Unity player at the game's start: it builds the first scene's objects (the
-// GlobalGenerator object with its Camera and UI_logo children, the UI root with UIManager and its
-// Share_Parent layer, MovieRoot with the movie player), points the engine stand-in at the shipped
-// data and runs the player loop. Run as a program, it also starts the game-server stand-in on the
-// login port. Everything after that is the game's own code. Not the engine.
+// GlobalGenerator object with its Camera and UI_logo children, the UI root with UIManager, its UI
+// camera and the layers UIManager.InitUI looks up, MovieRoot with the movie player), points the
+// engine stand-in at the shipped data and runs the player loop. Run as a program, it also starts the
+// game-server stand-in on the login port. Everything after that is the game's own code. Not the engine.
 using System;
 using System.IO;
 using System.Threading;
@@ -54,7 +54,14 @@ public static class Player
         GameObject uiRoot = new GameObject("UIRoot");
         uiRoot.AddComponent<UIRoot>();
         uiRoot.AddComponent<UIManager>();
-        new GameObject("Share_Parent").transform.SetParent(uiRoot.transform);
+        GameObject uiCamera = new GameObject("Camera");
+        uiCamera.AddComponent<Camera>();
+        uiCamera.transform.SetParent(uiRoot.transform);
+        foreach (string layer in new[] { "HP_Parent", "MessBox_Parent", "Damage_Parent", "Tip_Parent", "Title_Parent", "UI_Parent",
+            "Name_Parent", "Chat_Parent", "ScreenEffect_Parent", "Load_Parent", "Share_Parent" })
+        {
+            new GameObject(layer).transform.SetParent(uiRoot.transform);
+        }
         UnityEngine.Object.DontDestroyOnLoad(uiRoot);
 
         GameObject movieRoot = new GameObject("MovieRoot");
