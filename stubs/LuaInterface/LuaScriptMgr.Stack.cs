@@ -22,7 +22,7 @@ public partial class LuaScriptMgr
     {
         Lua lua = Lua.FromIntPtr(L);
         UnityEngine.Object unityObject = o as UnityEngine.Object;
-        if (o == null || (unityObject != null && unityObject == null))
+        if (o == null || ((object)unityObject != null && unityObject == null))
         {
             lua.PushNil();
             return;
@@ -176,7 +176,7 @@ public partial class LuaScriptMgr
     {
         object o = GetNetObjectSelf(L, index, typeName);
         UnityEngine.Object unityObject = o as UnityEngine.Object;
-        if (unityObject != null && unityObject == null) LuaDLL.luaL_error(L, typeName + " expected, got a destroyed object");
+        if ((object)unityObject != null && unityObject == null) LuaDLL.luaL_error(L, typeName + " expected, got a destroyed object");
         return o;
     }
 
@@ -185,7 +185,7 @@ public partial class LuaScriptMgr
     {
         object o = GetNetObject(L, index, t);
         UnityEngine.Object unityObject = o as UnityEngine.Object;
-        return unityObject != null && unityObject == null ? null : o;
+        return (object)unityObject != null && unityObject == null ? null : o;
     }
 
     /// <summary>Any Lua value as C#: double, string, bool, LuaTable, LuaFunction, the object of a userdata, or null.</summary>
@@ -350,7 +350,7 @@ public partial class LuaScriptMgr
         t = Nullable.GetUnderlyingType(t) ?? t;
         switch (luaType)
         {
-            case LuaType.Number: return IsNumeric(t) || t.IsEnum;
+            case LuaType.Number: return IsNumeric(t);
             case LuaType.String: return t == typeof(string);
             case LuaType.Boolean: return t == typeof(bool);
             case LuaType.Table: return t == typeof(LuaTable) || t.IsArray;
