@@ -34,6 +34,7 @@ public class StartTests : IDisposable
 
     public void Dispose()
     {
+        SceneFlowTests.DropLoadingFrame();
         PlayerLoop.Reset();
         mGm.Dispose();
         WwwHosts.Reload();
