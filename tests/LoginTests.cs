@@ -45,6 +45,7 @@ public class LoginTests : IDisposable
         ((MessageDispatchLogin)typeof(LoginManager).GetField("mLogin", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(DataManager.GetLoginManager)).Stop();
         mServer.Stop();
         mGm.Dispose();
+        SceneFlowTests.DropLoadingFrame();
         PlayerLoop.Reset();
         WwwHosts.Reload();
         Settings.StreamingAssetsPath = Settings.PersistentDataPath = Settings.ResourcesPath = null;

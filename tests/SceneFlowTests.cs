@@ -21,16 +21,7 @@ public class SceneFlowTests : IDisposable
     {
         PlayerLoop.Reset();
         Player.UseShippedData();
-        string data = Path.Combine(mDir, "StreamingAssets");
-        foreach (string file in Directory.GetFiles(Settings.StreamingAssetsPath, "*", SearchOption.AllDirectories))
-        {
-            string copy = data + file.Substring(Settings.StreamingAssetsPath.Length);
-            Directory.CreateDirectory(Path.GetDirectoryName(copy));
-            File.Copy(file, copy);
-        }
-        Directory.CreateDirectory(Path.Combine(data, "scenes/city.unity3d"));
-        File.WriteAllText(Path.Combine(data, "scenes/city.unity3d/city.prefab"), "");
-        Settings.StreamingAssetsPath = data;
+        Directory.CreateDirectory(mDir);
         Settings.PersistentDataPath = Path.Combine(mDir, "persistent");
         UpgradeConfig.IsNeedUpdateVersion = false;
     }
@@ -82,8 +73,6 @@ public class SceneFlowTests : IDisposable
         WwwHosts.Map("203.0.113.10", "127.0.0.1:" + port);
         Player.BuildStartScene();
         Assert.True(PlayerLoop.RunUntil(() => LuaHelper.GetSceneManager != null, 30f, 0.1f), "the start did not get there");
-        GamedefineConfig.m_dic = new Dictionary<string, GamedefineConfig> { { "MainCityMapsId", new GamedefineConfig { mDef = "MainCityMapsId", mValue = "1001" } } };
-        MapConfig.m_dic = new Dictionary<int, MapConfig> { { 1001, new MapConfig { mId = 1001, mPath = "Scenes/City.unity3d" } } };
         List<string> seen = new List<string>();
         SceneManager scenes = LuaHelper.GetSceneManager;
         scenes.onLeaveScene = (id, mode, args) => seen.Add("leave " + id + " " + mode);
@@ -92,10 +81,10 @@ public class SceneFlowTests : IDisposable
         scenes.LoadScene(1001, true);
 
         Assert.True(PlayerLoop.RunUntil(() => seen.Count == 2, 10f, 0.1f), string.Join(", ", seen));
-        PlayerLoop.Run(1f, 0.1f);
+        PlayerLoop.Run(2f, 0.1f);
         Assert.Null(PlayerLoop.LastError);
         Assert.Equal(new[] { "leave -1 NONE", "enter 1001 CITY" }, seen);
-        Assert.Equal(0.3f, LoadFrame.Instance.SliderGO.GetComponent<UISlider>().value, 3);
+        Assert.False(LoadFrame.Instance.CameraGO.activeSelf);
         Assert.Equal(CityState.CityState_CityUpdate, MainCityManager.State);
     }
 

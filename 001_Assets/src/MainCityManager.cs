@@ -71,11 +71,18 @@ public class MainCityManager : BehaviourBase
         Instance = this;
     }
 
-    /// <summary>Starts the city from nothing: the player's avatar first.</summary>
+    /// <summary>Starts the city from nothing once its scene is entered: the player's avatar first.</summary>
     public void Init()
     {
         Clear();
         State = CityState.CityState_None;
+        LuaHelper.GetSceneManager.onEnterScene -= OnEnterCity;
+        LuaHelper.GetSceneManager.onEnterScene += OnEnterCity;
+    }
+
+    private void OnEnterCity(int id, BattleMode mode, List<object> args)
+    {
+        LuaHelper.GetSceneManager.onEnterScene -= OnEnterCity;
         RealInit();
     }
 
@@ -100,11 +107,12 @@ public class MainCityManager : BehaviourBase
         }
     }
 
-    /// <summary>The city runs: the main interface opens.</summary>
+    /// <summary>The city runs: the main interface opens and the loading ends.</summary>
     public void onCityInit()
     {
         State = CityState.CityState_CityUpdate;
         UIManager.Instance.OpenFrame(ID_FRAME.ID_MAININTERFACE_FRAME);
+        EventMgr.Instance.DispatchEvent<float>(new CoreEvent<float>(EVENT_TYPE.ET_GAMELOADING, 100));
     }
 
     public void OnMainInterfaceFrameCallBack(GameObject frame)

@@ -344,9 +344,9 @@ public class SceneManagerWrap
             return 0;
         }
 
-        // Any three-value call lands here. LoadScene(id, mode) or LoadScene(id, dungeonId) with no
-        // extras therefore read their third value as a bool.
-        if (count == 3)
+        // A three-value call with a boolean third value; LoadScene(id, mode) and
+        // LoadScene(id, dungeonId) with no extras go on to the checks below.
+        if (count == 3 && LuaScriptMgr.CheckTypes(L, 1, typeof(SceneManager), typeof(int), typeof(bool)))
         {
             SceneManager self = GetSelf(L);
             int sceneId = (int)LuaScriptMgr.GetNumber(L, 2);

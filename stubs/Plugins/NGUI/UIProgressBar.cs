@@ -1,4 +1,5 @@
-// Stand-in for NGUI's UIWidgetContainer, UIProgressBar and UISlider: keep the value set on them.
+// Stand-in for NGUI's UIWidgetContainer, UIProgressBar and UISlider: keep the value set on them,
+// held between 0 and 1 as NGUI holds it.
 // Not NGUI.
 using UnityEngine;
 
@@ -8,7 +9,13 @@ public class UIWidgetContainer : MonoBehaviour
 
 public class UIProgressBar : UIWidgetContainer
 {
-	public float value { get; set; }
+	private float mValue;
+
+	public float value
+	{
+		get { return mValue; }
+		set { mValue = value < 0f ? 0f : value > 1f ? 1f : value; }
+	}
 }
 
 public class UISlider : UIProgressBar
