@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using Assets.Scripts.Manager.network;
@@ -25,13 +23,7 @@ public class LoginTests : IDisposable
         Player.UseShippedData();
         Settings.PersistentDataPath = Path.Combine(mDir, "persistent");
         Directory.CreateDirectory(mDir);
-        File.WriteAllText(Path.Combine(mDir, "versions.txt"), "7000 0 1:1.0.0.1\n8000 0 2:1.0.0.1\n");
-        TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-        free.Start();
-        int port = ((IPEndPoint)free.LocalEndpoint).Port;
-        free.Stop();
-        mGm = new GmWebServer(Path.Combine(mDir, "versions.txt"), port);
-        WwwHosts.Map("203.0.113.10", "127.0.0.1:" + port);
+        mGm = StartTests.ServeVersions(mDir, "7000 0 1:1.0.0.1\n8000 0 2:1.0.0.1\n");
         mServer.Start();
         LoginManager.LoginServerPort = mServer.Port;
     }

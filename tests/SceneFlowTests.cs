@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using Assets.Scripts.Upgrade;
 using LuaInterface;
 using SimpleFramework;
@@ -64,13 +62,7 @@ public class SceneFlowTests : IDisposable
     [Fact]
     public void TheCityLoadsFromTheStartThroughTheLoadingFrame()
     {
-        File.WriteAllText(Path.Combine(mDir, "versions.txt"), "7000 0 1:1.0.0.1\n8000 0 2:1.0.0.1\n");
-        TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-        free.Start();
-        int port = ((IPEndPoint)free.LocalEndpoint).Port;
-        free.Stop();
-        mGm = new GmWebServer(Path.Combine(mDir, "versions.txt"), port);
-        WwwHosts.Map("203.0.113.10", "127.0.0.1:" + port);
+        mGm = StartTests.ServeVersions(mDir, "7000 0 1:1.0.0.1\n8000 0 2:1.0.0.1\n");
         Player.BuildStartScene();
         Assert.True(PlayerLoop.RunUntil(() => LuaHelper.GetSceneManager != null, 30f, 0.1f), "the start did not get there");
         List<string> seen = new List<string>();
@@ -94,15 +86,12 @@ public class SceneFlowTests : IDisposable
         FrameConfig.m_dic = new Dictionary<int, FrameConfig>();
         UIManager ui = new GameObject("UIRoot").AddComponent<UIManager>();
         GameObject gone = new GameObject("gone");
-        string script = Path.Combine(mDir, "check.lua");
-        Directory.CreateDirectory(mDir);
-        File.WriteAllText(script, "return function(ui, go) kept = go return pcall(ui.OpenFrame, ui, 5) end, " +
-            "function(go) return go == nil, pcall(kept.SetActive, kept, true) end");
         LuaScriptMgr lua = new LuaScriptMgr();
         try
         {
             LuaBinder.Bind(lua.L);
-            object[] checks = lua.DoFile(script);
+            object[] checks = lua.DoChunk("return function(ui, go) kept = go return pcall(ui.OpenFrame, ui, 5) end, " +
+                "function(go) return go == nil, pcall(kept.SetActive, kept, true) end");
             Assert.Equal(true, ((LuaFunction)checks[0]).Call(ui, gone)[0]);
             UnityEngine.Object.DestroyImmediate(gone);
 

@@ -45,16 +45,24 @@ public class StartTests : IDisposable
     /// <summary>Serves the versions file lines, builds the start scene and runs it until the condition holds.</summary>
     private void Boot(string versions, Func<bool> until)
     {
-        File.WriteAllText(Path.Combine(mDir, "versions.txt"), versions);
+        mGm = ServeVersions(mDir, versions);
+        mStart = Player.BuildStartScene();
+        Assert.True(PlayerLoop.RunUntil(until, 30f, 0.1f), "the start did not get there");
+        PlayerLoop.Step(0.1f);
+    }
+
+    /// <summary>The GM web stand-in on a free port, serving these versions lines, with the GM host pointed at it.</summary>
+    internal static GmWebServer ServeVersions(string dir, string versions)
+    {
+        string file = Path.Combine(dir, "versions.txt");
+        File.WriteAllText(file, versions);
         TcpListener free = new TcpListener(IPAddress.Loopback, 0);
         free.Start();
         int port = ((IPEndPoint)free.LocalEndpoint).Port;
         free.Stop();
-        mGm = new GmWebServer(Path.Combine(mDir, "versions.txt"), port);
+        GmWebServer gm = new GmWebServer(file, port);
         WwwHosts.Map("203.0.113.10", "127.0.0.1:" + port);
-        mStart = Player.BuildStartScene();
-        Assert.True(PlayerLoop.RunUntil(until, 30f, 0.1f), "the start did not get there");
-        PlayerLoop.Step(0.1f);
+        return gm;
     }
 
     private string Message
