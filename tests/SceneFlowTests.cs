@@ -64,7 +64,8 @@ public class SceneFlowTests : IDisposable
     {
         mGm = StartTests.ServeVersions(mDir, "7000 0 1:1.0.0.1\n8000 0 2:1.0.0.1\n");
         Player.BuildStartScene();
-        Assert.True(PlayerLoop.RunUntil(() => LuaHelper.GetSceneManager != null, 30f, 0.1f), "the start did not get there");
+        Assert.True(PlayerLoop.RunUntil(() => LuaHelper.GetSceneManager != null && LuaHelper.GetUIManager.ComponentFinish, 30f, 0.1f),
+            "the start did not get there");
         List<string> seen = new List<string>();
         SceneManager scenes = LuaHelper.GetSceneManager;
         scenes.onLeaveScene = (id, mode, args) => seen.Add("leave " + id + " " + mode);
