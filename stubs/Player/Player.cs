@@ -13,9 +13,6 @@ using UnityEngine.StandIn;
 
 public static class Player
 {
-    /// <summary>The login server's port (LoginManager.LoginServerPort).</summary>
-    public const int LoginPort = 9000;
-
     /// <summary>The shipped data folder (001_Assets), found upwards from the program's folder.</summary>
     public static string DataRoot()
     {
@@ -74,7 +71,7 @@ public static class Player
     {
         float seconds = args.Length > 1 && args[0] == "--seconds" ? float.Parse(args[1]) : float.PositiveInfinity;
         UseShippedData();
-        new StandIn.GameServer(LoginPort).Start();
+        new StandIn.GameServer(LoginManager.LoginServerPort).Start();
         Debug.Log("Data: " + Settings.StreamingAssetsPath + ", persistent: " + Settings.PersistentDataPath);
         BuildStartScene();
         const float frame = 1f / 30f;
