@@ -233,7 +233,6 @@ namespace UnityEngine.StandIn
                 sInvokes.Remove(i);
                 if (i.Owner.mDestroyed)
                 {
-                    sInvokes.Remove(i);
                     continue;
                 }
                 try
