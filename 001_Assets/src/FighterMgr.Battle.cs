@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using SimpleFramework;
 using System;
 using Assets.Scripts.Data;
+using Assets.Scripts.Pool;
 
 /// <summary>
 /// The rest of FighterMgr: loading and finding units, their AI and buffs, map events and waves,
@@ -449,30 +450,17 @@ public partial class FighterMgr
         AddBufs(m_Player, TSingle<RoleDataFactory>.Instance.SpecialBuffByEquip());
     }
 
-    private List<int> GamedefineBufs(string key)
-    {
-        List<int> bufs = new List<int>();
-        GamedefineConfig config = GamedefineConfig.Get(key);
-        if (config != null && !string.IsNullOrEmpty(config.mValue))
-        {
-            string[] strs = config.mValue.Split(';');
-            for (int i = 0; i < strs.Length; i++)
-                bufs.Add(int.Parse(strs[i]));
-        }
-        return bufs;
-    }
-
     //众神试炼：进入时的 buff（GodsTrialBuff）
     public void AddPlayerGodsTrialBuff()
     {
         if (m_Player != null)
-            AddBufs(m_Player, GamedefineBufs("GodsTrialBuff"));
+            AddBufs(m_Player, GameDefinePool.IntList("GodsTrialBuff"));
     }
 
     //众神试炼：第 round 轮结束的 buff（GodsTrialRoundBuff 的第 round 个）
     public void AddPlayerGodsEndRoundBuff(uint round)
     {
-        List<int> bufs = GamedefineBufs("GodsTrialRoundBuff");
+        List<int> bufs = GameDefinePool.IntList("GodsTrialRoundBuff");
         if (m_Player != null && round >= 1 && round <= bufs.Count)
             m_Player.BufMgr.onAddBuf(m_Player, m_Player, bufs[(int)round - 1], 0, 0);
     }

@@ -26,13 +26,20 @@ namespace Assets.Scripts.Pool
         }
 
         /// <summary>
-        /// Buff ids given by equipment (key "SpecialBuffByEquip", ';'-separated); empty when the row
-        /// is missing.
+        /// Buff ids given by equipment (key "SpecialBuffByEquip").
         /// </summary>
         public static List<int> SpecialBuffByEquip()
         {
+            return IntList("SpecialBuffByEquip");
+        }
+
+        /// <summary>
+        /// The ';'-separated ints of the row key; empty when the row is missing.
+        /// </summary>
+        public static List<int> IntList(string key)
+        {
             List<int> list = new List<int>();
-            GamedefineConfig config = GamedefineConfig.Get("SpecialBuffByEquip");
+            GamedefineConfig config = GamedefineConfig.Get(key);
             if (config != null && !string.IsNullOrEmpty(config.mValue))
             {
                 string[] strs = config.mValue.Split(';');
