@@ -249,15 +249,7 @@ namespace Assets.Scripts.Manager.databranch
 
 		public bool IsEquipGemRed()
 		{
-			for (int i = 0; i < GRID_COUNT; i++)
-			{
-				EquipGridInfo grid = DataManager.GetPlayerEquipGridManager.GetEquipGridByIndex(i);
-				if (grid != null && (IsEquipGridGemActiveRed(grid) || IsEquipGridGemComposeRed(grid)))
-				{
-					return true;
-				}
-			}
-			return false;
+			return GetTagState(TAG_GEM);
 		}
 
 		/// <summary>

@@ -177,11 +177,7 @@ namespace Assets.Scripts.Manager.databranch
 		/// </summary>
 		private PartnerNumberInfo CurrentRole
 		{
-			get
-			{
-				PartnerTeamInfo team = GetTeamInfo(DataManager.Instance.CurrTeamIndex);
-				return team == null || team.roles.Count == 0 ? null : team.roles[0];
-			}
+			get { return DataManager.GetMemberInfo(DataManager.Instance.CurrTeamIndex, 0); }
 		}
 
 		public RoleAttrConfig CurrentRoleAttr
