@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using Assets.Scripts.Framework;
 using Assets.Scripts.Manager.databranch;
 using Assets.Scripts.Manager.databranch.vo;
@@ -9,7 +8,6 @@ using SimpleFramework;
 using SimpleFramework.Manager;
 using UnityEngine;
 using UnityEngine.StandIn;
-using VellavanCore;
 using Xunit;
 
 /// <summary>
@@ -42,13 +40,6 @@ public class BranchJoinTests : IDisposable
         PlayerLoop.Reset();
     }
 
-    private static void Receive(object branch, string handler, BaseMsg message)
-    {
-        CWriteStream w = new CWriteStream();
-        message.Write(w);
-        branch.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(branch, new object[] { w.ToBytes() });
-    }
-
     private static float[] At(float x)
     {
         return new[] { x, 0f, 0f };
@@ -66,7 +57,7 @@ public class BranchJoinTests : IDisposable
         Data_BeenInviteMgr.Instance.FeastTable[9] = new PlayerSimpleInfo();
         PlayerFeastApplyNotify apply = new PlayerFeastApplyNotify { feastUid = 7, ret = 1, resID = 9 };
         apply.targetPlayer.playerId = 9;
-        Receive(DataManager.GetFeastMgr, "OnPlayerFeastApplyNotify", apply);
+        BranchTests.Receive(DataManager.GetFeastMgr, "OnPlayerFeastApplyNotify", apply);
 
         Assert.False(Data_BeenInviteMgr.Instance.FeastTable.ContainsKey(9));
         Assert.True(DataManager.GetFeastMgr.IsFeastPlayerID(5));
@@ -86,7 +77,7 @@ public class BranchJoinTests : IDisposable
         };
         TriggerConfig.m_dic = new Dictionary<int, TriggerConfig> { { 7000, new TriggerConfig { conditiontype = 10, conditionvalue = 61 } } };
         Data_MoudleOpenManager open = DataManager.GetMoudleOpenManager;
-        Receive(open, "onNotifyMoudleFun", new NotifyMoudleFun { funBitMap = 1, closeFun = new uint[0] });
+        BranchTests.Receive(open, "onNotifyMoudleFun", new NotifyMoudleFun { funBitMap = 1, closeFun = new uint[0] });
 
         Assert.True(open.PanelIsOpen(61));
         Assert.False(open.PanelIsOpen(62));
@@ -98,7 +89,7 @@ public class BranchJoinTests : IDisposable
     {
         ModuleOpenCondition.m_dic = new Dictionary<int, ModuleOpenCondition> { { 1, new ModuleOpenCondition { id = 1, FrameId2 = 61 } } };
         Data_MoudleOpenManager open = DataManager.GetMoudleOpenManager;
-        Receive(open, "onNotifyMoudleFun", new NotifyMoudleFun { funBitMap = 0, closeFun = new uint[0] });
+        BranchTests.Receive(open, "onNotifyMoudleFun", new NotifyMoudleFun { funBitMap = 0, closeFun = new uint[0] });
 
         Assert.False(open.PanelIsOpen(61));
         Assert.True(open.PanelIsOpen(99));

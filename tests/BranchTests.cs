@@ -52,7 +52,7 @@ public class BranchTests : IDisposable
     }
 
     // What the net manager does with a message registered for the branch: the whole message in.
-    private static void Receive(object branch, string handler, BaseMsg message)
+    internal static void Receive(object branch, string handler, BaseMsg message)
     {
         CWriteStream w = new CWriteStream();
         message.Write(w);
