@@ -23,7 +23,7 @@ public class LoginTests : IDisposable
         Player.UseShippedData();
         Settings.PersistentDataPath = Path.Combine(mDir, "persistent");
         Directory.CreateDirectory(mDir);
-        mGm = StartTests.ServeVersions(mDir, "7000 0 1:1.0.0.1\n8000 0 2:1.0.0.1\n");
+        mGm = StartTests.ServeVersions(mDir, "7000 0 1:1.0.0.1\n8000 0 2:1.0.0.1\n2000 0 url=http://127.0.0.1/notice\n");
         mServer.Start();
         LoginManager.LoginServerPort = mServer.Port;
     }
@@ -61,5 +61,6 @@ public class LoginTests : IDisposable
         Assert.Equal(LocalMpassport.LocalAccount, LuaHelper.GetDataManager.RoleName);
         Assert.Equal(1u, AppConst.serverID);
         Assert.True(LuaHelper.GetNetManager.GameDispatch.IsConnected());
+        Assert.Equal("http://127.0.0.1/notice", WebGMUtil.Instance.GongGaoURL);
     }
 }

@@ -197,6 +197,7 @@ public class NetworkTests
 				UIManager ui = new GameObject("UIRoot").AddComponent<UIManager>();
 				ui.Tip_Parent = new GameObject("Tip_Parent");
 				ui.LoadTool.mTip = new GameObject("tip");
+				ui.LoadTool.mTip.AddComponent<UILabel>();
 				DataManager.GetLoginManager.Connect();
 				DataManager.GetLoginManager.SendServerMessage(true);
 
@@ -205,6 +206,7 @@ public class NetworkTests
 				// The limit is checked before a frame's time is added: the tip shows on the frame after it.
 				PlayerLoop.Run(0.5f, 0.25f);
 				Assert.Equal(1, ui.Tip_Parent.transform.childCount);
+				Assert.Equal("no network", ui.Tip_Parent.GetComponentInChildren<UILabel>().text);
 			}
 		}
 		finally

@@ -1,7 +1,8 @@
 // Stand-in for the GM web server (api.php): a plain HTTP server on 127.0.0.1 answering the queries by
 // their fs code from a versions file read on each request. A line "<fs> <code> [<type>:<version> ...]"
 // gives that query's reply {"code":<code>,"data":[{"type":..,"version":".."},...]}; '#' starts a
-// comment. A query the file does not list gets code 1 and no data. Not the GM server.
+// comment. A field "url=<address>" adds "url":"<address>" to the reply (the notice query 2000 reads it).
+// A query the file does not list gets code 1 and no data. Not the GM server.
 using System;
 using System.IO;
 using System.Net;
@@ -45,13 +46,19 @@ public class GmWebServer : IDisposable
                 continue;
             }
             StringBuilder data = new StringBuilder();
+            string url = string.Empty;
             for (int i = 2; i < f.Length; i++)
             {
+                if (f[i].StartsWith("url="))
+                {
+                    url = ",\"url\":\"" + f[i].Substring(4) + "\"";
+                    continue;
+                }
                 string[] tv = f[i].Split(new[] { ':' }, 2);
                 data.Append(data.Length > 0 ? "," : "").Append("{\"type\":").Append(int.Parse(tv[0]))
                     .Append(",\"version\":\"").Append(tv[1]).Append("\"}");
             }
-            return "{\"code\":" + int.Parse(f[1]) + ",\"data\":[" + data + "]}";
+            return "{\"code\":" + int.Parse(f[1]) + url + ",\"data\":[" + data + "]}";
         }
         return "{\"code\":1,\"data\":[]}";
     }
