@@ -287,7 +287,7 @@ namespace Assets.Scripts.Manager.databranch
 		#region 主城参数据
 		public SelectFeastMianCityVo GetDeskInfo(int feastUid)
 		{
-			int id = (feastUid % FeastConfig.dic.Count) + 1;
+			int id = ((feastUid % FeastConfig.dic.Count) + FeastConfig.dic.Count) % FeastConfig.dic.Count + 1;
 			SelectFeastMianCityVo vo = null;
 			if (FeastConfig.dic.ContainsKey(id))
 			{
