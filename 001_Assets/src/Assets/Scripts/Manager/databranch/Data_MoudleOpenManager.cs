@@ -348,7 +348,7 @@ namespace Assets.Scripts.Manager.databranch
             int moveValue = 1;//32位掩码
 
             // Bit i maps to module ID i + 1, e.g. mask 5 (bits 0 and 2) opens IDs 1 and 3.
-            for (int i = 0; i < 64; i++)
+            for (int i = 0; i < 32; i++)
             {
                 int resultValue = moveValue & openValue;
 
@@ -356,7 +356,7 @@ namespace Assets.Scripts.Manager.databranch
                 OpenFuncVO vo;
                 if (openFuncVos.TryGetValue(funcID, out vo))
                 {
-                    bool isOpen = resultValue > 0;
+                    bool isOpen = resultValue != 0;
                     // Only a change from closed to open announces or records an auto-open frame,
                     // so repeating a mask announces nothing new.
                     if (isOpen && vo.isopen != isOpen)
@@ -376,7 +376,7 @@ namespace Assets.Scripts.Manager.databranch
                         }
                     }
 
-                    // Every module present in config is overwritten on each mask, so a cleared bit
+                    // Every module covered by the mask is overwritten on each mask, so a cleared bit
                     // locks it again.
                     vo.isopen = isOpen;
                 }
