@@ -269,7 +269,7 @@ namespace Assets.Scripts.Manager.databranch
                     }
                     else
                     {
-                        m_TeamID_Length[TeamID] = 0;
+                        m_TeamID_Length[TeamID] = 1;
                     }
                 }
             }
@@ -681,7 +681,8 @@ namespace Assets.Scripts.Manager.databranch
                     m_LoadCount += 1;
                 }
                 //4.筛选要加载的纹理资源并缓存ID
-                EquipMentConfig e = EquipMentConfig.Get(config.ModelID);
+                EquipMentConfig e = EquipMentConfig.Get(config.ModelID != 0 ? config.ModelID :
+                    (BattleSystem.Mode == BattleMode.CITY ? MainCityManager.Instance.Player.Data.ModelID[0] : FighterMgr.Instance.GetPlayer.Data.ModelID[0]));
                 // The texture is keyed as "{folder}/{first texture}", and the same string is later
                 // used as the load path with an empty asset name.
                 if (e != null && e.mTextureFolder != null && e.mTextureFolder != string.Empty &&
@@ -746,7 +747,8 @@ namespace Assets.Scripts.Manager.databranch
                                     itemConfig.Action, true, onLoaActionCallBack, new object[] { str.ToString(), resLoadCallBack });
                             }
                         }
-                        EquipMentConfig _config = EquipMentConfig.Get(itemConfig.ModelID);
+                        EquipMentConfig _config = EquipMentConfig.Get(itemConfig.ModelID != 0 ? itemConfig.ModelID :
+                            (BattleSystem.Mode == BattleMode.CITY ? MainCityManager.Instance.Player.Data.ModelID[0] : FighterMgr.Instance.GetPlayer.Data.ModelID[0]));
                         if (_config != null && _config.mTextureFolder != null && _config.mTextureFolder != string.Empty &&
                             _config.mTexture[0] != null && _config.mTexture[0] != string.Empty)
                         {
