@@ -562,11 +562,12 @@ namespace Assets.Scripts.Manager.network
                                 CloseTcpClient();
                             }
                         }
-                        catch (SocketException)
+                        catch (Exception)
                         {
                             // A connection failure closes the client, so the next pass tries again
                             // after a 50 ms pause.
                             CloseTcpClient();
+                            IsConnect = false;
                             //如果不能正常连接socket，设置延迟一会严重，因为外网可能抽了	
                             Thread.Sleep(50);
                         }
@@ -575,7 +576,7 @@ namespace Assets.Scripts.Manager.network
                     {
                         //特殊情况，如果socket没有连接但mTcpClient不为空,说明socket内部连接出错了
                         CloseTcpClient();
-                        // IsConnect is cleared only here, once a stale client has been dropped.
+                        // IsConnect is also cleared here, once a stale client has been dropped.
                         // Update's reconnect timer counts from this point.
                         IsConnect = false;
                     }
@@ -737,18 +738,20 @@ namespace Assets.Scripts.Manager.network
 
         private void HandleServerMessages()
         {
-            lock (mNetWorkEvent)
+            while (true)
             {
-                while (mNetWorkEvent.Count > 0)
+                // Each event is taken under the lock, and callbacks run after it is released.
+                NetWorkArg netArg = null;
+                lock (mNetWorkEvent)
                 {
-                    // Callbacks run with mNetWorkEvent locked, so the socket thread waits in
-                    // SendToGameLogicEvent until they return.
-                    NetWorkArg netArg = mNetWorkEvent.Dequeue();
-                    if (netArg != null)
-                    {
-                        OnNetWorkEvent(netArg);
-                        netArg = null;
-                    }
+                    if (mNetWorkEvent.Count <= 0)
+                        break;
+                    netArg = mNetWorkEvent.Dequeue();
+                }
+                if (netArg != null)
+                {
+                    OnNetWorkEvent(netArg);
+                    netArg = null;
                 }
             }
         }
@@ -771,6 +774,7 @@ namespace Assets.Scripts.Manager.network
                     {
                         // The count is read before the loop, so callbacks added during dispatch
                         // only run from the next message on.
+                        items = new List<CallBack>(items);
                         int length = items.Count;
                         for (int i = 0; i < length; i++)
                         {
@@ -799,6 +803,7 @@ namespace Assets.Scripts.Manager.network
                     List<CallBack> items = null;
                     if (mNetLogics.TryGetValue(arg.opType, out items))
                     {
+                        items = new List<CallBack>(items);
                         int length = items.Count;
                         for (int i = 0; i < length; i++)
                         {
