@@ -285,7 +285,7 @@ namespace Assets.Scripts.Manager.ui
                 len = secondpath.Count;
                 for (int i = 0; i < len; i++)
                 {
-                    // This overload uses the target as given, without adding ".assetbundle".
+                    // This overload adds ".assetbundle" when it is missing, like the other one.
                     LoadMainPrefab(secondpath[i]);
                 }
             }
@@ -308,6 +308,7 @@ namespace Assets.Scripts.Manager.ui
                 {
                     LoadingPaths.Remove(loadpath);
                 }
+                CheckLoadQueen();
             }
         }
 
@@ -326,6 +327,10 @@ namespace Assets.Scripts.Manager.ui
         void LoadMainPrefab(string item)
         {
             var path = Util.GetPersisPath(item.ToLower());
+            if (!path.Contains(".assetbundle"))
+            {
+                path = path + ".assetbundle";
+            }
             WwwWorkpool.Instance.addwork(path, onLoadFrameCallBack, new object[] { item }, true);
         }
 
@@ -346,6 +351,7 @@ namespace Assets.Scripts.Manager.ui
                         i--;
                     }
                 }
+                CheckLoadQueen();
             }
             else
             {
@@ -1030,7 +1036,7 @@ namespace Assets.Scripts.Manager.ui
                  UILanguageScript.Instance.GetKey("gamemanager_tips4")));
             EventMgr.Instance.DispatchEvent(new CoreEvent<float>(EVENT_TYPE.ET_GAMELOADING, GameStartLoadProgress.UIPreload));
 
-            PreloadCount = PreLoadList.Length;
+            PreloadCount = PreLoadList != null ? PreLoadList.Length : 0;
             if (PreloadCount > 0)
             {
                 // Subscribe before any LoadFrame call: a frame that is already cached is reported
