@@ -723,9 +723,10 @@ public partial class FighterMgr : BehaviourBase {
     {
         Unit unit = FighterMgr.Instance.GetUnitByUID(fighterUid);
         // The buff is requested only for the local player or a robot, only while that unit is
-        // alive, and only if it lacks the buff. The unit must exist, since it is dereferenced
-        // before any null check.
-        if (fighterUid == GetPlayer.Data.FighterUid || unit.Data.IsRobit())
+        // alive, and only if it lacks the buff. A unit that is not loaded is skipped.
+        if (unit == null)
+            return;
+        if ((GetPlayer != null && fighterUid == GetPlayer.Data.FighterUid) || unit.Data.IsRobit())
         {
             if (unit.IsDead == false)
                 if (unit.BufMgr.HasBuf(this.MeleeCfg.BigBoxBuff) == false)
@@ -740,7 +741,7 @@ public partial class FighterMgr : BehaviourBase {
         if (GetPlayer == null)
         {
             // Retries every 0.2 s until the local player exists, because AddKillBoxBuff
-            // dereferences GetPlayer.
+            // tells the local player apart by GetPlayer.
             this.Invoke("AddKillBoxBuffInvoke", 0.2f);
             return;
         }
@@ -782,7 +783,7 @@ public partial class FighterMgr : BehaviourBase {
     {
         // Removal is requested only for the local player, only when the box count has dropped to 0
         // and the buff is still present.
-        if (bigBoxNum == 0 && fighterUid == GetPlayer.Data.FighterUid && GetPlayer.BufMgr.HasBuf(this.MeleeCfg.BigBoxBuff))
+        if (bigBoxNum == 0 && GetPlayer != null && fighterUid == GetPlayer.Data.FighterUid && GetPlayer.BufMgr.HasBuf(this.MeleeCfg.BigBoxBuff))
         {
             SendRemoveBuffToServer(GetPlayer, MeleeCfg.BigBoxBuff);
         }
@@ -809,7 +810,8 @@ public partial class FighterMgr : BehaviourBase {
                 if (bigBoxNum != mpi.bigBoxNumber)
                 {
                     Unit unit = FighterMgr.Instance.GetUnitByUID(mpi.fightUID);
-                    BattleSystem.Instance.ShowAnnouce(103, new string[] { unit.Data.Name });
+                    if (unit != null)
+                        BattleSystem.Instance.ShowAnnouce(103, new string[] { unit.Data.Name });
                     AddKillBoxBuff(mpi.fightUID);
                 }
                 Unit u = FighterMgr.Instance.GetUnitByUID(mpi.fightUID);
@@ -836,13 +838,15 @@ public partial class FighterMgr : BehaviourBase {
                 {
                     if (mpi_a.bigBoxNumber > bigBoxNum_a)
                     {
-                        BattleSystem.Instance.ShowAnnouce(104, new string[] { unit_a.Data.Name, unit_b.Data.Name });
+                        if (unit_a != null && unit_b != null)
+                            BattleSystem.Instance.ShowAnnouce(104, new string[] { unit_a.Data.Name, unit_b.Data.Name });
                         AddKillBoxBuff(mpi_a.fightUID);
                         RemoveKillBoxBuff(mpi_b.fightUID, mpi_b.bigBoxNumber);
                     }
                     else
                     {
-                        BattleSystem.Instance.ShowAnnouce(104, new string[] { unit_b.Data.Name, unit_a.Data.Name });
+                        if (unit_a != null && unit_b != null)
+                            BattleSystem.Instance.ShowAnnouce(104, new string[] { unit_b.Data.Name, unit_a.Data.Name });
                         AddKillBoxBuff(mpi_b.fightUID);
                         RemoveKillBoxBuff(mpi_a.fightUID, mpi_a.bigBoxNumber);
                     }
