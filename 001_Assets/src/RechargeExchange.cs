@@ -5,7 +5,7 @@ using UnityEngine;
 using System;
 
 [Serializable]
-public class RechargeExchange : IGameConfig
+public partial class RechargeExchange : IGameConfig
 {
 	public float costmoney;
 	public float costmoney_en;
