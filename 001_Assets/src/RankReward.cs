@@ -9,7 +9,7 @@ using UnityEngine;
 /// of reward strings.
 /// </summary>
 [Serializable]
-public class RankReward : IGameConfig
+public partial class RankReward : IGameConfig
 {
     /// <summary>
     /// id
