@@ -65,6 +65,8 @@ public class BranchJoinTests : IDisposable
         SelectFeastMianCityVo desk = DataManager.GetFeastMgr.GetDeskInfo(7);
         Assert.Equal(2, desk.deskId);
         Assert.Equal(6f, desk.Pos_2.x);
+        // A uid whose int value is negative still gets a desk of the table.
+        Assert.Equal(2, DataManager.GetFeastMgr.GetDeskInfo(-1).deskId);
     }
 
     [Fact]
@@ -74,13 +76,16 @@ public class BranchJoinTests : IDisposable
         {
             { 1, new ModuleOpenCondition { id = 1, FrameId2 = 61 } },
             { 2, new ModuleOpenCondition { id = 2, FrameId2 = 62 } },
+            { 32, new ModuleOpenCondition { id = 32, FrameId2 = 63 } },
         };
         TriggerConfig.m_dic = new Dictionary<int, TriggerConfig> { { 7000, new TriggerConfig { conditiontype = 10, conditionvalue = 61 } } };
         Data_MoudleOpenManager open = DataManager.GetMoudleOpenManager;
-        BranchTests.Receive(open, "onNotifyMoudleFun", new NotifyMoudleFun { funBitMap = 1, closeFun = new uint[0] });
+        BranchTests.Receive(open, "onNotifyMoudleFun", new NotifyMoudleFun { funBitMap = 0x80000001, closeFun = new uint[0] });
 
         Assert.True(open.PanelIsOpen(61));
         Assert.False(open.PanelIsOpen(62));
+        // The top bit opens module 32.
+        Assert.True(open.PanelIsOpen(63));
         Assert.True(open.CheckFrameFuncOpen(70, 0));
     }
 
@@ -144,6 +149,7 @@ public class BranchJoinTests : IDisposable
         Data_QuestDialogueManager quest = DataManager.GetQuestDialogueManager;
 
         Assert.Equal(new[] { 2, 1 }, quest.GetQuestDialogueConfigList(3).Select(c => c.id));
+        Assert.Equal(2, quest.GetQuestDialogueConfigLength(3));
         Assert.False(quest.ConditionCheck(2, "7"));
         Assert.False(quest.IsQuestDialoguing);
         Assert.True(quest.ConditionCheck(2, "5"));

@@ -29,6 +29,18 @@ public class NetworkTests
 		}
 	}
 
+	/// <summary>A callback that takes itself off its opType the first time it runs.</summary>
+	private class Once : Rec
+	{
+		public MessageDispatchBase from;
+
+		private void On(byte[] data)
+		{
+			got.Add(data);
+			from.RemoveNetWorkCallBack(2018, this, "On");
+		}
+	}
+
 	/// <summary>Bytes as they arrive from the socket, cut by the dispatch's own framing.</summary>
 	private class Probe : MessageDispatchGame
 	{
@@ -132,6 +144,8 @@ public class NetworkTests
 		Probe probe = new Probe();
 		net.AddMessageDispatch(probe);
 		Rec first = new Rec(), second = new Rec();
+		Once once = new Once { from = probe };
+		probe.RegisterNetWorkCallBack(2018, once, "On");
 		probe.RegisterNetWorkCallBack(2018, first, "On");
 		probe.RegisterNetWorkCallBack(2018, first, "On");
 		probe.RegisterNetWorkCallBack(2018, second, "On");
@@ -142,6 +156,8 @@ public class NetworkTests
 		PlayerLoop.Step(0f);
 		Assert.Equal(new uint[] { 1 }, Ids(first));
 		Assert.Equal(new uint[] { 1, 2 }, Ids(second));
+		// The callback that removed itself while it ran let the others run, and ran once.
+		Assert.Equal(new uint[] { 1 }, Ids(once));
 	}
 
 	[Fact]

@@ -153,6 +153,13 @@ public class UiTests : IDisposable
     }
 
     [Fact]
+    public void ASecondConfigLoadEndsToo()
+    {
+        ui.LoadUIConfig();
+        Assert.True(PlayerLoop.RunUntil(() => ui.ComponentFinish, 5f, 0.02f));
+    }
+
+    [Fact]
     public void IconNoAtlasHoldsClearsTheNameAndKeepsTheAtlas()
     {
         UISprite icon = new GameObject("icon").AddComponent<UISprite>();
