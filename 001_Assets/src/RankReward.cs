@@ -11,17 +11,6 @@ using UnityEngine;
 [Serializable]
 public partial class RankReward : IGameConfig
 {
-    /// <summary>
-    /// id
-    /// </summary>
-    public int id;
-    public int minrank;
-    public int maxrank;
-    /// <summary>
-    /// 奖励
-    /// </summary>
-    public string[] reward;
-
     private static string[] cacheStr;
     static public Dictionary<int, RankReward> m_dic = null;
     #region IGameConfig_dic

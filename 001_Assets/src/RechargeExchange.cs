@@ -7,8 +7,6 @@ using System;
 [Serializable]
 public partial class RechargeExchange : IGameConfig
 {
-	public float costmoney;
-	public float costmoney_en;
     public static Dictionary<float, RechargeExchange> m_dic = null;
 
     /// <summary>

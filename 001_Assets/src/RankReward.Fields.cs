@@ -1,6 +1,7 @@
 public partial class RankReward
 {
     /// <summary>
+    /// id
     /// 编号
     /// </summary>
     public int id;
@@ -13,6 +14,7 @@ public partial class RankReward
     /// </summary>
     public int maxrank;
     /// <summary>
+    /// 奖励
     /// 奖励|价值|比率|个数
     /// </summary>
     public string[] reward;
