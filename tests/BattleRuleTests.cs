@@ -12,7 +12,7 @@ using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
 
-/// <summary>Part H: role attributes from config rows, the fighter manager's auto battle switch,
+/// <summary>Role attributes from config rows, the fighter manager's auto battle switch,
 /// health-bar pooling.</summary>
 public class BattleRuleTests : IDisposable
 {

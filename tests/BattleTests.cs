@@ -4,7 +4,7 @@ using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
 
-/// <summary>Part H: wandering avatars through the player loop.</summary>
+/// <summary>Wandering avatars through the player loop.</summary>
 public class BattleTests : IDisposable
 {
     public BattleTests()

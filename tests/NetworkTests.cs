@@ -37,7 +37,7 @@ public class NetworkTests
 		private void On(byte[] data)
 		{
 			got.Add(data);
-			from.RemoveNetWorkCallBack(2018, this, "On");
+			from.RemoveNetWorkCallBack(NetMsgDefine.E_LoginCommand_ServerHreatRes, this, "On");
 		}
 	}
 
@@ -120,7 +120,7 @@ public class NetworkTests
 		Probe probe = new Probe();
 		net.AddMessageDispatch(probe);
 		Rec rec = new Rec();
-		probe.RegisterNetWorkCallBack(2018, rec, "On");
+		probe.RegisterNetWorkCallBack(NetMsgDefine.E_LoginCommand_ServerHreatRes, rec, "On");
 		byte[] a = Frame(1), b = Frame(2), c = Frame(3);
 
 		probe.Feed(a.Take(5));
@@ -145,13 +145,13 @@ public class NetworkTests
 		net.AddMessageDispatch(probe);
 		Rec first = new Rec(), second = new Rec();
 		Once once = new Once { from = probe };
-		probe.RegisterNetWorkCallBack(2018, once, "On");
-		probe.RegisterNetWorkCallBack(2018, first, "On");
-		probe.RegisterNetWorkCallBack(2018, first, "On");
-		probe.RegisterNetWorkCallBack(2018, second, "On");
+		probe.RegisterNetWorkCallBack(NetMsgDefine.E_LoginCommand_ServerHreatRes, once, "On");
+		probe.RegisterNetWorkCallBack(NetMsgDefine.E_LoginCommand_ServerHreatRes, first, "On");
+		probe.RegisterNetWorkCallBack(NetMsgDefine.E_LoginCommand_ServerHreatRes, first, "On");
+		probe.RegisterNetWorkCallBack(NetMsgDefine.E_LoginCommand_ServerHreatRes, second, "On");
 		probe.Feed(Frame(1));
 		PlayerLoop.Step(0f);
-		probe.RemoveNetWorkCallBack(2018, first, "On");
+		probe.RemoveNetWorkCallBack(NetMsgDefine.E_LoginCommand_ServerHreatRes, first, "On");
 		probe.Feed(Frame(2));
 		PlayerLoop.Step(0f);
 		Assert.Equal(new uint[] { 1 }, Ids(first));
