@@ -103,7 +103,7 @@ public class NetworkTests
 			res.Read(new CReadStream(rec.got[0]));
 			Assert.Equal("hero", res.account);
 			Assert.True(connected);
-			Assert.Equal(new uint[] { 2005 }, raised);
+			Assert.Equal(new uint[] { NetMsgDefine.E_LoginCommand_LoginSessionAccountRes }, raised);
 		}
 		finally
 		{
