@@ -1,6 +1,5 @@
 // Stand-in for uLua's LuaScriptMgr Vector3 helpers: a vector is a Lua-side table {x, y, z} (with
 // the script's Vector3 table as metatable when there is one). Not uLua.
-// Left out of the build (see LuaInterface.csproj) until the engine stand-in has Vector3.
 using System;
 using KeraLua;
 using UnityEngine;
