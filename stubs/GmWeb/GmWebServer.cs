@@ -19,8 +19,7 @@ public class GmWebServer : IDisposable
         mVersionsFile = versionsFile;
         mListener.Prefixes.Add("http://127.0.0.1:" + port + "/");
         mListener.Start();
-        Thread worker = new Thread(Serve) { IsBackground = true };
-        worker.Start();
+        new Thread(Serve) { IsBackground = true }.Start();
     }
 
     public static void Main(string[] args)
