@@ -32,13 +32,13 @@ namespace Assets.Scripts.Manager.databranch
 
 		public void Init()
 		{
-			LuaHelper.GetNetManager.RegisterNetWorkEvent ((uint)9074, this, "OnPlayerFeastInfoReq");
-			LuaHelper.GetNetManager.RegisterNetWorkEvent((uint)9076, this, "OnPlayerFeastInvitationReq");
-			LuaHelper.GetNetManager.RegisterNetWorkEvent((uint)9081, this, "OnPlayerFeastStartReq");
-			LuaHelper.GetNetManager.RegisterNetWorkEvent((uint)9083, this, "OnPlayerFeastEndReq");
-			LuaHelper.GetNetManager.RegisterNetWorkEvent((uint)9077, this, "OnPlayerFeastInvitationNotify");
-			LuaHelper.GetNetManager.RegisterNetWorkEvent((uint)9079, this, "OnPlayerFeastApplyNotify");
-			LuaHelper.GetNetManager.RegisterNetWorkEvent((uint)9085, this, "OnPlayerFeastRefuseNotify");
+			LuaHelper.GetNetManager.RegisterNetWorkEvent (NetMsgDefine.E_FriendMessageCommand_PlayerFeastInfoRes, this, "OnPlayerFeastInfoReq");
+			LuaHelper.GetNetManager.RegisterNetWorkEvent(NetMsgDefine.E_FriendMessageCommand_PlayerFeastInvitationRes, this, "OnPlayerFeastInvitationReq");
+			LuaHelper.GetNetManager.RegisterNetWorkEvent(NetMsgDefine.E_FriendMessageCommand_PlayerFeastStartRes, this, "OnPlayerFeastStartReq");
+			LuaHelper.GetNetManager.RegisterNetWorkEvent(NetMsgDefine.E_FriendMessageCommand_PlayerFeastEndRes, this, "OnPlayerFeastEndReq");
+			LuaHelper.GetNetManager.RegisterNetWorkEvent(NetMsgDefine.E_FriendMessageCommand_PlayerFeastInvitationNotify, this, "OnPlayerFeastInvitationNotify");
+			LuaHelper.GetNetManager.RegisterNetWorkEvent(NetMsgDefine.E_FriendMessageCommand_PlayerFeastApplyNotify, this, "OnPlayerFeastApplyNotify");
+			LuaHelper.GetNetManager.RegisterNetWorkEvent(NetMsgDefine.E_FriendMessageCommand_PlayerFeastRefuseNotify, this, "OnPlayerFeastRefuseNotify");
 
 		}
 
@@ -94,7 +94,7 @@ namespace Assets.Scripts.Manager.databranch
 			PlayerFeastInfoRes rev= new PlayerFeastInfoRes();
 			VellavanCore.CReadStream stream = new VellavanCore.CReadStream(data);
 			rev.Read(stream);
-			EventMgr.Instance.BrocastEvent(9074, rev);
+			EventMgr.Instance.BrocastEvent((int)NetMsgDefine.E_FriendMessageCommand_PlayerFeastInfoRes, rev);
 		}
 
 		//邀请请求
@@ -103,7 +103,7 @@ namespace Assets.Scripts.Manager.databranch
 			PlayerFeastInvitationRes rev = new PlayerFeastInvitationRes();
 			VellavanCore.CReadStream stream = new VellavanCore.CReadStream(data);
 			rev.Read(stream);
-			EventMgr.Instance.BrocastEvent(9076, rev);
+			EventMgr.Instance.BrocastEvent((int)NetMsgDefine.E_FriendMessageCommand_PlayerFeastInvitationRes, rev);
 		}
 
 		#endregion
@@ -124,7 +124,7 @@ namespace Assets.Scripts.Manager.databranch
 			PlayerFeastStartRes rev = new PlayerFeastStartRes();
 			VellavanCore.CReadStream stream = new VellavanCore.CReadStream(data);
 			rev.Read(stream);
-			EventMgr.Instance.BrocastEvent(9081, rev);
+			EventMgr.Instance.BrocastEvent((int)NetMsgDefine.E_FriendMessageCommand_PlayerFeastStartRes, rev);
 			if (rev.ret == 1u)
 			{
 				//开始宴会后，才能清除 邀请信息
@@ -154,7 +154,7 @@ namespace Assets.Scripts.Manager.databranch
 			PlayerFeastEndRes rev = new PlayerFeastEndRes();
 			VellavanCore.CReadStream stream = new VellavanCore.CReadStream(data);
 			rev.Read(stream);
-			EventMgr.Instance.BrocastEvent(9083, rev);
+			EventMgr.Instance.BrocastEvent((int)NetMsgDefine.E_FriendMessageCommand_PlayerFeastEndRes, rev);
 
 			EndFeast();
 
@@ -169,7 +169,7 @@ namespace Assets.Scripts.Manager.databranch
 			PlayerFeastInvitationNotify rev = new PlayerFeastInvitationNotify();
 			VellavanCore.CReadStream stream = new VellavanCore.CReadStream(data);
 			rev.Read(stream);
-			EventMgr.Instance.BrocastEvent(9077, rev);
+			EventMgr.Instance.BrocastEvent((int)NetMsgDefine.E_FriendMessageCommand_PlayerFeastInvitationNotify, rev);
 
 			ByInvitationInfo.invitationPlayer = rev.invitationPlayer;
 			ByInvitationInfo.rewardCount = rev.rewardCount;
@@ -190,7 +190,7 @@ namespace Assets.Scripts.Manager.databranch
 
 			if (rev.ret == 1u)
 			{
-				EventMgr.Instance.BrocastEvent(9079, rev);
+				EventMgr.Instance.BrocastEvent((int)NetMsgDefine.E_FriendMessageCommand_PlayerFeastApplyNotify, rev);
 				//清除被邀请数据
 				Data_BeenInviteMgr.Instance.FeastTableRemove(rev.targetPlayer.playerId);
 
@@ -269,7 +269,7 @@ namespace Assets.Scripts.Manager.databranch
 			PlayerFeastRefuseNotify rev = new PlayerFeastRefuseNotify();
 			VellavanCore.CReadStream stream = new VellavanCore.CReadStream(data);
 			rev.Read(stream);
-			EventMgr.Instance.BrocastEvent(9085, rev);
+			EventMgr.Instance.BrocastEvent((int)NetMsgDefine.E_FriendMessageCommand_PlayerFeastRefuseNotify, rev);
 			if (!string.IsNullOrEmpty(rev.playerName))
 			{
 				Util.ShowToast(string.Format(LanguageManager.Instance.GetKey("dancer_refuse"),rev.playerName));

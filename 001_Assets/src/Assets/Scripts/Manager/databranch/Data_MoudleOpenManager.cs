@@ -32,7 +32,7 @@ namespace Assets.Scripts.Manager.databranch
 
         public void Init()
         {
-            SimpleFramework.LuaHelper.GetNetManager.RegisterNetWorkEvent(2024, this, "onNotifyMoudleFun");
+            SimpleFramework.LuaHelper.GetNetManager.RegisterNetWorkEvent(NetMsgDefine.E_LoginCommand_NotifyMoudleFun, this, "onNotifyMoudleFun");
         }
 
         private void onNotifyMoudleFun(byte[] data)
@@ -49,7 +49,7 @@ namespace Assets.Scripts.Manager.databranch
             // needs announcing.
             if (BattleSystem.Mode == BattleMode.CITY && change.Count > 0)
             {
-                SimpleFramework.Manager.UIManager.Instance.OpenFrame(93, new object[] { change.ToArray() });
+                SimpleFramework.Manager.UIManager.Instance.OpenFrame(ID_FRAME.ID_MODULEOPEN_FRAME, new object[] { change.ToArray() });
             }
         }
 
