@@ -577,7 +577,7 @@ namespace SimpleFramework.Manager {
         /// </summary>
         public bool SetActiveRedPoint()
         {
-            mActiveRedPoint = ActivityTypeList.Exists(a => a.state == (int)ActivityTypeInfo.STATE_CAN_RECEIVE);
+            mActiveRedPoint = ActivityTypeList.Exists(a => a.state == ActivityTypeInfo.STATE_CAN_RECEIVE);
             return mActiveRedPoint;
         }
 

@@ -142,7 +142,7 @@ namespace Assets.Scripts.Manager.databranch
 			}
 			else
 			{
-				Util.ShowErrorToast((uint)rev.ret,"Start Failed");
+				Util.ShowErrorToast(rev.ret,"Start Failed");
 			}
 			GameLoadMgr.Instance.ShowLoad(false);
 		}
@@ -234,7 +234,7 @@ namespace Assets.Scripts.Manager.databranch
 			else
 			{
 				Data_BeenInviteMgr.Instance.FeastTableRemove(Data_BeenInviteMgr.Instance.AgreeFeastPlayerId);
-				Util.ShowErrorToast((uint)rev.ret,"Apply  Failed");
+				Util.ShowErrorToast(rev.ret,"Apply  Failed");
 			}
 		}
 
@@ -291,7 +291,7 @@ namespace Assets.Scripts.Manager.databranch
 			SelectFeastMianCityVo vo = null;
 			if (FeastConfig.dic.ContainsKey(id))
 			{
-				FeastConfig config = FeastConfig.dic[id] as FeastConfig;
+				FeastConfig config = FeastConfig.dic[id];
 				vo = new SelectFeastMianCityVo();
 				vo.deskId = id;
 				vo.Pos_1 = new UnityEngine.Vector3(config.Pos1[0], config.Pos1[1], config.Pos1[2]);

@@ -896,7 +896,7 @@ namespace Assets.Scripts.Manager.databranch
                     string tname = equipConfig.mTextureFolder + "/" + equipConfig.mTexture[0];
                     Transform mModel = go.transform.FindChild("model");
                     SkinnedMeshRenderer smr = mModel.GetComponent<SkinnedMeshRenderer>();
-                    smr.material.mainTexture = m_TextureBundle[tname] as Texture;
+                    smr.material.mainTexture = m_TextureBundle[tname];
                 }
                 // mDialogScale is in ten-thousandths, so 12000 gives 1.2; 0 means an unscaled size
                 // of 1.
@@ -944,7 +944,7 @@ namespace Assets.Scripts.Manager.databranch
                     string tname = equipConfig.mTextureFolder + "/" + equipConfig.mTexture[0];
                     Transform mModel = go.transform.FindChild("model");
                     SkinnedMeshRenderer smr = mModel.GetComponent<SkinnedMeshRenderer>();
-                    smr.material.mainTexture = m_TextureBundle[tname] as Texture;
+                    smr.material.mainTexture = m_TextureBundle[tname];
                 }
                 if (equipConfig.mDialogScale != 0)
                 {
