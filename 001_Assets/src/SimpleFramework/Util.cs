@@ -91,8 +91,8 @@ namespace SimpleFramework
         /// <summary>Shows the language text "errorcode_" + code as a tip, else defaultText.</summary>
         public static void ShowErrorToast(uint code, string defaultText)
         {
-            LanguageConfig text = LanguageConfig.Get("errorcode_" + code);
-            ShowToast(text != null && !string.IsNullOrEmpty(text.mValue0) ? text.mValue0 : defaultText);
+            LanguageConfig row = LanguageConfig.Get("errorcode_" + code);
+            ShowToast(row != null && !string.IsNullOrEmpty(row.mValue0) ? row.mValue0 : defaultText);
         }
     }
 }

@@ -665,8 +665,8 @@ namespace Assets.Scripts.Manager.databranch
                         }
                         EquipMentConfig _onfigA = EquipMentConfig.dic[modelId];
                         int modelA = _onfigA.mSubType == 2 ? 1 : 0; 
-                        string[] str1 = config.ActionFolder.Split(';');
-                        string _actionFolder = str1[modelA];
+                        string[] actionFolders = config.ActionFolder.Split(';');
+                        string _actionFolder = actionFolders[modelA];
                         str.AppendFormat("{0}_{1}", _actionFolder, config.Action);
                     }
                     else//非自身渲染模型
@@ -734,8 +734,8 @@ namespace Assets.Scripts.Manager.databranch
                                 }
                                 EquipMentConfig _onfigA = EquipMentConfig.dic[modelId];
                                 int modelA = _onfigA.mSubType == 2 ? 1 : 0; 
-                                string[] str1 = itemConfig.ActionFolder.Split(';');
-                                string _actionFolder = str1[modelA];
+                                string[] actionFolders = itemConfig.ActionFolder.Split(';');
+                                string _actionFolder = actionFolders[modelA];
                                 str.AppendFormat("{0}_{1}", _actionFolder, itemConfig.Action);
                                 LuaHelper.GetResManager.AddResourceLoadRequest(_actionFolder,
                                     itemConfig.Action, true, onLoaActionCallBack, new object[] { str.ToString(), resLoadCallBack });

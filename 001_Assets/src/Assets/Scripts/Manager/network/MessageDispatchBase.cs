@@ -724,10 +724,10 @@ namespace Assets.Scripts.Manager.network
                     // 把多余的数据加入
                     if (message.Length > 8 + length)
                     {
-                        int mR = message.Length - (8 + (int)length);
-                        byte[] mO = new byte[mR];
-                        Array.Copy(message, 8 + (int)length, mO, 0, mR);
-                        mRecieveData.Enqueue(mO);
+                        int leftoverLength = message.Length - (8 + (int)length);
+                        byte[] leftover = new byte[leftoverLength];
+                        Array.Copy(message, 8 + (int)length, leftover, 0, leftoverLength);
+                        mRecieveData.Enqueue(leftover);
                     }
 
                     mms.Close();

@@ -414,8 +414,8 @@ namespace Assets.Scripts.Manager.ui
         {
             config = JsonMapper.ToObject<UILoadConfig>(textasset.text);
 
-            var index = config.UIList.Count;
-            for (int i = 0; i < index; i++)
+            var count = config.UIList.Count;
+            for (int i = 0; i < count; i++)
             {
                 MainfestUI t = config.UIList[i];
                 // Add throws on a repeated target, so each target may appear only once in the
@@ -519,10 +519,10 @@ namespace Assets.Scripts.Manager.ui
                 for (int i = 0; i < len; i++)
                 {
                     UIAtlas uiatlas = null;
-                    GameObject mm = ab.LoadAsset<GameObject>(config.IconList[i]);
-                    if (mm != null)
+                    GameObject prefab = ab.LoadAsset<GameObject>(config.IconList[i]);
+                    if (prefab != null)
                     {
-                        uiatlas = mm.transform.GetComponent<UIAtlas>();
+                        uiatlas = prefab.transform.GetComponent<UIAtlas>();
                     }
                     else
                     {
@@ -617,10 +617,10 @@ namespace Assets.Scripts.Manager.ui
             if (ab != null)
             {
                 UIAtlas uiatlas = null;
-                GameObject mm = ab.mainAsset as GameObject;
-                if (mm != null)
+                GameObject prefab = ab.mainAsset as GameObject;
+                if (prefab != null)
                 {
-                    uiatlas = mm.transform.GetComponent<UIAtlas>();
+                    uiatlas = prefab.transform.GetComponent<UIAtlas>();
                 }
                 else
                 {
@@ -732,8 +732,8 @@ namespace Assets.Scripts.Manager.ui
             componentList.Clear();
             if (config != null)
             {
-                List<string> comase = config.ComponentList;
-                componentNum = comase.Count;
+                List<string> components = config.ComponentList;
+                componentNum = components.Count;
                 if (componentNum <= 0 || AppConst.Is_Editor_Model)
                 {
                     componentLoadSuccess();
@@ -742,7 +742,7 @@ namespace Assets.Scripts.Manager.ui
                 {
                     for (int i = 0; i < componentNum; i++)
                     {
-                        string str = comase[i];
+                        string str = components[i];
                         var path = Util.GetPersisPath(str.ToLower());
                         WwwWorkpool.Instance.addwork(path, onLoadComponentCallBack, new object[] { str }, false);
                     }
