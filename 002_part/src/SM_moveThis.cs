@@ -14,8 +14,7 @@ public partial class SM_moveThis : MonoBehaviour
     /// </summary>
     public virtual void Update()
     {
-        bool a = true;
-        if (local == a)
+        if (local)
             transform.Translate(new Vector3(translationSpeedX, translationSpeedY, translationSpeedZ) * Time.deltaTime);
 
         // When local is false, the same vector is applied along world axes instead of the object's
