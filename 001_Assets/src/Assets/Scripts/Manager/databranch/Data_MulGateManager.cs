@@ -29,7 +29,7 @@ namespace Assets.Scripts.Manager.databranch
         public bool MulGateRedSingle()
         {
             // Only plays 144, 61 and 140 count toward the single-mode badge.
-            return GetRedPointSingle(144) || GetRedPointSingle(61) || GetRedPointSingle(140);
+            return GetRedPointSingle((int)ID_FRAME.ID_BOSSWANTED_FRAME) || GetRedPointSingle((int)ID_FRAME.ID_ARENA_FRAME) || GetRedPointSingle((int)ID_FRAME.ID_TOWER_FRAME);
         }
         /// <summary>
         /// 获取该副本玩法是否有红点
@@ -42,10 +42,10 @@ namespace Assets.Scripts.Manager.databranch
             // manager's flag and an unlocked frame, and unknown IDs give false.
             switch (sequence)
             {
-                case 61: return SimpleFramework.Manager.DataManager.GetPVPArenaManager.isJJCRedPoint() && CheckOpen(sequence);
-                case 144: return SimpleFramework.Manager.DataManager.GetBossWantedManager.IsHaveRedPoint() && CheckOpen(sequence);
-                case 160: return SimpleFramework.Manager.DataManager.GetPVPArenaManager.IsHaveRedPoint() && CheckOpen(sequence);
-                case 140: return SimpleFramework.Manager.DataManager.GetTowerManager.IsHaveRedPoint() && CheckOpen(sequence);
+                case (int)ID_FRAME.ID_ARENA_FRAME: return SimpleFramework.Manager.DataManager.GetPVPArenaManager.isJJCRedPoint() && CheckOpen(sequence);
+                case (int)ID_FRAME.ID_BOSSWANTED_FRAME: return SimpleFramework.Manager.DataManager.GetBossWantedManager.IsHaveRedPoint() && CheckOpen(sequence);
+                case (int)ID_FRAME.ID_PVP_FRAME: return SimpleFramework.Manager.DataManager.GetPVPArenaManager.IsHaveRedPoint() && CheckOpen(sequence);
+                case (int)ID_FRAME.ID_TOWER_FRAME: return SimpleFramework.Manager.DataManager.GetTowerManager.IsHaveRedPoint() && CheckOpen(sequence);
             }
             return false;
         }
