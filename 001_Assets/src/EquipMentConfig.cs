@@ -104,21 +104,21 @@ public class EquipMentConfig : IGameConfig
                     BinaryReader binaryReader = new BinaryReader(stream);
                     // Header: the string-table count, then that many strings. A count of zero does
                     // not assign cacheStr, so rows must then carry only -1 or -2 tokens.
-                    int num = binaryReader.ReadInt32();
-                    if (num > 0)
+                    int count = binaryReader.ReadInt32();
+                    if (count > 0)
                     {
                         // cacheStr has to be filled before any row is read, because Read resolves
                         // index tokens against it.
-                        EquipMentConfig.cacheStr = new string[num];
-                        for (int i = 0; i < num; i++)
+                        EquipMentConfig.cacheStr = new string[count];
+                        for (int i = 0; i < count; i++)
                         {
                             EquipMentConfig.cacheStr[i] = binaryReader.ReadString();
                         }
                     }
                     // Row count, also used as the dictionary's initial capacity.
-                    num = binaryReader.ReadInt32();
-                    EquipMentConfig.m_dic = new Dictionary<int, EquipMentConfig>(num);
-                    for (int i = 0; i < num; i++)
+                    count = binaryReader.ReadInt32();
+                    EquipMentConfig.m_dic = new Dictionary<int, EquipMentConfig>(count);
+                    for (int i = 0; i < count; i++)
                     {
                         EquipMentConfig equipMentConfig = new EquipMentConfig();
                         equipMentConfig.Read(binaryReader);
@@ -173,10 +173,10 @@ public class EquipMentConfig : IGameConfig
     public void CollectStr(List<string> result)
     {
         // A null array contributes nothing.
-        int num = (this.mMountPoint != null) ? this.mMountPoint.Length : 0;
-        if (num > 0)
+        int lenMountPoint = (this.mMountPoint != null) ? this.mMountPoint.Length : 0;
+        if (lenMountPoint > 0)
         {
-            for (int i = 0; i < num; i++)
+            for (int i = 0; i < lenMountPoint; i++)
             {
                 if (!string.IsNullOrEmpty(this.mMountPoint[i]) && !result.Contains(this.mMountPoint[i]))
                 {
@@ -188,10 +188,10 @@ public class EquipMentConfig : IGameConfig
         {
             result.Add(this.mModelFolder);
         }
-        int num2 = (this.mAsset != null) ? this.mAsset.Length : 0;
-        if (num2 > 0)
+        int lenAsset = (this.mAsset != null) ? this.mAsset.Length : 0;
+        if (lenAsset > 0)
         {
-            for (int i = 0; i < num2; i++)
+            for (int i = 0; i < lenAsset; i++)
             {
                 if (!string.IsNullOrEmpty(this.mAsset[i]) && !result.Contains(this.mAsset[i]))
                 {
@@ -203,10 +203,10 @@ public class EquipMentConfig : IGameConfig
         {
             result.Add(this.mTextureFolder);
         }
-        int num3 = (this.mTexture != null) ? this.mTexture.Length : 0;
-        if (num3 > 0)
+        int lenTexture = (this.mTexture != null) ? this.mTexture.Length : 0;
+        if (lenTexture > 0)
         {
-            for (int i = 0; i < num3; i++)
+            for (int i = 0; i < lenTexture; i++)
             {
                 if (!string.IsNullOrEmpty(this.mTexture[i]) && !result.Contains(this.mTexture[i]))
                 {
@@ -222,10 +222,10 @@ public class EquipMentConfig : IGameConfig
         {
             result.Add(this.mMaterials);
         }
-        int num4 = (this.mEffectMountPoint != null) ? this.mEffectMountPoint.Length : 0;
-        if (num4 > 0)
+        int lenEffectMountPoint = (this.mEffectMountPoint != null) ? this.mEffectMountPoint.Length : 0;
+        if (lenEffectMountPoint > 0)
         {
-            for (int i = 0; i < num4; i++)
+            for (int i = 0; i < lenEffectMountPoint; i++)
             {
                 if (!string.IsNullOrEmpty(this.mEffectMountPoint[i]) && !result.Contains(this.mEffectMountPoint[i]))
                 {
@@ -237,10 +237,10 @@ public class EquipMentConfig : IGameConfig
         {
             result.Add(this.mEffectFolder);
         }
-        int num5 = (this.mEffectAsset != null) ? this.mEffectAsset.Length : 0;
-        if (num5 > 0)
+        int lenEffectAsset = (this.mEffectAsset != null) ? this.mEffectAsset.Length : 0;
+        if (lenEffectAsset > 0)
         {
-            for (int i = 0; i < num5; i++)
+            for (int i = 0; i < lenEffectAsset; i++)
             {
                 if (!string.IsNullOrEmpty(this.mEffectAsset[i]) && !result.Contains(this.mEffectAsset[i]))
                 {
@@ -328,16 +328,16 @@ public class EquipMentConfig : IGameConfig
         bWriter.Write(this.mSubType);
         // Array fields are a count followed by one token per element. A null array is written as
         // count 0.
-        int num = (this.mMountPoint != null) ? this.mMountPoint.Length : 0;
-        bWriter.Write(num);
-        if (num > 0)
+        int lenMountPoint = (this.mMountPoint != null) ? this.mMountPoint.Length : 0;
+        bWriter.Write(lenMountPoint);
+        if (lenMountPoint > 0)
         {
-            for (int i = 0; i < num; i++)
+            for (int i = 0; i < lenMountPoint; i++)
             {
-                int num2 = result.IndexOf(this.mMountPoint[i]);
-                if (num2 >= 0)
+                int index = result.IndexOf(this.mMountPoint[i]);
+                if (index >= 0)
                 {
-                    bWriter.Write(num2);
+                    bWriter.Write(index);
                 }
                 else
                 {
@@ -353,10 +353,10 @@ public class EquipMentConfig : IGameConfig
         }
         else
         {
-            int num3 = result.IndexOf(this.mModelFolder);
-            if (num3 >= 0)
+            int index = result.IndexOf(this.mModelFolder);
+            if (index >= 0)
             {
-                bWriter.Write(num3);
+                bWriter.Write(index);
             }
             else
             {
@@ -364,16 +364,16 @@ public class EquipMentConfig : IGameConfig
                 bWriter.Write(this.mModelFolder);
             }
         }
-        int num4 = (this.mAsset != null) ? this.mAsset.Length : 0;
-        bWriter.Write(num4);
-        if (num4 > 0)
+        int lenAsset = (this.mAsset != null) ? this.mAsset.Length : 0;
+        bWriter.Write(lenAsset);
+        if (lenAsset > 0)
         {
-            for (int i = 0; i < num4; i++)
+            for (int i = 0; i < lenAsset; i++)
             {
-                int num5 = result.IndexOf(this.mAsset[i]);
-                if (num5 >= 0)
+                int index = result.IndexOf(this.mAsset[i]);
+                if (index >= 0)
                 {
-                    bWriter.Write(num5);
+                    bWriter.Write(index);
                 }
                 else
                 {
@@ -388,10 +388,10 @@ public class EquipMentConfig : IGameConfig
         }
         else
         {
-            int num6 = result.IndexOf(this.mTextureFolder);
-            if (num6 >= 0)
+            int index = result.IndexOf(this.mTextureFolder);
+            if (index >= 0)
             {
-                bWriter.Write(num6);
+                bWriter.Write(index);
             }
             else
             {
@@ -399,16 +399,16 @@ public class EquipMentConfig : IGameConfig
                 bWriter.Write(this.mTextureFolder);
             }
         }
-        int num7 = (this.mTexture != null) ? this.mTexture.Length : 0;
-        bWriter.Write(num7);
-        if (num7 > 0)
+        int lenTexture = (this.mTexture != null) ? this.mTexture.Length : 0;
+        bWriter.Write(lenTexture);
+        if (lenTexture > 0)
         {
-            for (int i = 0; i < num7; i++)
+            for (int i = 0; i < lenTexture; i++)
             {
-                int num8 = result.IndexOf(this.mTexture[i]);
-                if (num8 >= 0)
+                int index = result.IndexOf(this.mTexture[i]);
+                if (index >= 0)
                 {
-                    bWriter.Write(num8);
+                    bWriter.Write(index);
                 }
                 else
                 {
@@ -423,10 +423,10 @@ public class EquipMentConfig : IGameConfig
         }
         else
         {
-            int num9 = result.IndexOf(this.mMaterialsFolder);
-            if (num9 >= 0)
+            int index = result.IndexOf(this.mMaterialsFolder);
+            if (index >= 0)
             {
-                bWriter.Write(num9);
+                bWriter.Write(index);
             }
             else
             {
@@ -440,10 +440,10 @@ public class EquipMentConfig : IGameConfig
         }
         else
         {
-            int num10 = result.IndexOf(this.mMaterials);
-            if (num10 >= 0)
+            int index = result.IndexOf(this.mMaterials);
+            if (index >= 0)
             {
-                bWriter.Write(num10);
+                bWriter.Write(index);
             }
             else
             {
@@ -451,16 +451,16 @@ public class EquipMentConfig : IGameConfig
                 bWriter.Write(this.mMaterials);
             }
         }
-        int num11 = (this.mEffectMountPoint != null) ? this.mEffectMountPoint.Length : 0;
-        bWriter.Write(num11);
-        if (num11 > 0)
+        int lenEffectMountPoint = (this.mEffectMountPoint != null) ? this.mEffectMountPoint.Length : 0;
+        bWriter.Write(lenEffectMountPoint);
+        if (lenEffectMountPoint > 0)
         {
-            for (int i = 0; i < num11; i++)
+            for (int i = 0; i < lenEffectMountPoint; i++)
             {
-                int num12 = result.IndexOf(this.mEffectMountPoint[i]);
-                if (num12 >= 0)
+                int index = result.IndexOf(this.mEffectMountPoint[i]);
+                if (index >= 0)
                 {
-                    bWriter.Write(num12);
+                    bWriter.Write(index);
                 }
                 else
                 {
@@ -475,10 +475,10 @@ public class EquipMentConfig : IGameConfig
         }
         else
         {
-            int num13 = result.IndexOf(this.mEffectFolder);
-            if (num13 >= 0)
+            int index = result.IndexOf(this.mEffectFolder);
+            if (index >= 0)
             {
-                bWriter.Write(num13);
+                bWriter.Write(index);
             }
             else
             {
@@ -486,16 +486,16 @@ public class EquipMentConfig : IGameConfig
                 bWriter.Write(this.mEffectFolder);
             }
         }
-        int num14 = (this.mEffectAsset != null) ? this.mEffectAsset.Length : 0;
-        bWriter.Write(num14);
-        if (num14 > 0)
+        int lenEffectAsset = (this.mEffectAsset != null) ? this.mEffectAsset.Length : 0;
+        bWriter.Write(lenEffectAsset);
+        if (lenEffectAsset > 0)
         {
-            for (int i = 0; i < num14; i++)
+            for (int i = 0; i < lenEffectAsset; i++)
             {
-                int num15 = result.IndexOf(this.mEffectAsset[i]);
-                if (num15 >= 0)
+                int index = result.IndexOf(this.mEffectAsset[i]);
+                if (index >= 0)
                 {
-                    bWriter.Write(num15);
+                    bWriter.Write(index);
                 }
                 else
                 {
@@ -510,10 +510,10 @@ public class EquipMentConfig : IGameConfig
         }
         else
         {
-            int num16 = result.IndexOf(this.mActionFolder);
-            if (num16 >= 0)
+            int index = result.IndexOf(this.mActionFolder);
+            if (index >= 0)
             {
-                bWriter.Write(num16);
+                bWriter.Write(index);
             }
             else
             {
@@ -527,10 +527,10 @@ public class EquipMentConfig : IGameConfig
         }
         else
         {
-            int num17 = result.IndexOf(this.mIdle);
-            if (num17 >= 0)
+            int index = result.IndexOf(this.mIdle);
+            if (index >= 0)
             {
-                bWriter.Write(num17);
+                bWriter.Write(index);
             }
             else
             {
@@ -544,10 +544,10 @@ public class EquipMentConfig : IGameConfig
         }
         else
         {
-            int num18 = result.IndexOf(this.mUiIdle);
-            if (num18 >= 0)
+            int index = result.IndexOf(this.mUiIdle);
+            if (index >= 0)
             {
-                bWriter.Write(num18);
+                bWriter.Write(index);
             }
             else
             {
@@ -561,10 +561,10 @@ public class EquipMentConfig : IGameConfig
         }
         else
         {
-            int num19 = result.IndexOf(this.mDanceIdle);
-            if (num19 >= 0)
+            int index = result.IndexOf(this.mDanceIdle);
+            if (index >= 0)
             {
-                bWriter.Write(num19);
+                bWriter.Write(index);
             }
             else
             {
@@ -578,10 +578,10 @@ public class EquipMentConfig : IGameConfig
         }
         else
         {
-            int num20 = result.IndexOf(this.mRun);
-            if (num20 >= 0)
+            int index = result.IndexOf(this.mRun);
+            if (index >= 0)
             {
-                bWriter.Write(num20);
+                bWriter.Write(index);
             }
             else
             {
@@ -595,10 +595,10 @@ public class EquipMentConfig : IGameConfig
         }
         else
         {
-            int num21 = result.IndexOf(this.mMissionStart);
-            if (num21 >= 0)
+            int index = result.IndexOf(this.mMissionStart);
+            if (index >= 0)
             {
-                bWriter.Write(num21);
+                bWriter.Write(index);
             }
             else
             {
@@ -612,10 +612,10 @@ public class EquipMentConfig : IGameConfig
         }
         else
         {
-            int num22 = result.IndexOf(this.mPose);
-            if (num22 >= 0)
+            int index = result.IndexOf(this.mPose);
+            if (index >= 0)
             {
-                bWriter.Write(num22);
+                bWriter.Write(index);
             }
             else
             {
@@ -629,10 +629,10 @@ public class EquipMentConfig : IGameConfig
         }
         else
         {
-            int num23 = result.IndexOf(this.mDead);
-            if (num23 >= 0)
+            int index = result.IndexOf(this.mDead);
+            if (index >= 0)
             {
-                bWriter.Write(num23);
+                bWriter.Write(index);
             }
             else
             {
@@ -646,10 +646,10 @@ public class EquipMentConfig : IGameConfig
         }
         else
         {
-            int num24 = result.IndexOf(this.mDamage);
-            if (num24 >= 0)
+            int index = result.IndexOf(this.mDamage);
+            if (index >= 0)
             {
-                bWriter.Write(num24);
+                bWriter.Write(index);
             }
             else
             {
@@ -663,10 +663,10 @@ public class EquipMentConfig : IGameConfig
         }
         else
         {
-            int num25 = result.IndexOf(this.mHitFly);
-            if (num25 >= 0)
+            int index = result.IndexOf(this.mHitFly);
+            if (index >= 0)
             {
-                bWriter.Write(num25);
+                bWriter.Write(index);
             }
             else
             {
@@ -680,10 +680,10 @@ public class EquipMentConfig : IGameConfig
         }
         else
         {
-            int num26 = result.IndexOf(this.mVertigo);
-            if (num26 >= 0)
+            int index = result.IndexOf(this.mVertigo);
+            if (index >= 0)
             {
-                bWriter.Write(num26);
+                bWriter.Write(index);
             }
             else
             {
@@ -697,10 +697,10 @@ public class EquipMentConfig : IGameConfig
         }
         else
         {
-            int num27 = result.IndexOf(this.nLeftRun);
-            if (num27 >= 0)
+            int index = result.IndexOf(this.nLeftRun);
+            if (index >= 0)
             {
-                bWriter.Write(num27);
+                bWriter.Write(index);
             }
             else
             {
@@ -714,10 +714,10 @@ public class EquipMentConfig : IGameConfig
         }
         else
         {
-            int num28 = result.IndexOf(this.nRightRun);
-            if (num28 >= 0)
+            int index = result.IndexOf(this.nRightRun);
+            if (index >= 0)
             {
-                bWriter.Write(num28);
+                bWriter.Write(index);
             }
             else
             {
@@ -731,10 +731,10 @@ public class EquipMentConfig : IGameConfig
         }
         else
         {
-            int num29 = result.IndexOf(this.nSpecialDamageUp);
-            if (num29 >= 0)
+            int index = result.IndexOf(this.nSpecialDamageUp);
+            if (index >= 0)
             {
-                bWriter.Write(num29);
+                bWriter.Write(index);
             }
             else
             {
@@ -748,10 +748,10 @@ public class EquipMentConfig : IGameConfig
         }
         else
         {
-            int num30 = result.IndexOf(this.nSpecialDamageDown);
-            if (num30 >= 0)
+            int index = result.IndexOf(this.nSpecialDamageDown);
+            if (index >= 0)
             {
-                bWriter.Write(num30);
+                bWriter.Write(index);
             }
             else
             {
@@ -765,10 +765,10 @@ public class EquipMentConfig : IGameConfig
         }
         else
         {
-            int num31 = result.IndexOf(this.mCloseUpPic);
-            if (num31 >= 0)
+            int index = result.IndexOf(this.mCloseUpPic);
+            if (index >= 0)
             {
-                bWriter.Write(num31);
+                bWriter.Write(index);
             }
             else
             {
@@ -777,31 +777,31 @@ public class EquipMentConfig : IGameConfig
             }
         }
         // Numeric arrays bypass the string table: a count, then the raw values.
-        int num32 = (this.mCharSound != null) ? this.mCharSound.Length : 0;
-        bWriter.Write(num32);
-        if (num32 > 0)
+        int lenCharSound = (this.mCharSound != null) ? this.mCharSound.Length : 0;
+        bWriter.Write(lenCharSound);
+        if (lenCharSound > 0)
         {
-            for (int i = 0; i < num32; i++)
+            for (int i = 0; i < lenCharSound; i++)
             {
                 bWriter.Write(this.mCharSound[i]);
             }
         }
         // Always exactly one float, with no count or marker before it.
         bWriter.Write(this.mDialogScale);
-        int num33 = (this.mDialogPos != null) ? this.mDialogPos.Length : 0;
-        bWriter.Write(num33);
-        if (num33 > 0)
+        int lenDialogPos = (this.mDialogPos != null) ? this.mDialogPos.Length : 0;
+        bWriter.Write(lenDialogPos);
+        if (lenDialogPos > 0)
         {
-            for (int i = 0; i < num33; i++)
+            for (int i = 0; i < lenDialogPos; i++)
             {
                 bWriter.Write(this.mDialogPos[i]);
             }
         }
-        int num34 = (this.CameraBackground != null) ? this.CameraBackground.Length : 0;
-        bWriter.Write(num34);
-        if (num34 > 0)
+        int lenCameraBackground = (this.CameraBackground != null) ? this.CameraBackground.Length : 0;
+        bWriter.Write(lenCameraBackground);
+        if (lenCameraBackground > 0)
         {
-            for (int i = 0; i < num34; i++)
+            for (int i = 0; i < lenCameraBackground; i++)
             {
                 bWriter.Write(this.CameraBackground[i]);
             }
@@ -817,337 +817,337 @@ public class EquipMentConfig : IGameConfig
     /// </summary>
     private void Read(BinaryReader bReader)
     {
-        int num = 0;
-        int num2 = 0;
+        int len = 0;
+        int index = 0;
         this.mId = bReader.ReadInt32();
         this.mType = bReader.ReadInt32();
         this.mSubType = bReader.ReadInt32();
-        num = bReader.ReadInt32();
-        if (num > 0)
+        len = bReader.ReadInt32();
+        if (len > 0)
         {
-            this.mMountPoint = new string[num];
-            for (int i = 0; i < num; i++)
+            this.mMountPoint = new string[len];
+            for (int i = 0; i < len; i++)
             {
-                num2 = bReader.ReadInt32();
+                index = bReader.ReadInt32();
                 // -2 means the string is stored inline right after the token.
-                if (num2 == -2)
+                if (index == -2)
                 {
                     this.mMountPoint[i] = bReader.ReadString();
                 }
                 else
                 {
                     // -1 leaves this element null.
-                    if (num2 == -1)
+                    if (index == -1)
                     {
                         continue;
                     }
                     // Any other value must be a valid index into the string table loaded with this
                     // asset.
-                    this.mMountPoint[i] = EquipMentConfig.cacheStr[num2];
+                    this.mMountPoint[i] = EquipMentConfig.cacheStr[index];
                 }
             }
         }
         // Scalar string: the same token scheme as array elements, but with no count.
-        num = bReader.ReadInt32();
-        if (num == -2)
+        len = bReader.ReadInt32();
+        if (len == -2)
         {
             this.mModelFolder = bReader.ReadString();
         }
-        else if (num != -1)
+        else if (len != -1)
         {
-            this.mModelFolder = EquipMentConfig.cacheStr[num];
+            this.mModelFolder = EquipMentConfig.cacheStr[len];
         }
-        num = bReader.ReadInt32();
-        if (num > 0)
+        len = bReader.ReadInt32();
+        if (len > 0)
         {
-            this.mAsset = new string[num];
-            for (int j = 0; j < num; j++)
+            this.mAsset = new string[len];
+            for (int j = 0; j < len; j++)
             {
-                num2 = bReader.ReadInt32();
-                if (num2 == -2)
+                index = bReader.ReadInt32();
+                if (index == -2)
                 {
                     this.mAsset[j] = bReader.ReadString();
                 }
                 else
                 {
-                    if (num2 == -1)
+                    if (index == -1)
                     {
                         continue;
                     }
-                    this.mAsset[j] = EquipMentConfig.cacheStr[num2];
+                    this.mAsset[j] = EquipMentConfig.cacheStr[index];
                 }
             }
         }
-        num = bReader.ReadInt32();
-        if (num == -2)
+        len = bReader.ReadInt32();
+        if (len == -2)
         {
             this.mTextureFolder = bReader.ReadString();
         }
-        else if (num != -1)
+        else if (len != -1)
         {
-            this.mTextureFolder = EquipMentConfig.cacheStr[num];
+            this.mTextureFolder = EquipMentConfig.cacheStr[len];
         }
-        num = bReader.ReadInt32();
-        if (num > 0)
+        len = bReader.ReadInt32();
+        if (len > 0)
         {
-            this.mTexture = new string[num];
-            for (int k = 0; k < num; k++)
+            this.mTexture = new string[len];
+            for (int k = 0; k < len; k++)
             {
-                num2 = bReader.ReadInt32();
-                if (num2 == -2)
+                index = bReader.ReadInt32();
+                if (index == -2)
                 {
                     this.mTexture[k] = bReader.ReadString();
                 }
                 else
                 {
-                    if (num2 == -1)
+                    if (index == -1)
                     {
                         continue;
                     }
-                    this.mTexture[k] = EquipMentConfig.cacheStr[num2];
+                    this.mTexture[k] = EquipMentConfig.cacheStr[index];
                 }
             }
         }
-        num = bReader.ReadInt32();
-        if (num == -2)
+        len = bReader.ReadInt32();
+        if (len == -2)
         {
             this.mMaterialsFolder = bReader.ReadString();
         }
-        else if (num != -1)
+        else if (len != -1)
         {
-            this.mMaterialsFolder = EquipMentConfig.cacheStr[num];
+            this.mMaterialsFolder = EquipMentConfig.cacheStr[len];
         }
-        num = bReader.ReadInt32();
-        if (num == -2)
+        len = bReader.ReadInt32();
+        if (len == -2)
         {
             this.mMaterials = bReader.ReadString();
         }
-        else if (num != -1)
+        else if (len != -1)
         {
-            this.mMaterials = EquipMentConfig.cacheStr[num];
+            this.mMaterials = EquipMentConfig.cacheStr[len];
         }
-        num = bReader.ReadInt32();
-        if (num > 0)
+        len = bReader.ReadInt32();
+        if (len > 0)
         {
-            this.mEffectMountPoint = new string[num];
-            for (int l = 0; l < num; l++)
+            this.mEffectMountPoint = new string[len];
+            for (int l = 0; l < len; l++)
             {
-                num2 = bReader.ReadInt32();
-                if (num2 == -2)
+                index = bReader.ReadInt32();
+                if (index == -2)
                 {
                     this.mEffectMountPoint[l] = bReader.ReadString();
                 }
                 else
                 {
-                    if (num2 == -1)
+                    if (index == -1)
                     {
                         continue;
                     }
-                    this.mEffectMountPoint[l] = EquipMentConfig.cacheStr[num2];
+                    this.mEffectMountPoint[l] = EquipMentConfig.cacheStr[index];
                 }
             }
         }
-        num = bReader.ReadInt32();
-        if (num == -2)
+        len = bReader.ReadInt32();
+        if (len == -2)
         {
             this.mEffectFolder = bReader.ReadString();
         }
-        else if (num != -1)
+        else if (len != -1)
         {
-            this.mEffectFolder = EquipMentConfig.cacheStr[num];
+            this.mEffectFolder = EquipMentConfig.cacheStr[len];
         }
-        num = bReader.ReadInt32();
-        if (num > 0)
+        len = bReader.ReadInt32();
+        if (len > 0)
         {
-            this.mEffectAsset = new string[num];
-            for (int m = 0; m < num; m++)
+            this.mEffectAsset = new string[len];
+            for (int m = 0; m < len; m++)
             {
-                num2 = bReader.ReadInt32();
-                if (num2 == -2)
+                index = bReader.ReadInt32();
+                if (index == -2)
                 {
                     this.mEffectAsset[m] = bReader.ReadString();
                 }
                 else
                 {
-                    if (num2 == -1)
+                    if (index == -1)
                     {
                         continue;
                     }
-                    this.mEffectAsset[m] = EquipMentConfig.cacheStr[num2];
+                    this.mEffectAsset[m] = EquipMentConfig.cacheStr[index];
                 }
             }
         }
-        num = bReader.ReadInt32();
-        if (num == -2)
+        len = bReader.ReadInt32();
+        if (len == -2)
         {
             this.mActionFolder = bReader.ReadString();
         }
-        else if (num != -1)
+        else if (len != -1)
         {
-            this.mActionFolder = EquipMentConfig.cacheStr[num];
+            this.mActionFolder = EquipMentConfig.cacheStr[len];
         }
-        num = bReader.ReadInt32();
-        if (num == -2)
+        len = bReader.ReadInt32();
+        if (len == -2)
         {
             this.mIdle = bReader.ReadString();
         }
-        else if (num != -1)
+        else if (len != -1)
         {
-            this.mIdle = EquipMentConfig.cacheStr[num];
+            this.mIdle = EquipMentConfig.cacheStr[len];
         }
-        num = bReader.ReadInt32();
-        if (num == -2)
+        len = bReader.ReadInt32();
+        if (len == -2)
         {
             this.mUiIdle = bReader.ReadString();
         }
-        else if (num != -1)
+        else if (len != -1)
         {
-            this.mUiIdle = EquipMentConfig.cacheStr[num];
+            this.mUiIdle = EquipMentConfig.cacheStr[len];
         }
-        num = bReader.ReadInt32();
-        if (num == -2)
+        len = bReader.ReadInt32();
+        if (len == -2)
         {
             this.mDanceIdle = bReader.ReadString();
         }
-        else if (num != -1)
+        else if (len != -1)
         {
-            this.mDanceIdle = EquipMentConfig.cacheStr[num];
+            this.mDanceIdle = EquipMentConfig.cacheStr[len];
         }
-        num = bReader.ReadInt32();
-        if (num == -2)
+        len = bReader.ReadInt32();
+        if (len == -2)
         {
             this.mRun = bReader.ReadString();
         }
-        else if (num != -1)
+        else if (len != -1)
         {
-            this.mRun = EquipMentConfig.cacheStr[num];
+            this.mRun = EquipMentConfig.cacheStr[len];
         }
-        num = bReader.ReadInt32();
-        if (num == -2)
+        len = bReader.ReadInt32();
+        if (len == -2)
         {
             this.mMissionStart = bReader.ReadString();
         }
-        else if (num != -1)
+        else if (len != -1)
         {
-            this.mMissionStart = EquipMentConfig.cacheStr[num];
+            this.mMissionStart = EquipMentConfig.cacheStr[len];
         }
-        num = bReader.ReadInt32();
-        if (num == -2)
+        len = bReader.ReadInt32();
+        if (len == -2)
         {
             this.mPose = bReader.ReadString();
         }
-        else if (num != -1)
+        else if (len != -1)
         {
-            this.mPose = EquipMentConfig.cacheStr[num];
+            this.mPose = EquipMentConfig.cacheStr[len];
         }
-        num = bReader.ReadInt32();
-        if (num == -2)
+        len = bReader.ReadInt32();
+        if (len == -2)
         {
             this.mDead = bReader.ReadString();
         }
-        else if (num != -1)
+        else if (len != -1)
         {
-            this.mDead = EquipMentConfig.cacheStr[num];
+            this.mDead = EquipMentConfig.cacheStr[len];
         }
-        num = bReader.ReadInt32();
-        if (num == -2)
+        len = bReader.ReadInt32();
+        if (len == -2)
         {
             this.mDamage = bReader.ReadString();
         }
-        else if (num != -1)
+        else if (len != -1)
         {
-            this.mDamage = EquipMentConfig.cacheStr[num];
+            this.mDamage = EquipMentConfig.cacheStr[len];
         }
-        num = bReader.ReadInt32();
-        if (num == -2)
+        len = bReader.ReadInt32();
+        if (len == -2)
         {
             this.mHitFly = bReader.ReadString();
         }
-        else if (num != -1)
+        else if (len != -1)
         {
-            this.mHitFly = EquipMentConfig.cacheStr[num];
+            this.mHitFly = EquipMentConfig.cacheStr[len];
         }
-        num = bReader.ReadInt32();
-        if (num == -2)
+        len = bReader.ReadInt32();
+        if (len == -2)
         {
             this.mVertigo = bReader.ReadString();
         }
-        else if (num != -1)
+        else if (len != -1)
         {
-            this.mVertigo = EquipMentConfig.cacheStr[num];
+            this.mVertigo = EquipMentConfig.cacheStr[len];
         }
-        num = bReader.ReadInt32();
-        if (num == -2)
+        len = bReader.ReadInt32();
+        if (len == -2)
         {
             this.nLeftRun = bReader.ReadString();
         }
-        else if (num != -1)
+        else if (len != -1)
         {
-            this.nLeftRun = EquipMentConfig.cacheStr[num];
+            this.nLeftRun = EquipMentConfig.cacheStr[len];
         }
-        num = bReader.ReadInt32();
-        if (num == -2)
+        len = bReader.ReadInt32();
+        if (len == -2)
         {
             this.nRightRun = bReader.ReadString();
         }
-        else if (num != -1)
+        else if (len != -1)
         {
-            this.nRightRun = EquipMentConfig.cacheStr[num];
+            this.nRightRun = EquipMentConfig.cacheStr[len];
         }
-        num = bReader.ReadInt32();
-        if (num == -2)
+        len = bReader.ReadInt32();
+        if (len == -2)
         {
             this.nSpecialDamageUp = bReader.ReadString();
         }
-        else if (num != -1)
+        else if (len != -1)
         {
-            this.nSpecialDamageUp = EquipMentConfig.cacheStr[num];
+            this.nSpecialDamageUp = EquipMentConfig.cacheStr[len];
         }
-        num = bReader.ReadInt32();
-        if (num == -2)
+        len = bReader.ReadInt32();
+        if (len == -2)
         {
             this.nSpecialDamageDown = bReader.ReadString();
         }
-        else if (num != -1)
+        else if (len != -1)
         {
-            this.nSpecialDamageDown = EquipMentConfig.cacheStr[num];
+            this.nSpecialDamageDown = EquipMentConfig.cacheStr[len];
         }
-        num = bReader.ReadInt32();
-        if (num == -2)
+        len = bReader.ReadInt32();
+        if (len == -2)
         {
             this.mCloseUpPic = bReader.ReadString();
         }
-        else if (num != -1)
+        else if (len != -1)
         {
-            this.mCloseUpPic = EquipMentConfig.cacheStr[num];
+            this.mCloseUpPic = EquipMentConfig.cacheStr[len];
         }
         // Numeric arrays: a count, then raw values. A count of zero or less leaves the field null.
-        num = bReader.ReadInt32();
-        if (num > 0)
+        len = bReader.ReadInt32();
+        if (len > 0)
         {
-            this.mCharSound = new int[num];
-            for (int n = 0; n < num; n++)
+            this.mCharSound = new int[len];
+            for (int n = 0; n < len; n++)
             {
                 this.mCharSound[n] = bReader.ReadInt32();
             }
         }
         this.mDialogScale = bReader.ReadSingle();
-        num = bReader.ReadInt32();
-        if (num > 0)
+        len = bReader.ReadInt32();
+        if (len > 0)
         {
-            this.mDialogPos = new float[num];
-            for (int num3 = 0; num3 < num; num3++)
+            this.mDialogPos = new float[len];
+            for (int i = 0; i < len; i++)
             {
-                this.mDialogPos[num3] = bReader.ReadSingle();
+                this.mDialogPos[i] = bReader.ReadSingle();
             }
         }
-        num = bReader.ReadInt32();
-        if (num > 0)
+        len = bReader.ReadInt32();
+        if (len > 0)
         {
-            this.CameraBackground = new int[num];
-            for (int num4 = 0; num4 < num; num4++)
+            this.CameraBackground = new int[len];
+            for (int i = 0; i < len; i++)
             {
-                this.CameraBackground[num4] = bReader.ReadInt32();
+                this.CameraBackground[i] = bReader.ReadInt32();
             }
         }
     }
