@@ -30,18 +30,18 @@ public class Equipwashgroup : IGameConfig
                 {
                     Stream stream = new MemoryStream(textAsset.bytes);
                     BinaryReader binaryReader = new BinaryReader(stream);
-                    int num = binaryReader.ReadInt32();
-                    if (num > 0)
+                    int count = binaryReader.ReadInt32();
+                    if (count > 0)
                     {
-                        Equipwashgroup.cacheStr = new string[num];
-                        for (int i = 0; i < num; i++)
+                        Equipwashgroup.cacheStr = new string[count];
+                        for (int i = 0; i < count; i++)
                         {
                             Equipwashgroup.cacheStr[i] = binaryReader.ReadString();
                         }
                     }
-                    num = binaryReader.ReadInt32();
-                    Equipwashgroup.m_dic = new Dictionary<int, Equipwashgroup>(num);
-                    for (int i = 0; i < num; i++)
+                    count = binaryReader.ReadInt32();
+                    Equipwashgroup.m_dic = new Dictionary<int, Equipwashgroup>(count);
+                    for (int i = 0; i < count; i++)
                     {
                         Equipwashgroup equipwashgroup = new Equipwashgroup();
                         equipwashgroup.Read(binaryReader);
@@ -86,10 +86,10 @@ public class Equipwashgroup : IGameConfig
     /// </summary>
     public void CollectStr(List<string> result)
     {
-        int num = (this.WashSkillGroup != null) ? this.WashSkillGroup.Length : 0;
-        if (num > 0)
+        int lenWashSkillGroup = (this.WashSkillGroup != null) ? this.WashSkillGroup.Length : 0;
+        if (lenWashSkillGroup > 0)
         {
-            for (int i = 0; i < num; i++)
+            for (int i = 0; i < lenWashSkillGroup; i++)
             {
                 if (!string.IsNullOrEmpty(this.WashSkillGroup[i]) && !result.Contains(this.WashSkillGroup[i]))
                 {
@@ -108,16 +108,16 @@ public class Equipwashgroup : IGameConfig
     {
         bWriter.Write(this.ID);
         bWriter.Write(this.Grouptype);
-        int num = (this.WashSkillGroup != null) ? this.WashSkillGroup.Length : 0;
-        bWriter.Write(num);
-        if (num > 0)
+        int lenWashSkillGroup = (this.WashSkillGroup != null) ? this.WashSkillGroup.Length : 0;
+        bWriter.Write(lenWashSkillGroup);
+        if (lenWashSkillGroup > 0)
         {
-            for (int i = 0; i < num; i++)
+            for (int i = 0; i < lenWashSkillGroup; i++)
             {
-                int num2 = result.IndexOf(this.WashSkillGroup[i]);
-                if (num2 >= 0)
+                int index = result.IndexOf(this.WashSkillGroup[i]);
+                if (index >= 0)
                 {
-                    bWriter.Write(num2);
+                    bWriter.Write(index);
                 }
                 else
                 {
@@ -135,28 +135,28 @@ public class Equipwashgroup : IGameConfig
     /// </summary>
     private void Read(BinaryReader bReader)
     {
-        int num = 0;
-        int num2 = 0;
+        int len = 0;
+        int index = 0;
         this.ID = bReader.ReadInt32();
         this.Grouptype = bReader.ReadInt32();
-        num = bReader.ReadInt32();
-        if (num > 0)
+        len = bReader.ReadInt32();
+        if (len > 0)
         {
-            this.WashSkillGroup = new string[num];
-            for (int i = 0; i < num; i++)
+            this.WashSkillGroup = new string[len];
+            for (int i = 0; i < len; i++)
             {
-                num2 = bReader.ReadInt32();
-                if (num2 == -2)
+                index = bReader.ReadInt32();
+                if (index == -2)
                 {
                     this.WashSkillGroup[i] = bReader.ReadString();
                 }
                 else
                 {
-                    if (num2 == -1)
+                    if (index == -1)
                     {
                         continue;
                     }
-                    this.WashSkillGroup[i] = Equipwashgroup.cacheStr[num2];
+                    this.WashSkillGroup[i] = Equipwashgroup.cacheStr[index];
                 }
             }
         }
