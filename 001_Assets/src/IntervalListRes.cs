@@ -41,17 +41,17 @@ public class IntervalListRes : FriendMessageCommand
 		base.Read (mCReadStream);
 		this.needFriends = mCReadStream.ReadUInt ();
 		// Each list is prefixed by its count, and friends come before strangers.
-		uint num = mCReadStream.ReadUInt ();
+		uint friendsLength = mCReadStream.ReadUInt ();
 		// Read replaces any existing list instead of appending to it.
 		this.mfriends = new List<FriendInfo> ();
-		for (int i = 0; i < (int)num; i++) {
+		for (int i = 0; i < (int)friendsLength; i++) {
 			FriendInfo friendInfo = new FriendInfo ();
 			friendInfo.Read (mCReadStream);
 			this.friends.Add (friendInfo);
 		}
-		uint num2 = mCReadStream.ReadUInt ();
+		uint strangersLength = mCReadStream.ReadUInt ();
 		this.mstrangers = new List<FriendReqInfo> ();
-		for (int j = 0; j < (int)num2; j++) {
+		for (int j = 0; j < (int)strangersLength; j++) {
 			FriendReqInfo friendReqInfo = new FriendReqInfo ();
 			friendReqInfo.Read (mCReadStream);
 			this.strangers.Add (friendReqInfo);
@@ -62,14 +62,14 @@ public class IntervalListRes : FriendMessageCommand
 		base.Write (mCWriteStream);
 		mCWriteStream.WriteUInt (this.needFriends);
 		// Going through the property means a list that was never set goes out as count 0.
-		uint num = (uint)this.friends.Count;
-		mCWriteStream.WriteUInt (num);
-		for (int i = 0; i < (int)num; i++) {
+		uint friendsLength = (uint)this.friends.Count;
+		mCWriteStream.WriteUInt (friendsLength);
+		for (int i = 0; i < (int)friendsLength; i++) {
 			this.friends [i].Write (mCWriteStream);
 		}
-		uint num2 = (uint)this.strangers.Count;
-		mCWriteStream.WriteUInt (num2);
-		for (int j = 0; j < (int)num2; j++) {
+		uint strangersLength = (uint)this.strangers.Count;
+		mCWriteStream.WriteUInt (strangersLength);
+		for (int j = 0; j < (int)strangersLength; j++) {
 			this.strangers [j].Write (mCWriteStream);
 		}
 	}

@@ -82,9 +82,9 @@ public class NotifyPlayerBaseInfo : PlayerInfoCommand
 		this.exp = mCReadStream.ReadUInt();
 		// Read builds a fresh list sized to the count, replacing earlier contents. Each DropItem
 		// then reads its own fields in turn.
-		uint num = mCReadStream.ReadUInt();
-		this.mcommonCion = new List<DropItem>((int)num);
-		for (int i = 0; i < (int)num; i++)
+		uint commonCionLength = mCReadStream.ReadUInt();
+		this.mcommonCion = new List<DropItem>((int)commonCionLength);
+		for (int i = 0; i < (int)commonCionLength; i++)
 		{
 			DropItem dropItem = new DropItem();
 			dropItem.Read(mCReadStream);
@@ -97,9 +97,9 @@ public class NotifyPlayerBaseInfo : PlayerInfoCommand
 		this.jjcTicket = mCReadStream.ReadUInt();
 		// The second list sits between jjcTicket and worldChatFreeTimes. Moving it would misalign
 		// every field after it.
-		uint num2 = mCReadStream.ReadUInt();
-		this.mgiftTreeList = new List<PlayerGiftInfo>((int)num2);
-		for (int j = 0; j < (int)num2; j++)
+		uint giftTreeListLength = mCReadStream.ReadUInt();
+		this.mgiftTreeList = new List<PlayerGiftInfo>((int)giftTreeListLength);
+		for (int j = 0; j < (int)giftTreeListLength; j++)
 		{
 			PlayerGiftInfo playerGiftInfo = new PlayerGiftInfo();
 			playerGiftInfo.Read(mCReadStream);
@@ -128,9 +128,9 @@ public class NotifyPlayerBaseInfo : PlayerInfoCommand
 		mCWriteStream.WriteUInt(this.money);
 		mCWriteStream.WriteUInt(this.exp);
 		// This goes through the getter, so a null list is written as count 0 and reads back empty.
-		uint count = (uint)this.commonCion.Count;
-		mCWriteStream.WriteUInt(count);
-		for (int i = 0; i < (int)count; i++)
+		uint commonCionLength = (uint)this.commonCion.Count;
+		mCWriteStream.WriteUInt(commonCionLength);
+		for (int i = 0; i < (int)commonCionLength; i++)
 		{
 			this.commonCion[i].Write(mCWriteStream);
 		}
@@ -139,9 +139,9 @@ public class NotifyPlayerBaseInfo : PlayerInfoCommand
 		mCWriteStream.WriteUInt(this.vipLevel);
 		mCWriteStream.WriteUInt(this.recoverEnergyTime);
 		mCWriteStream.WriteUInt(this.jjcTicket);
-		uint count2 = (uint)this.giftTreeList.Count;
-		mCWriteStream.WriteUInt(count2);
-		for (int j = 0; j < (int)count2; j++)
+		uint giftTreeListLength = (uint)this.giftTreeList.Count;
+		mCWriteStream.WriteUInt(giftTreeListLength);
+		for (int j = 0; j < (int)giftTreeListLength; j++)
 		{
 			this.giftTreeList[j].Write(mCWriteStream);
 		}

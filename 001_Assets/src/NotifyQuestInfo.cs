@@ -101,43 +101,43 @@ public class NotifyQuestInfo : PlayerInfoCommand
 		base.Read(mCReadStream);
 		// Each list is rebuilt from its own count. A zero count leaves that list empty, and the
 		// next count follows directly.
-		uint num = mCReadStream.ReadUInt();
-		this.mnormals = new List<QuestInfo>((int)num);
-		for (int i = 0; i < (int)num; i++)
+		uint normalsLength = mCReadStream.ReadUInt();
+		this.mnormals = new List<QuestInfo>((int)normalsLength);
+		for (int i = 0; i < (int)normalsLength; i++)
 		{
 			QuestInfo questInfo = new QuestInfo();
 			questInfo.Read(mCReadStream);
 			this.normals.Add(questInfo);
 		}
-		uint num2 = mCReadStream.ReadUInt();
-		this.mdays = new List<QuestInfo>((int)num2);
-		for (int j = 0; j < (int)num2; j++)
+		uint daysLength = mCReadStream.ReadUInt();
+		this.mdays = new List<QuestInfo>((int)daysLength);
+		for (int j = 0; j < (int)daysLength; j++)
 		{
-			QuestInfo questInfo2 = new QuestInfo();
-			questInfo2.Read(mCReadStream);
-			this.days.Add(questInfo2);
+			QuestInfo questInfo = new QuestInfo();
+			questInfo.Read(mCReadStream);
+			this.days.Add(questInfo);
 		}
-		uint num3 = mCReadStream.ReadUInt();
-		this.mcompleteQuests = new List<uint>((int)num3);
-		for (int k = 0; k < (int)num3; k++)
+		uint completeQuestsLength = mCReadStream.ReadUInt();
+		this.mcompleteQuests = new List<uint>((int)completeQuestsLength);
+		for (int k = 0; k < (int)completeQuestsLength; k++)
 		{
 			this.completeQuests.Add(mCReadStream.ReadUInt());
 		}
-		uint num4 = mCReadStream.ReadUInt();
-		this.mguilds = new List<QuestInfo>((int)num4);
-		for (int l = 0; l < (int)num4; l++)
+		uint guildsLength = mCReadStream.ReadUInt();
+		this.mguilds = new List<QuestInfo>((int)guildsLength);
+		for (int l = 0; l < (int)guildsLength; l++)
 		{
-			QuestInfo questInfo3 = new QuestInfo();
-			questInfo3.Read(mCReadStream);
-			this.guilds.Add(questInfo3);
+			QuestInfo questInfo = new QuestInfo();
+			questInfo.Read(mCReadStream);
+			this.guilds.Add(questInfo);
 		}
-		uint num5 = mCReadStream.ReadUInt();
-		this.msevenDaysQuest = new List<QuestInfo>((int)num5);
-		for (int m = 0; m < (int)num5; m++)
+		uint sevenDaysQuestLength = mCReadStream.ReadUInt();
+		this.msevenDaysQuest = new List<QuestInfo>((int)sevenDaysQuestLength);
+		for (int m = 0; m < (int)sevenDaysQuestLength; m++)
 		{
-			QuestInfo questInfo4 = new QuestInfo();
-			questInfo4.Read(mCReadStream);
-			this.sevenDaysQuest.Add(questInfo4);
+			QuestInfo questInfo = new QuestInfo();
+			questInfo.Read(mCReadStream);
+			this.sevenDaysQuest.Add(questInfo);
 		}
 	}
 	public override void Write(CWriteStream mCWriteStream)
@@ -145,33 +145,33 @@ public class NotifyQuestInfo : PlayerInfoCommand
 		base.Write(mCWriteStream);
 		// The getters turn null lists into empty ones, so each section still writes a count, 0 if
 		// nothing is present.
-		uint count = (uint)this.normals.Count;
-		mCWriteStream.WriteUInt(count);
-		for (int i = 0; i < (int)count; i++)
+		uint normalsLength = (uint)this.normals.Count;
+		mCWriteStream.WriteUInt(normalsLength);
+		for (int i = 0; i < (int)normalsLength; i++)
 		{
 			this.normals[i].Write(mCWriteStream);
 		}
-		uint count2 = (uint)this.days.Count;
-		mCWriteStream.WriteUInt(count2);
-		for (int j = 0; j < (int)count2; j++)
+		uint daysLength = (uint)this.days.Count;
+		mCWriteStream.WriteUInt(daysLength);
+		for (int j = 0; j < (int)daysLength; j++)
 		{
 			this.days[j].Write(mCWriteStream);
 		}
-		uint count3 = (uint)this.completeQuests.Count;
-		mCWriteStream.WriteUInt(count3);
-		for (int k = 0; k < (int)count3; k++)
+		uint completeQuestsLength = (uint)this.completeQuests.Count;
+		mCWriteStream.WriteUInt(completeQuestsLength);
+		for (int k = 0; k < (int)completeQuestsLength; k++)
 		{
 			mCWriteStream.WriteUInt(this.completeQuests[k]);
 		}
-		uint count4 = (uint)this.guilds.Count;
-		mCWriteStream.WriteUInt(count4);
-		for (int l = 0; l < (int)count4; l++)
+		uint guildsLength = (uint)this.guilds.Count;
+		mCWriteStream.WriteUInt(guildsLength);
+		for (int l = 0; l < (int)guildsLength; l++)
 		{
 			this.guilds[l].Write(mCWriteStream);
 		}
-		uint count5 = (uint)this.sevenDaysQuest.Count;
-		mCWriteStream.WriteUInt(count5);
-		for (int m = 0; m < (int)count5; m++)
+		uint sevenDaysQuestLength = (uint)this.sevenDaysQuest.Count;
+		mCWriteStream.WriteUInt(sevenDaysQuestLength);
+		for (int m = 0; m < (int)sevenDaysQuestLength; m++)
 		{
 			this.sevenDaysQuest[m].Write(mCWriteStream);
 		}

@@ -23,18 +23,18 @@ public class OpenRunBusinessRes : PlayerInfoCommand
 	{
 		base.Read(mCReadStream);
 		// Three count-prefixed sections: levelTime uints, waitUnload uints, then DropItem records.
-		uint num = mCReadStream.ReadUInt();
-		for (int i = 0; i < (int)num; i++)
+		uint levelTimeLength = mCReadStream.ReadUInt();
+		for (int i = 0; i < (int)levelTimeLength; i++)
 		{
 			this.levelTime.Add(mCReadStream.ReadUInt());
 		}
-		uint num2 = mCReadStream.ReadUInt();
-		for (int j = 0; j < (int)num2; j++)
+		uint waitUnloadLength = mCReadStream.ReadUInt();
+		for (int j = 0; j < (int)waitUnloadLength; j++)
 		{
 			this.waitUnload.Add(mCReadStream.ReadUInt());
 		}
-		uint num3 = mCReadStream.ReadUInt();
-		for (int k = 0; k < (int)num3; k++)
+		uint itemsLength = mCReadStream.ReadUInt();
+		for (int k = 0; k < (int)itemsLength; k++)
 		{
 			DropItem dropItem = new DropItem();
 			dropItem.Read(mCReadStream);
@@ -44,21 +44,21 @@ public class OpenRunBusinessRes : PlayerInfoCommand
 	public override void Write(CWriteStream mCWriteStream)
 	{
 		base.Write(mCWriteStream);
-		uint count = (uint)this.levelTime.Count;
-		mCWriteStream.WriteUInt(count);
-		for (int i = 0; i < (int)count; i++)
+		uint levelTimeLength = (uint)this.levelTime.Count;
+		mCWriteStream.WriteUInt(levelTimeLength);
+		for (int i = 0; i < (int)levelTimeLength; i++)
 		{
 			mCWriteStream.WriteUInt(this.levelTime[i]);
 		}
-		uint count2 = (uint)this.waitUnload.Count;
-		mCWriteStream.WriteUInt(count2);
-		for (int j = 0; j < (int)count2; j++)
+		uint waitUnloadLength = (uint)this.waitUnload.Count;
+		mCWriteStream.WriteUInt(waitUnloadLength);
+		for (int j = 0; j < (int)waitUnloadLength; j++)
 		{
 			mCWriteStream.WriteUInt(this.waitUnload[j]);
 		}
-		uint count3 = (uint)this.items.Count;
-		mCWriteStream.WriteUInt(count3);
-		for (int k = 0; k < (int)count3; k++)
+		uint itemsLength = (uint)this.items.Count;
+		mCWriteStream.WriteUInt(itemsLength);
+		for (int k = 0; k < (int)itemsLength; k++)
 		{
 			this.items[k].Write(mCWriteStream);
 		}

@@ -63,17 +63,17 @@ public class PlayerDumpEndRes : FriendMessageCommand
 		base.Read(mCReadStream);
 		this.ret = mCReadStream.ReadUInt();
 		this.rewardCount = mCReadStream.ReadUInt();
-		uint num = mCReadStream.ReadUInt();
+		uint dumpPlayerIdLength = mCReadStream.ReadUInt();
 		// Read replaces any earlier list rather than appending to it. For example, ids [7, 9]
 		// arrive as 2, 7, 9.
-		this.mdumpPlayerId = new global::System.Collections.Generic.List<uint>((int)num);
-		for (int i = 0; i < (int)num; i++)
+		this.mdumpPlayerId = new global::System.Collections.Generic.List<uint>((int)dumpPlayerIdLength);
+		for (int i = 0; i < (int)dumpPlayerIdLength; i++)
 		{
 			this.dumpPlayerId.Add(mCReadStream.ReadUInt());
 		}
-		uint num2 = mCReadStream.ReadUInt();
-		this.mdropItem = new global::System.Collections.Generic.List<DropItem>((int)num2);
-		for (int j = 0; j < (int)num2; j++)
+		uint dropItemLength = mCReadStream.ReadUInt();
+		this.mdropItem = new global::System.Collections.Generic.List<DropItem>((int)dropItemLength);
+		for (int j = 0; j < (int)dropItemLength; j++)
 		{
 			DropItem dropItem = new DropItem();
 			dropItem.Read(mCReadStream);
@@ -88,15 +88,15 @@ public class PlayerDumpEndRes : FriendMessageCommand
 		base.Write(mCWriteStream);
 		mCWriteStream.WriteUInt(this.ret);
 		mCWriteStream.WriteUInt(this.rewardCount);
-		uint num = (uint)this.dumpPlayerId.Count;
-		mCWriteStream.WriteUInt(num);
-		for (int i = 0; i < (int)num; i++)
+		uint dumpPlayerIdLength = (uint)this.dumpPlayerId.Count;
+		mCWriteStream.WriteUInt(dumpPlayerIdLength);
+		for (int i = 0; i < (int)dumpPlayerIdLength; i++)
 		{
 			mCWriteStream.WriteUInt(this.dumpPlayerId[i]);
 		}
-		uint num2 = (uint)this.dropItem.Count;
-		mCWriteStream.WriteUInt(num2);
-		for (int j = 0; j < (int)num2; j++)
+		uint dropItemLength = (uint)this.dropItem.Count;
+		mCWriteStream.WriteUInt(dropItemLength);
+		for (int j = 0; j < (int)dropItemLength; j++)
 		{
 			this.dropItem[j].Write(mCWriteStream);
 		}
