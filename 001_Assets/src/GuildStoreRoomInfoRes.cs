@@ -16,9 +16,9 @@ public class GuildStoreRoomInfoRes : GuildMessageCommand
 		this.preType = mCReadStream.ReadUInt ();
 		this.id = mCReadStream.ReadUInt ();
 		// Count prefix for the items. A count of zero yields an empty array, never null.
-		uint num = mCReadStream.ReadUInt ();
+		uint itemLength = mCReadStream.ReadUInt ();
 		List<DropItem> items = new List<DropItem> ();
-		for (int i = 0; i < (int)num; i++) {
+		for (int i = 0; i < (int)itemLength; i++) {
 			DropItem dropItem = new DropItem ();
 			dropItem.Read (mCReadStream);
 			items.Add (dropItem);
@@ -32,9 +32,9 @@ public class GuildStoreRoomInfoRes : GuildMessageCommand
 		mCWriteStream.WriteUInt (this.id);
 		// A null array is written as count 0, so a Read on the other side gets an empty array.
 		if (this.item != null) {
-			uint num = (uint)this.item.Length;
-			mCWriteStream.WriteUInt (num);
-			for (int i = 0; i < (int)num; i++) {
+			uint itemLength = (uint)this.item.Length;
+			mCWriteStream.WriteUInt (itemLength);
+			for (int i = 0; i < (int)itemLength; i++) {
 				this.item [i].Write (mCWriteStream);
 			}
 		} else {

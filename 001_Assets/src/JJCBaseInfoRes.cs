@@ -35,10 +35,10 @@ public class JJCBaseInfoRes : FriendMessageCommand
 		this.jjcTicket = mCReadStream.ReadUInt ();
 		// The duel list sits between jjcTicket and lastRank, so the four trailing uints are
 		// reached only after every entry has been read.
-		uint num = mCReadStream.ReadUInt ();
+		uint dualListLength = mCReadStream.ReadUInt ();
 		// Each Read starts a fresh list and drops entries from any earlier Read.
 		this.mdualList = new List<JJCPlayerFightInfo> ();
-		for (int i = 0; i < (int)num; i++) {
+		for (int i = 0; i < (int)dualListLength; i++) {
 			JJCPlayerFightInfo jJCPlayerFightInfo = new JJCPlayerFightInfo ();
 			jJCPlayerFightInfo.Read (mCReadStream);
 			this.dualList.Add (jJCPlayerFightInfo);
@@ -53,9 +53,9 @@ public class JJCBaseInfoRes : FriendMessageCommand
 		base.Write (mCWriteStream);
 		mCWriteStream.WriteUInt (this.rank);
 		mCWriteStream.WriteUInt (this.jjcTicket);
-		uint num = (uint)this.dualList.Count;
-		mCWriteStream.WriteUInt (num);
-		for (int i = 0; i < (int)num; i++) {
+		uint dualListLength = (uint)this.dualList.Count;
+		mCWriteStream.WriteUInt (dualListLength);
+		for (int i = 0; i < (int)dualListLength; i++) {
 			this.dualList [i].Write (mCWriteStream);
 		}
 		mCWriteStream.WriteUInt (this.lastRank);

@@ -29,9 +29,9 @@ public class JJCDuelListRes : FriendMessageCommand
 		base.Read (mCReadStream);
 		// Unlike in JJCBaseInfoRes, the count comes straight after the header and ret follows the
 		// list, so ret is available only once every entry has been read.
-		uint num = mCReadStream.ReadUInt ();
+		uint dualListLength = mCReadStream.ReadUInt ();
 		this.mdualList = new List<JJCPlayerFightInfo> ();
-		for (int i = 0; i < (int)num; i++) {
+		for (int i = 0; i < (int)dualListLength; i++) {
 			JJCPlayerFightInfo jJCPlayerFightInfo = new JJCPlayerFightInfo ();
 			jJCPlayerFightInfo.Read (mCReadStream);
 			this.dualList.Add (jJCPlayerFightInfo);
@@ -42,9 +42,9 @@ public class JJCDuelListRes : FriendMessageCommand
 	public override void Write (CWriteStream mCWriteStream)
 	{
 		base.Write (mCWriteStream);
-		uint num = (uint)this.dualList.Count;
-		mCWriteStream.WriteUInt (num);
-		for (int i = 0; i < (int)num; i++) {
+		uint dualListLength = (uint)this.dualList.Count;
+		mCWriteStream.WriteUInt (dualListLength);
+		for (int i = 0; i < (int)dualListLength; i++) {
 			this.dualList [i].Write (mCWriteStream);
 		}
 		mCWriteStream.WriteUInt (this.ret);

@@ -44,10 +44,10 @@ public class PlayerEnterMainCityNotifyOther : MapCommand
 	public override void Read(CReadStream mCReadStream)
 	{
 		base.Read(mCReadStream);
-		uint num = mCReadStream.ReadUInt();
+		uint playerLength = mCReadStream.ReadUInt();
 		// Read always allocates a new array, so a count of 0 gives an empty array, not null.
-		this.player = new MainCityPlayerAttrInfo[num];
-		for (int i = 0; i < (int)num; i++)
+		this.player = new MainCityPlayerAttrInfo[playerLength];
+		for (int i = 0; i < (int)playerLength; i++)
 		{
 			MainCityPlayerAttrInfo mainCityPlayerAttrInfo = new MainCityPlayerAttrInfo();
 			mainCityPlayerAttrInfo.Read(mCReadStream);
@@ -61,9 +61,9 @@ public class PlayerEnterMainCityNotifyOther : MapCommand
 		// A null array is sent as count 0, so the receiver reads it back as an empty array.
 		if (this.player != null)
 		{
-			uint num = (uint)this.player.Length;
-			mCWriteStream.WriteUInt(num);
-			for (int i = 0; i < (int)num; i++)
+			uint playerLength = (uint)this.player.Length;
+			mCWriteStream.WriteUInt(playerLength);
+			for (int i = 0; i < (int)playerLength; i++)
 			{
 				this.player[i].Write(mCWriteStream);
 			}

@@ -14,9 +14,9 @@ public class NotifyMoudleFun : LoginCommand
 		base.Read(mCReadStream);
 		this.funBitMap = mCReadStream.ReadUInt();
 		// A count prefix, then that many uints. A count of zero gives an empty array, never null.
-		uint num = mCReadStream.ReadUInt();
-		this.closeFun = new uint[num];
-		for (int i = 0; i < (int)num; i++)
+		uint closeFunLength = mCReadStream.ReadUInt();
+		this.closeFun = new uint[closeFunLength];
+		for (int i = 0; i < (int)closeFunLength; i++)
 		{
 			this.closeFun[i] = mCReadStream.ReadUInt();
 		}
@@ -29,9 +29,9 @@ public class NotifyMoudleFun : LoginCommand
 		// writes 2, 3, 7.
 		if (this.closeFun != null)
 		{
-			uint num = (uint)this.closeFun.Length;
-			mCWriteStream.WriteUInt(num);
-			for (int i = 0; i < (int)num; i++)
+			uint closeFunLength = (uint)this.closeFun.Length;
+			mCWriteStream.WriteUInt(closeFunLength);
+			for (int i = 0; i < (int)closeFunLength; i++)
 			{
 				mCWriteStream.WriteUInt(this.closeFun[i]);
 			}

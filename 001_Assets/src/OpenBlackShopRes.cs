@@ -17,9 +17,9 @@ public class OpenBlackShopRes : PlayerInfoCommand
 		this.refCount = mCReadStream.ReadUInt();
 		this.ret = mCReadStream.ReadUInt();
 		// The item count sits between ret and refMoney, so refMoney is read only after every item.
-		uint num = mCReadStream.ReadUInt();
-		this.items = new ShopItemInfo[num];
-		for (int i = 0; i < (int)num; i++)
+		uint itemsLength = mCReadStream.ReadUInt();
+		this.items = new ShopItemInfo[itemsLength];
+		for (int i = 0; i < (int)itemsLength; i++)
 		{
 			ShopItemInfo shopItemInfo = new ShopItemInfo();
 			shopItemInfo.Read(mCReadStream);
@@ -35,9 +35,9 @@ public class OpenBlackShopRes : PlayerInfoCommand
 		// A null array is sent as count 0 and comes back as an empty array, not null.
 		if (this.items != null)
 		{
-			uint num = (uint)this.items.Length;
-			mCWriteStream.WriteUInt(num);
-			for (int i = 0; i < (int)num; i++)
+			uint itemsLength = (uint)this.items.Length;
+			mCWriteStream.WriteUInt(itemsLength);
+			for (int i = 0; i < (int)itemsLength; i++)
 			{
 				this.items[i].Write(mCWriteStream);
 			}

@@ -37,9 +37,9 @@ public class OpenMagicShopRes : PlayerInfoCommand
 		this.shoptype = mCReadStream.ReadUInt();
 		this.ret = mCReadStream.ReadUInt();
 		// The count follows shoptype and ret; the items then run to the end of the payload.
-		uint num = mCReadStream.ReadUInt();
-		this.mitems = new List<ShopItemInfo>((int)num);
-		for (int i = 0; i < (int)num; i++)
+		uint itemsLength = mCReadStream.ReadUInt();
+		this.mitems = new List<ShopItemInfo>((int)itemsLength);
+		for (int i = 0; i < (int)itemsLength; i++)
 		{
 			ShopItemInfo shopItemInfo = new ShopItemInfo();
 			shopItemInfo.Read(mCReadStream);

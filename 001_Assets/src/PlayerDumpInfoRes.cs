@@ -37,10 +37,10 @@ public class PlayerDumpInfoRes : FriendMessageCommand
 	{
 		base.Read(mCReadStream);
 		this.rewardCount = mCReadStream.ReadUInt();
-		uint num = mCReadStream.ReadUInt();
+		uint dumpPlayerIdLength = mCReadStream.ReadUInt();
 		// Each Read builds a new list sized to the wire count instead of appending.
-		this.mdumpPlayerId = new global::System.Collections.Generic.List<uint>((int)num);
-		for (int i = 0; i < (int)num; i++)
+		this.mdumpPlayerId = new global::System.Collections.Generic.List<uint>((int)dumpPlayerIdLength);
+		for (int i = 0; i < (int)dumpPlayerIdLength; i++)
 		{
 			this.dumpPlayerId.Add(mCReadStream.ReadUInt());
 		}
@@ -50,9 +50,9 @@ public class PlayerDumpInfoRes : FriendMessageCommand
 	{
 		base.Write(mCWriteStream);
 		mCWriteStream.WriteUInt(this.rewardCount);
-		uint num = (uint)this.dumpPlayerId.Count;
-		mCWriteStream.WriteUInt(num);
-		for (int i = 0; i < (int)num; i++)
+		uint dumpPlayerIdLength = (uint)this.dumpPlayerId.Count;
+		mCWriteStream.WriteUInt(dumpPlayerIdLength);
+		for (int i = 0; i < (int)dumpPlayerIdLength; i++)
 		{
 			mCWriteStream.WriteUInt(this.dumpPlayerId[i]);
 		}

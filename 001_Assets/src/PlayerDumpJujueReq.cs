@@ -34,10 +34,10 @@ public class PlayerDumpJujueReq : FriendMessageCommand
 	public override void Read(CReadStream mCReadStream)
 	{
 		base.Read(mCReadStream);
-		uint num = mCReadStream.ReadUInt();
+		uint playerIdsLength = mCReadStream.ReadUInt();
 		// Read discards any ids set earlier and presizes the new list to the wire count.
-		this.mplayerIds = new global::System.Collections.Generic.List<uint>((int)num);
-		for (int i = 0; i < (int)num; i++)
+		this.mplayerIds = new global::System.Collections.Generic.List<uint>((int)playerIdsLength);
+		for (int i = 0; i < (int)playerIdsLength; i++)
 		{
 			this.playerIds.Add(mCReadStream.ReadUInt());
 		}
@@ -46,9 +46,9 @@ public class PlayerDumpJujueReq : FriendMessageCommand
 	public override void Write(CWriteStream mCWriteStream)
 	{
 		base.Write(mCWriteStream);
-		uint num = (uint)this.playerIds.Count;
-		mCWriteStream.WriteUInt(num);
-		for (int i = 0; i < (int)num; i++)
+		uint playerIdsLength = (uint)this.playerIds.Count;
+		mCWriteStream.WriteUInt(playerIdsLength);
+		for (int i = 0; i < (int)playerIdsLength; i++)
 		{
 			mCWriteStream.WriteUInt(this.playerIds[i]);
 		}

@@ -35,9 +35,9 @@ public class PlayerDumpRecommendRes : FriendMessageCommand
 	public override void Read(CReadStream mCReadStream)
 	{
 		base.Read(mCReadStream);
-		uint num = mCReadStream.ReadUInt();
-		this.mrecommends = new global::System.Collections.Generic.List<FriendReqInfo>((int)num);
-		for (int i = 0; i < (int)num; i++)
+		uint recommendsLength = mCReadStream.ReadUInt();
+		this.mrecommends = new global::System.Collections.Generic.List<FriendReqInfo>((int)recommendsLength);
+		for (int i = 0; i < (int)recommendsLength; i++)
 		{
 			// Each entry gets a fresh object, so entries never share state.
 			FriendReqInfo friendReqInfo = new FriendReqInfo();
@@ -49,9 +49,9 @@ public class PlayerDumpRecommendRes : FriendMessageCommand
 	public override void Write(CWriteStream mCWriteStream)
 	{
 		base.Write(mCWriteStream);
-		uint num = (uint)this.recommends.Count;
-		mCWriteStream.WriteUInt(num);
-		for (int i = 0; i < (int)num; i++)
+		uint recommendsLength = (uint)this.recommends.Count;
+		mCWriteStream.WriteUInt(recommendsLength);
+		for (int i = 0; i < (int)recommendsLength; i++)
 		{
 			this.recommends[i].Write(mCWriteStream);
 		}

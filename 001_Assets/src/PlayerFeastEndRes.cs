@@ -45,10 +45,10 @@ public class PlayerFeastEndRes : FriendMessageCommand
 		base.Read(mCReadStream);
 		this.ret = mCReadStream.ReadUInt();
 		this.rewardCount = mCReadStream.ReadUInt();
-		uint num = mCReadStream.ReadUInt();
+		uint dropItemLength = mCReadStream.ReadUInt();
 		// Read replaces the list instead of appending to it.
-		this.mdropItem = new global::System.Collections.Generic.List<DropItem>((int)num);
-		for (int i = 0; i < (int)num; i++)
+		this.mdropItem = new global::System.Collections.Generic.List<DropItem>((int)dropItemLength);
+		for (int i = 0; i < (int)dropItemLength; i++)
 		{
 			DropItem dropItem = new DropItem();
 			dropItem.Read(mCReadStream);
@@ -63,9 +63,9 @@ public class PlayerFeastEndRes : FriendMessageCommand
 		base.Write(mCWriteStream);
 		mCWriteStream.WriteUInt(this.ret);
 		mCWriteStream.WriteUInt(this.rewardCount);
-		uint num = (uint)this.dropItem.Count;
-		mCWriteStream.WriteUInt(num);
-		for (int i = 0; i < (int)num; i++)
+		uint dropItemLength = (uint)this.dropItem.Count;
+		mCWriteStream.WriteUInt(dropItemLength);
+		for (int i = 0; i < (int)dropItemLength; i++)
 		{
 			this.dropItem[i].Write(mCWriteStream);
 		}

@@ -35,10 +35,10 @@ public class PlayerFeastRefuseReq : FriendMessageCommand
 	public override void Read(CReadStream mCReadStream)
 	{
 		base.Read(mCReadStream);
-		uint num = mCReadStream.ReadUInt();
+		uint playerIdsLength = mCReadStream.ReadUInt();
 		// Read replaces any earlier list and presizes it to the wire count.
-		this.mplayerIds = new global::System.Collections.Generic.List<uint>((int)num);
-		for (int i = 0; i < (int)num; i++)
+		this.mplayerIds = new global::System.Collections.Generic.List<uint>((int)playerIdsLength);
+		for (int i = 0; i < (int)playerIdsLength; i++)
 		{
 			this.playerIds.Add(mCReadStream.ReadUInt());
 		}
@@ -47,9 +47,9 @@ public class PlayerFeastRefuseReq : FriendMessageCommand
 	public override void Write(CWriteStream mCWriteStream)
 	{
 		base.Write(mCWriteStream);
-		uint num = (uint)this.playerIds.Count;
-		mCWriteStream.WriteUInt(num);
-		for (int i = 0; i < (int)num; i++)
+		uint playerIdsLength = (uint)this.playerIds.Count;
+		mCWriteStream.WriteUInt(playerIdsLength);
+		for (int i = 0; i < (int)playerIdsLength; i++)
 		{
 			mCWriteStream.WriteUInt(this.playerIds[i]);
 		}

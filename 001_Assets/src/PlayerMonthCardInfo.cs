@@ -34,10 +34,10 @@ public class PlayerMonthCardInfo : PlayerInfoCommand
 	public override void Read(CReadStream mCReadStream)
 	{
 		base.Read(mCReadStream);
-		uint num = mCReadStream.ReadUInt();
+		uint monthCardsLength = mCReadStream.ReadUInt();
 		// Read replaces the list instead of appending to it.
-		this.mmonthCards = new global::System.Collections.Generic.List<MonthCardsInfo>((int)num);
-		for (int i = 0; i < (int)num; i++)
+		this.mmonthCards = new global::System.Collections.Generic.List<MonthCardsInfo>((int)monthCardsLength);
+		for (int i = 0; i < (int)monthCardsLength; i++)
 		{
 			MonthCardsInfo monthCardsInfo = new MonthCardsInfo();
 			monthCardsInfo.Read(mCReadStream);
@@ -48,9 +48,9 @@ public class PlayerMonthCardInfo : PlayerInfoCommand
 	public override void Write(CWriteStream mCWriteStream)
 	{
 		base.Write(mCWriteStream);
-		uint num = (uint)this.monthCards.Count;
-		mCWriteStream.WriteUInt(num);
-		for (int i = 0; i < (int)num; i++)
+		uint monthCardsLength = (uint)this.monthCards.Count;
+		mCWriteStream.WriteUInt(monthCardsLength);
+		for (int i = 0; i < (int)monthCardsLength; i++)
 		{
 			this.monthCards[i].Write(mCWriteStream);
 		}

@@ -35,10 +35,10 @@ public class PlayerMoveNotify : FightCommand
 	public override void Read(CReadStream mCReadStream)
 	{
 		base.Read(mCReadStream);
-		uint num = mCReadStream.ReadUInt();
+		uint fightposLength = mCReadStream.ReadUInt();
 		// Read replaces the list and presizes it to the wire count.
-		this.mfightpos = new global::System.Collections.Generic.List<FighterPos>((int)num);
-		for (int i = 0; i < (int)num; i++)
+		this.mfightpos = new global::System.Collections.Generic.List<FighterPos>((int)fightposLength);
+		for (int i = 0; i < (int)fightposLength; i++)
 		{
 			FighterPos fighterPos = new FighterPos();
 			fighterPos.Read(mCReadStream);
@@ -49,9 +49,9 @@ public class PlayerMoveNotify : FightCommand
 	public override void Write(CWriteStream mCWriteStream)
 	{
 		base.Write(mCWriteStream);
-		uint num = (uint)this.fightpos.Count;
-		mCWriteStream.WriteUInt(num);
-		for (int i = 0; i < (int)num; i++)
+		uint fightposLength = (uint)this.fightpos.Count;
+		mCWriteStream.WriteUInt(fightposLength);
+		for (int i = 0; i < (int)fightposLength; i++)
 		{
 			this.fightpos[i].Write(mCWriteStream);
 		}
@@ -93,9 +93,9 @@ public class PlayerMoveReq : FightCommand
 	public override void Read(CReadStream mCReadStream)
 	{
 		base.Read(mCReadStream);
-		uint num = mCReadStream.ReadUInt();
-		this.mpos = new global::System.Collections.Generic.List<FighterPos>((int)num);
-		for (int i = 0; i < (int)num; i++)
+		uint posLength = mCReadStream.ReadUInt();
+		this.mpos = new global::System.Collections.Generic.List<FighterPos>((int)posLength);
+		for (int i = 0; i < (int)posLength; i++)
 		{
 			FighterPos fighterPos = new FighterPos();
 			fighterPos.Read(mCReadStream);
@@ -106,9 +106,9 @@ public class PlayerMoveReq : FightCommand
 	public override void Write(CWriteStream mCWriteStream)
 	{
 		base.Write(mCWriteStream);
-		uint num = (uint)this.pos.Count;
-		mCWriteStream.WriteUInt(num);
-		for (int i = 0; i < (int)num; i++)
+		uint posLength = (uint)this.pos.Count;
+		mCWriteStream.WriteUInt(posLength);
+		for (int i = 0; i < (int)posLength; i++)
 		{
 			this.pos[i].Write(mCWriteStream);
 		}
