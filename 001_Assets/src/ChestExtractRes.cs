@@ -73,7 +73,7 @@ public class ChestExtractRes : PlayerInfoCommand
         mCWriteStream.WriteUInt(itemsLen);
         for (int itemsIndex = 0; itemsIndex < itemsLen; itemsIndex++)
         {
-            items[(int)itemsIndex].Write(mCWriteStream);
+            items[itemsIndex].Write(mCWriteStream);
         }
         mCWriteStream.WriteUInt(ret);
         mCWriteStream.WriteUInt(extractType);
@@ -81,7 +81,7 @@ public class ChestExtractRes : PlayerInfoCommand
         mCWriteStream.WriteUInt(fateUidLen);
         for (int fateUidIndex = 0; fateUidIndex < fateUidLen; fateUidIndex++)
         {
-            mCWriteStream.WriteULong(fateUid[(int)fateUidIndex]);
+            mCWriteStream.WriteULong(fateUid[fateUidIndex]);
         }
     }
 };

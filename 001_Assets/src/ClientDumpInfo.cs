@@ -122,13 +122,13 @@ public class ClientDumpInfo : BaseMsg
         mCWriteStream.WriteUInt(mCirListLen);
         for (int mCirListIndex = 0; mCirListIndex < mCirListLen; mCirListIndex++)
         {
-            mCWriteStream.WriteUInt(CirList[(int)mCirListIndex]);
+            mCWriteStream.WriteUInt(CirList[mCirListIndex]);
         }
         uint mPrivityListLen = (uint)PrivityList.Count;
         mCWriteStream.WriteUInt(mPrivityListLen);
         for (int mPrivityListIndex = 0; mPrivityListIndex < mPrivityListLen; mPrivityListIndex++)
         {
-            mCWriteStream.WriteUInt(PrivityList[(int)mPrivityListIndex]);
+            mCWriteStream.WriteUInt(PrivityList[mPrivityListIndex]);
         }
         mCWriteStream.WriteUInt(isClick);
         mCWriteStream.WriteUInt(privityNum);

@@ -53,7 +53,7 @@ public class ClientMsgFightReq : FightCommand
         mCWriteStream.WriteUInt(dataInfoLen);
         for (int dataInfoIndex = 0; dataInfoIndex < dataInfoLen; dataInfoIndex++)
         {
-            dataInfo[(int)dataInfoIndex].Write(mCWriteStream);
+            dataInfo[dataInfoIndex].Write(mCWriteStream);
         }
     }
 };

@@ -39,7 +39,7 @@ public class ClientMsgWorldPVPFightNotify : FightCommand
         mCWriteStream.WriteUInt(dataInfoLen);
         for (int dataInfoIndex = 0; dataInfoIndex < dataInfoLen; dataInfoIndex++)
         {
-            dataInfo[(int)dataInfoIndex].Write(mCWriteStream);
+            dataInfo[dataInfoIndex].Write(mCWriteStream);
         }
     }
 };

@@ -43,7 +43,7 @@ public class ClientMsgWorldPVPFightReq : FightCommand
         mCWriteStream.WriteUInt(dataInfoLen);
         for (int dataInfoIndex = 0; dataInfoIndex < dataInfoLen; dataInfoIndex++)
         {
-            dataInfo[(int)dataInfoIndex].Write(mCWriteStream);
+            dataInfo[dataInfoIndex].Write(mCWriteStream);
         }
     }
 };
