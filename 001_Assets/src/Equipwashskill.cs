@@ -48,7 +48,7 @@ public class Equipwashskill : Assets.Scripts.Config.IGameConfig
 				// null, so every later access tries the load again and Get returns null.
 				if ( null == m_dic )
 				{
-					TextAsset bin = (TextAsset)TSingle<ConfigManager>.Instance.GetTextAsset("Equipwashskill");
+					TextAsset bin = TSingle<ConfigManager>.Instance.GetTextAsset("Equipwashskill");
 					if ( bin != null )
 					{		
 						Stream sbin = new MemoryStream(bin.bytes);
@@ -103,7 +103,7 @@ public class Equipwashskill : Assets.Scripts.Config.IGameConfig
 		{
 			if ( null != dic && dic.ContainsKey(mKey) )
 			{
-				return dic[mKey] as Equipwashskill;
+				return dic[mKey];
 			}
 			return null;
 		}

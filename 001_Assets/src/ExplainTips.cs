@@ -32,7 +32,7 @@ public class ExplainTips : Assets.Scripts.Config.IGameConfig
 				// and Get returns null.
 				if ( null == m_dic )
 				{
-					TextAsset bin = (TextAsset)TSingle<ConfigManager>.Instance.GetTextAsset("ExplainTips");
+					TextAsset bin = TSingle<ConfigManager>.Instance.GetTextAsset("ExplainTips");
 					if ( bin != null )
 					{		
 						Stream sbin = new MemoryStream(bin.bytes);
@@ -82,7 +82,7 @@ public class ExplainTips : Assets.Scripts.Config.IGameConfig
 		{
 			if ( null != dic && dic.ContainsKey(mKey) )
 			{
-				return dic[mKey] as ExplainTips;
+				return dic[mKey];
 			}
 			return null;
 		}

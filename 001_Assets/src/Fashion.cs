@@ -42,7 +42,7 @@ public class Fashion
 				{
 					// The table loads once. A missing asset leaves m_dic null, so each access
 					// retries and Get returns null.
-					TextAsset bin = (TextAsset)TSingle<ConfigManager>.Instance.GetTextAsset("Fashion");
+					TextAsset bin = TSingle<ConfigManager>.Instance.GetTextAsset("Fashion");
 					if ( bin != null )
 					{		
 						Stream sbin = new MemoryStream(bin.bytes);
@@ -82,7 +82,7 @@ public class Fashion
 		{
 			if ( null != dic && dic.ContainsKey(mKey) )
 			{
-				return dic[mKey] as Fashion;
+				return dic[mKey];
 			}
 			return null;
 		}

@@ -32,7 +32,7 @@ public class FateCutConfig : Assets.Scripts.Config.IGameConfig
 			{
 				if ( null == m_dic )
 				{
-					TextAsset bin = (TextAsset)TSingle<ConfigManager>.Instance.GetTextAsset("FateCutConfig");
+					TextAsset bin = TSingle<ConfigManager>.Instance.GetTextAsset("FateCutConfig");
 					if ( bin != null )
 					{		
 						Stream sbin = new MemoryStream(bin.bytes);
@@ -84,7 +84,7 @@ public class FateCutConfig : Assets.Scripts.Config.IGameConfig
 		{
 			if ( null != dic && dic.ContainsKey(mKey) )
 			{
-				return dic[mKey] as FateCutConfig;
+				return dic[mKey];
 			}
 			return null;
 		}

@@ -34,7 +34,7 @@ public class MainInterfaceEvent : IGameConfig
 			if (m_dic == null)
 			{
 				TextAsset textAsset = TSingle<ConfigManager>.Instance.GetTextAsset("MainInterfaceEvent");
-				if (textAsset != (UnityEngine.Object)null)
+				if (textAsset != null)
 				{
 					System.IO.Stream stream = new System.IO.MemoryStream(textAsset.bytes);
 					System.IO.BinaryReader br = new System.IO.BinaryReader(stream);

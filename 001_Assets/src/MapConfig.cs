@@ -53,7 +53,7 @@ public class MapConfig
 			if (m_dic == null)
 			{
 				TextAsset textAsset = TSingle<ConfigManager>.Instance.GetTextAsset("MapConfig");
-				if (textAsset != (UnityEngine.Object)null)
+				if (textAsset != null)
 				{
 					System.IO.Stream stream = new System.IO.MemoryStream(textAsset.bytes);
 					System.IO.BinaryReader br = new System.IO.BinaryReader(stream);

@@ -33,7 +33,7 @@ public class MapEventCofig : IGameConfig
 			if (m_dic == null)
 			{
 				TextAsset textAsset = TSingle<ConfigManager>.Instance.GetTextAsset("MapEventCofig");
-				if (textAsset != (UnityEngine.Object)null)
+				if (textAsset != null)
 				{
 					System.IO.Stream stream = new System.IO.MemoryStream(textAsset.bytes);
 					System.IO.BinaryReader br = new System.IO.BinaryReader(stream);

@@ -29,7 +29,7 @@ public class MarketList : IGameConfig
 			if (m_dic == null)
 			{
 				TextAsset textAsset = TSingle<ConfigManager>.Instance.GetTextAsset("MarketList");
-				if (textAsset != (UnityEngine.Object)null)
+				if (textAsset != null)
 				{
 					System.IO.Stream stream = new System.IO.MemoryStream(textAsset.bytes);
 					System.IO.BinaryReader br = new System.IO.BinaryReader(stream);

@@ -23,7 +23,7 @@ public class MaskWord : IGameConfig
 			if (m_list == null)
 			{
 				TextAsset textAsset = TSingle<ConfigManager>.Instance.GetTextAsset("MaskWord");
-				if (textAsset != (UnityEngine.Object)null)
+				if (textAsset != null)
 				{
 					System.IO.Stream stream = new System.IO.MemoryStream(textAsset.bytes);
 					System.IO.BinaryReader br = new System.IO.BinaryReader(stream);

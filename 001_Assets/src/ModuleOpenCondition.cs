@@ -139,7 +139,7 @@ public class ModuleOpenCondition : IGameConfig
         bWriter.Write(conditionvalue2);
         if (string.IsNullOrEmpty(conditiontips) || (!string.IsNullOrEmpty(conditiontips) && conditiontips.Length == 0))
         {
-            bWriter.Write((int)-1);
+            bWriter.Write(-1);
         }
         else
         {
@@ -151,13 +151,13 @@ public class ModuleOpenCondition : IGameConfig
             else
             {
                 // A string missing from result is stored inline rather than failing.
-                bWriter.Write((int)-2);
+                bWriter.Write(-2);
                 bWriter.Write(conditiontips);
             }
         }
         if (string.IsNullOrEmpty(opentips) || (!string.IsNullOrEmpty(opentips) && opentips.Length == 0))
         {
-            bWriter.Write((int)-1);
+            bWriter.Write(-1);
         }
         else
         {
@@ -168,7 +168,7 @@ public class ModuleOpenCondition : IGameConfig
             }
             else
             {
-                bWriter.Write((int)-2);
+                bWriter.Write(-2);
                 bWriter.Write(opentips);
             }
         }
@@ -177,7 +177,7 @@ public class ModuleOpenCondition : IGameConfig
         bWriter.Write(FrameId);
         if (string.IsNullOrEmpty(Path) || (!string.IsNullOrEmpty(Path) && Path.Length == 0))
         {
-            bWriter.Write((int)-1);
+            bWriter.Write(-1);
         }
         else
         {
@@ -188,14 +188,14 @@ public class ModuleOpenCondition : IGameConfig
             }
             else
             {
-                bWriter.Write((int)-2);
+                bWriter.Write(-2);
                 bWriter.Write(Path);
             }
         }
         bWriter.Write(FrameId2);
         if (string.IsNullOrEmpty(ToIcon) || (!string.IsNullOrEmpty(ToIcon) && ToIcon.Length == 0))
         {
-            bWriter.Write((int)-1);
+            bWriter.Write(-1);
         }
         else
         {
@@ -206,7 +206,7 @@ public class ModuleOpenCondition : IGameConfig
             }
             else
             {
-                bWriter.Write((int)-2);
+                bWriter.Write(-2);
                 bWriter.Write(ToIcon);
             }
         }

@@ -120,7 +120,7 @@ public class ModulePrepareOpen : IGameConfig
         bWriter.Write(openlv);
         if (string.IsNullOrEmpty(openicon) || (!string.IsNullOrEmpty(openicon) && openicon.Length == 0))
         {
-            bWriter.Write((int)-1);
+            bWriter.Write(-1);
         }
         else
         {
@@ -131,13 +131,13 @@ public class ModulePrepareOpen : IGameConfig
             }
             else
             {
-                bWriter.Write((int)-2);
+                bWriter.Write(-2);
                 bWriter.Write(openicon);
             }
         }
         if (string.IsNullOrEmpty(opentitle) || (!string.IsNullOrEmpty(opentitle) && opentitle.Length == 0))
         {
-            bWriter.Write((int)-1);
+            bWriter.Write(-1);
         }
         else
         {
@@ -148,13 +148,13 @@ public class ModulePrepareOpen : IGameConfig
             }
             else
             {
-                bWriter.Write((int)-2);
+                bWriter.Write(-2);
                 bWriter.Write(opentitle);
             }
         }
         if (string.IsNullOrEmpty(opentext) || (!string.IsNullOrEmpty(opentext) && opentext.Length == 0))
         {
-            bWriter.Write((int)-1);
+            bWriter.Write(-1);
         }
         else
         {
@@ -165,7 +165,7 @@ public class ModulePrepareOpen : IGameConfig
             }
             else
             {
-                bWriter.Write((int)-2);
+                bWriter.Write(-2);
                 bWriter.Write(opentext);
             }
         }

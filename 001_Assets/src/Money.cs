@@ -146,7 +146,7 @@ public class Money : IGameConfig
         bWriter.Write(key);
         if (string.IsNullOrEmpty(icon) || (!string.IsNullOrEmpty(icon) && icon.Length == 0))
         {
-            bWriter.Write((int)-1);
+            bWriter.Write(-1);
         }
         else
         {
@@ -157,13 +157,13 @@ public class Money : IGameConfig
             }
             else
             {
-                bWriter.Write((int)-2);
+                bWriter.Write(-2);
                 bWriter.Write(icon);
             }
         }
         if (string.IsNullOrEmpty(namekey) || (!string.IsNullOrEmpty(namekey) && namekey.Length == 0))
         {
-            bWriter.Write((int)-1);
+            bWriter.Write(-1);
         }
         else
         {
@@ -174,7 +174,7 @@ public class Money : IGameConfig
             }
             else
             {
-                bWriter.Write((int)-2);
+                bWriter.Write(-2);
                 bWriter.Write(namekey);
             }
         }
@@ -198,14 +198,14 @@ public class Money : IGameConfig
                 }
                 else
                 {
-                    bWriter.Write((int)-2);
+                    bWriter.Write(-2);
                     bWriter.Write(canbuytitle[i]);
                 }
             }
         }
         if (string.IsNullOrEmpty(buycompleted) || (!string.IsNullOrEmpty(buycompleted) && buycompleted.Length == 0))
         {
-            bWriter.Write((int)-1);
+            bWriter.Write(-1);
         }
         else
         {
@@ -216,13 +216,13 @@ public class Money : IGameConfig
             }
             else
             {
-                bWriter.Write((int)-2);
+                bWriter.Write(-2);
                 bWriter.Write(buycompleted);
             }
         }
         if (string.IsNullOrEmpty(cannotbuytips) || (!string.IsNullOrEmpty(cannotbuytips) && cannotbuytips.Length == 0))
         {
-            bWriter.Write((int)-1);
+            bWriter.Write(-1);
         }
         else
         {
@@ -233,13 +233,13 @@ public class Money : IGameConfig
             }
             else
             {
-                bWriter.Write((int)-2);
+                bWriter.Write(-2);
                 bWriter.Write(cannotbuytips);
             }
         }
         if (string.IsNullOrEmpty(dropeffect_folder) || (!string.IsNullOrEmpty(dropeffect_folder) && dropeffect_folder.Length == 0))
         {
-            bWriter.Write((int)-1);
+            bWriter.Write(-1);
         }
         else
         {
@@ -250,13 +250,13 @@ public class Money : IGameConfig
             }
             else
             {
-                bWriter.Write((int)-2);
+                bWriter.Write(-2);
                 bWriter.Write(dropeffect_folder);
             }
         }
         if (string.IsNullOrEmpty(dropeffect_assets) || (!string.IsNullOrEmpty(dropeffect_assets) && dropeffect_assets.Length == 0))
         {
-            bWriter.Write((int)-1);
+            bWriter.Write(-1);
         }
         else
         {
@@ -267,13 +267,13 @@ public class Money : IGameConfig
             }
             else
             {
-                bWriter.Write((int)-2);
+                bWriter.Write(-2);
                 bWriter.Write(dropeffect_assets);
             }
         }
         if (string.IsNullOrEmpty(describe) || (!string.IsNullOrEmpty(describe) && describe.Length == 0))
         {
-            bWriter.Write((int)-1);
+            bWriter.Write(-1);
         }
         else
         {
@@ -284,7 +284,7 @@ public class Money : IGameConfig
             }
             else
             {
-                bWriter.Write((int)-2);
+                bWriter.Write(-2);
                 bWriter.Write(describe);
             }
         }

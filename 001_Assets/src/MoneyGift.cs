@@ -121,7 +121,7 @@ public class MoneyGift : IGameConfig
                 }
                 else
                 {
-                    bWriter.Write((int)-2);
+                    bWriter.Write(-2);
                     bWriter.Write(item[i]);
                 }
             }

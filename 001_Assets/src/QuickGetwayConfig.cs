@@ -52,7 +52,7 @@ public class QuickGetwayConfig : IGameConfig
             // returns null, and every later access tries to load again.
             if (m_dic == null)
             {
-                TextAsset srcTextAsset = (TextAsset)TSingle<ConfigManager>.Instance.GetTextAsset("QuickGetwayConfig");
+                TextAsset srcTextAsset = TSingle<ConfigManager>.Instance.GetTextAsset("QuickGetwayConfig");
                 if (srcTextAsset != null)
                 {
                     System.IO.Stream stream = new MemoryStream(srcTextAsset.bytes);

@@ -47,7 +47,7 @@ public class QuickPlay : IGameConfig
             // Get returns null.
             if (m_dic == null)
             {
-                TextAsset srcTextAsset = (TextAsset)TSingle<ConfigManager>.Instance.GetTextAsset("QuickPlay");
+                TextAsset srcTextAsset = TSingle<ConfigManager>.Instance.GetTextAsset("QuickPlay");
                 if (srcTextAsset != null)
                 {
                     System.IO.Stream stream = new MemoryStream(srcTextAsset.bytes);

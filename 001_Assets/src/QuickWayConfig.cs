@@ -74,7 +74,7 @@ public class QuickWayConfig : IGameConfig
             // null and the next access retries.
             if (m_dic == null)
             {
-                TextAsset srcTextAsset = (TextAsset)TSingle<ConfigManager>.Instance.GetTextAsset("QuickWayConfig");
+                TextAsset srcTextAsset = TSingle<ConfigManager>.Instance.GetTextAsset("QuickWayConfig");
                 if (srcTextAsset != null)
                 {
                     System.IO.Stream stream = new MemoryStream(srcTextAsset.bytes);

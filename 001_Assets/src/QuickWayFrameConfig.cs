@@ -38,7 +38,7 @@ public class QuickWayFrameConfig : IGameConfig
             // null.
             if (m_dic == null)
             {
-                TextAsset srcTextAsset = (TextAsset)TSingle<ConfigManager>.Instance.GetTextAsset("QuickWayFrameConfig");
+                TextAsset srcTextAsset = TSingle<ConfigManager>.Instance.GetTextAsset("QuickWayFrameConfig");
                 if (srcTextAsset != null)
                 {
                     System.IO.Stream stream = new MemoryStream(srcTextAsset.bytes);

@@ -53,7 +53,7 @@ public class RandomMarket : IGameConfig
             // returns null, and later accesses retry.
             if (m_dic == null)
             {
-                TextAsset srcTextAsset = (TextAsset)TSingle<ConfigManager>.Instance.GetTextAsset("RandomMarket");
+                TextAsset srcTextAsset = TSingle<ConfigManager>.Instance.GetTextAsset("RandomMarket");
                 if (srcTextAsset != null)
                 {
                     System.IO.Stream stream = new MemoryStream(srcTextAsset.bytes);

@@ -22,7 +22,7 @@ public partial class RankReward : IGameConfig
             // null.
             if (m_dic == null)
             {
-                TextAsset srcTextAsset = (TextAsset)TSingle<ConfigManager>.Instance.GetTextAsset("RankReward");
+                TextAsset srcTextAsset = TSingle<ConfigManager>.Instance.GetTextAsset("RankReward");
                 if (srcTextAsset != null)
                 {
                     System.IO.Stream stream = new MemoryStream(srcTextAsset.bytes);

@@ -70,7 +70,7 @@ public class Recharge : IGameConfig
             // null and later accesses retry.
             if (m_dic == null)
             {
-                TextAsset srcTextAsset = (TextAsset)TSingle<ConfigManager>.Instance.GetTextAsset("Recharge");
+                TextAsset srcTextAsset = TSingle<ConfigManager>.Instance.GetTextAsset("Recharge");
                 if (srcTextAsset != null)
                 {
                     System.IO.Stream stream = new MemoryStream(srcTextAsset.bytes);
