@@ -706,16 +706,16 @@ public class RoleData
         Equip equip2 = Equip.Get(equipID2);
         PushSkillCreateRole(equip2, false);
         
-        int skill1Main1 = (int)equip1.exskill;
-        int skill1Main2 = (int)equip1.roll;
+        int skill1Main1 = equip1.exskill;
+        int skill1Main2 = equip1.roll;
 
         skill_main.Add(new Skill_Type(skill1Main1, SkillControlType.SkillControlType_Change));
         skill_main.Add(new Skill_Type(skill1Main2, SkillControlType.SkillControlType_Roll));
 
         Equip equip = Equip.Get(equipID2);
         
-        int skill2Main1 = (int)equip.exskill;
-        int skill2Main2 = (int)equip.roll;
+        int skill2Main1 = equip.exskill;
+        int skill2Main2 = equip.roll;
 
         skill_vice.Add(new Skill_Type(skill2Main1, SkillControlType.SkillControlType_Change));
         skill_vice.Add(new Skill_Type(skill2Main2, SkillControlType.SkillControlType_Roll));

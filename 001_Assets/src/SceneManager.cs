@@ -261,7 +261,7 @@ public partial class SceneManager : BehaviourBase
                 // Slots with PlayerId 0 are empty and are left out of the list.
                 if (member.PlayerId != 0)
                 {
-                    teamstartitem.UID = (int)member.PlayerId;
+                    teamstartitem.UID = member.PlayerId;
                     teamstartitem.Icon = member.Icon_Name;
                     teamstartitem.IsMe = member.IsMe;
                     teamstartitem.playerName = member.Name;
