@@ -13,7 +13,7 @@ public class FriendListReq: FriendMessageCommand
     public const uint MIN_CMD = 1;
 	public FriendListReq()
 	{
-		minorCmd = 1;
+		minorCmd = MIN_CMD;
 	}
 
 	///<summary>

@@ -10,7 +10,7 @@ public class FriendListRes: FriendMessageCommand
     public const uint MIN_CMD = 2;
 	public FriendListRes()
 	{
-		minorCmd = 2;
+		minorCmd = MIN_CMD;
 	}
 
 	///<summary>

@@ -10,7 +10,7 @@ public class FriendMessageCommandMax: FriendMessageCommand
     public const uint MIN_CMD = 90;
 	public FriendMessageCommandMax()
 	{
-		minorCmd = 90;
+		minorCmd = MIN_CMD;
 	}
 
 

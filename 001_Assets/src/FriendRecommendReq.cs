@@ -9,7 +9,7 @@ public class FriendRecommendReq: FriendMessageCommand
     public const uint MIN_CMD = 13;
 	public FriendRecommendReq()
 	{
-		minorCmd = 13;
+		minorCmd = MIN_CMD;
 	}
 
 

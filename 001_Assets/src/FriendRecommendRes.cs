@@ -10,7 +10,7 @@ public class FriendRecommendRes: FriendMessageCommand
     public const uint MIN_CMD = 14;
 	public FriendRecommendRes()
 	{
-		minorCmd = 14;
+		minorCmd = MIN_CMD;
 	}
 
 	///<summary>

@@ -9,7 +9,7 @@ public class FriendReqListReq: FriendMessageCommand
     public const uint MIN_CMD = 3;
 	public FriendReqListReq()
 	{
-		minorCmd = 3;
+		minorCmd = MIN_CMD;
 	}
 
 	///<summary>

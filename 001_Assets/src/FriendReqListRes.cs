@@ -7,7 +7,7 @@ public class FriendReqListRes: FriendMessageCommand
     public const uint MIN_CMD = 4;
 	public FriendReqListRes()
 	{
-		minorCmd = 4;
+		minorCmd = MIN_CMD;
 	}
 
 	///<summary>

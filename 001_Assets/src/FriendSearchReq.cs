@@ -6,7 +6,7 @@ public class FriendSearchReq: FriendMessageCommand
     public const uint MIN_CMD = 5;
 	public FriendSearchReq()
 	{
-		minorCmd = 5;
+		minorCmd = MIN_CMD;
 		// Starts empty rather than null, so Write has a string when only playerId is set.
 		playerName = string.Empty;
 	}

@@ -6,7 +6,7 @@ public class FriendSearchRes: FriendMessageCommand
     public const uint MIN_CMD = 6;
 	public FriendSearchRes()
 	{
-		minorCmd = 6;
+		minorCmd = MIN_CMD;
 		// Pre-allocated because Read fills it in place. Its record comes before ret, so it is on
 		// the wire even when ret is 0.
 		playerInfo = new FriendReqInfo();

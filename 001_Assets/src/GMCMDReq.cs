@@ -13,7 +13,7 @@ public class GMCMDReq: ChatMessageCommand
     public const uint MIN_CMD = 5;
 	public GMCMDReq()
 	{
-		minorCmd = 5;
+		minorCmd = MIN_CMD;
 		str = string.Empty;
 	}
 

@@ -9,7 +9,7 @@ public class GMCMDRes: ChatMessageCommand
     public const uint MIN_CMD = 6;
 	public GMCMDRes()
 	{
-		minorCmd = 6;
+		minorCmd = MIN_CMD;
 		cmdStr = string.Empty;
 		resStr = string.Empty;
 	}

@@ -13,7 +13,7 @@ public class GMReq: PlayerInfoCommand
     public const uint MIN_CMD = 8;
 	public GMReq()
 	{
-		minorCmd = 8;
+		minorCmd = MIN_CMD;
 		str = string.Empty;
 	}
 

@@ -12,7 +12,7 @@ public class GMRes: PlayerInfoCommand
     public const uint MIN_CMD = 9;
 	public GMRes()
 	{
-		minorCmd = 9;
+		minorCmd = MIN_CMD;
 		str = string.Empty;
 	}
 

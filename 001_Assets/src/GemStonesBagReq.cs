@@ -9,7 +9,7 @@ public class GemStonesBagReq: PlayerInfoCommand
     public const uint MIN_CMD = 137;
 	public GemStonesBagReq()
 	{
-		minorCmd = 137;
+		minorCmd = MIN_CMD;
 	}
 
 

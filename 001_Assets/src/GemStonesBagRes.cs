@@ -7,7 +7,7 @@ public class GemStonesBagRes: PlayerInfoCommand
     public const uint MIN_CMD = 138;
 	public GemStonesBagRes()
 	{
-		minorCmd = 138;
+		minorCmd = MIN_CMD;
 	}
 
 	///<summary>

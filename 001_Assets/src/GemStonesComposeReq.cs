@@ -6,7 +6,7 @@ public class GemStonesComposeReq: PlayerInfoCommand
     public const uint MIN_CMD = 258;
 	public GemStonesComposeReq()
 	{
-		minorCmd = 258;
+		minorCmd = MIN_CMD;
 	}
 
 	///<summary>

@@ -6,7 +6,7 @@ public class GemStonesComposeRes: PlayerInfoCommand
     public const uint MIN_CMD = 259;
 	public GemStonesComposeRes()
 	{
-		minorCmd = 259;
+		minorCmd = MIN_CMD;
 		// Allocated up front because Read fills equip in place. equip is read before ret.
 		equip = new EquipGridInfo();
 	}

@@ -6,7 +6,7 @@ public class GemStonesInlayReq: PlayerInfoCommand
     public const uint MIN_CMD = 139;
 	public GemStonesInlayReq()
 	{
-		minorCmd = 139;
+		minorCmd = MIN_CMD;
 	}
 
 	///<summary>

@@ -6,7 +6,7 @@ public class GemStonesInlayRes: PlayerInfoCommand
     public const uint MIN_CMD = 140;
 	public GemStonesInlayRes()
 	{
-		minorCmd = 140;
+		minorCmd = MIN_CMD;
 		// Allocated up front because Read fills equip in place. equip is read before ret.
 		equip = new EquipGridInfo();
 	}

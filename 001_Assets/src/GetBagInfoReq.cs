@@ -9,7 +9,7 @@ public class GetBagInfoReq: PlayerInfoCommand
     public const uint MIN_CMD = 10;
 	public GetBagInfoReq()
 	{
-		minorCmd = 10;
+		minorCmd = MIN_CMD;
 	}
 
 

@@ -7,7 +7,7 @@ public class GetBagInfoRes: PlayerInfoCommand
     public const uint MIN_CMD = 11;
 	public GetBagInfoRes()
 	{
-		minorCmd = 11;
+		minorCmd = MIN_CMD;
 	}
 
 	///<summary>

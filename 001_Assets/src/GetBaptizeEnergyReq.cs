@@ -9,7 +9,7 @@ public class GetBaptizeEnergyReq: PlayerInfoCommand
     public const uint MIN_CMD = 42;
 	public GetBaptizeEnergyReq()
 	{
-		minorCmd = 42;
+		minorCmd = MIN_CMD;
 	}
 
 

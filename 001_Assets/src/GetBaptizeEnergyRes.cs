@@ -6,7 +6,7 @@ public class GetBaptizeEnergyRes: PlayerInfoCommand
     public const uint MIN_CMD = 43;
 	public GetBaptizeEnergyRes()
 	{
-		minorCmd = 43;
+		minorCmd = MIN_CMD;
 	}
 
 	///<summary>

@@ -13,7 +13,7 @@ public class GetChapterRewardReq: PVEDungeosCommand
     public const uint MIN_CMD = 32;
 	public GetChapterRewardReq()
 	{
-		minorCmd = 32;
+		minorCmd = MIN_CMD;
 	}
 
 	///<summary>

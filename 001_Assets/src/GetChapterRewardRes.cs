@@ -9,7 +9,7 @@ public class GetChapterRewardRes: PVEDungeosCommand
     public const uint MIN_CMD = 33;
 	public GetChapterRewardRes()
 	{
-		minorCmd = 33;
+		minorCmd = MIN_CMD;
 		// Pre-allocated so Read can fill it. Here ret comes before info, the reverse of the equip
 		// responses.
 		info = new ChapterRewards();

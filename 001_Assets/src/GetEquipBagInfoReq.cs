@@ -9,7 +9,7 @@ public class GetEquipBagInfoReq: PlayerInfoCommand
     public const uint MIN_CMD = 12;
 	public GetEquipBagInfoReq()
 	{
-		minorCmd = 12;
+		minorCmd = MIN_CMD;
 	}
 
 

@@ -7,7 +7,7 @@ public class GetEquipBagInfoRes: PlayerInfoCommand
     public const uint MIN_CMD = 13;
 	public GetEquipBagInfoRes()
 	{
-		minorCmd = 13;
+		minorCmd = MIN_CMD;
 	}
 
 	///<summary>

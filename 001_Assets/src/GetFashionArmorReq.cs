@@ -9,7 +9,7 @@ public class GetFashionArmorReq: PlayerInfoCommand
     public const uint MIN_CMD = 145;
 	public GetFashionArmorReq()
 	{
-		minorCmd = 145;
+		minorCmd = MIN_CMD;
 	}
 
 	///<summary>

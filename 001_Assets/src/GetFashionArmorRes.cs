@@ -9,7 +9,7 @@ public class GetFashionArmorRes: PlayerInfoCommand
     public const uint MIN_CMD = 146;
 	public GetFashionArmorRes()
 	{
-		minorCmd = 146;
+		minorCmd = MIN_CMD;
 	}
 
 	///<summary>

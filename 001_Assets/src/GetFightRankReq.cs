@@ -9,7 +9,7 @@ public class GetFightRankReq: FriendMessageCommand
     public const uint MIN_CMD = 39;
 	public GetFightRankReq()
 	{
-		minorCmd = 39;
+		minorCmd = MIN_CMD;
 	}
 
 	///<summary>

@@ -7,7 +7,7 @@ public class GetFightRankRes: FriendMessageCommand
     public const uint MIN_CMD = 40;
 	public GetFightRankRes()
 	{
-		minorCmd = 40;
+		minorCmd = MIN_CMD;
 	}
 
 	///<summary>

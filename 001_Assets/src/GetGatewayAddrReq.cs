@@ -12,7 +12,7 @@ public class GetGatewayAddrReq: WorldMessageCommand
     public const uint MIN_CMD = 1;
 	public GetGatewayAddrReq()
 	{
-		minorCmd = 1;
+		minorCmd = MIN_CMD;
 	}
 
 

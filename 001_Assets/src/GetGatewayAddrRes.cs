@@ -9,7 +9,7 @@ public class GetGatewayAddrRes: WorldMessageCommand
     public const uint MIN_CMD = 2;
 	public GetGatewayAddrRes()
 	{
-		minorCmd = 2;
+		minorCmd = MIN_CMD;
 		// Both strings start empty, so a default instance writes without null strings.
 		ip = string.Empty;
 		session = string.Empty;

@@ -9,7 +9,7 @@ public class GetGiftInfo: PlayerInfoCommand
     public const uint MIN_CMD = 253;
 	public GetGiftInfo()
 	{
-		minorCmd = 253;
+		minorCmd = MIN_CMD;
 	}
 
 	///<summary>

@@ -9,7 +9,7 @@ public class GetGiftReq: PlayerInfoCommand
     public const uint MIN_CMD = 251;
 	public GetGiftReq()
 	{
-		minorCmd = 251;
+		minorCmd = MIN_CMD;
 	}
 
 	///<summary>

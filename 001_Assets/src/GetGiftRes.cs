@@ -9,7 +9,7 @@ public class GetGiftRes: PlayerInfoCommand
     public const uint MIN_CMD = 252;
 	public GetGiftRes()
 	{
-		minorCmd = 252;
+		minorCmd = MIN_CMD;
 	}
 
 	///<summary>

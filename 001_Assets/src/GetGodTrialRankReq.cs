@@ -9,7 +9,7 @@ public class GetGodTrialRankReq: FriendMessageCommand
     public const uint MIN_CMD = 88;
 	public GetGodTrialRankReq()
 	{
-		minorCmd = 88;
+		minorCmd = MIN_CMD;
 	}
 
 	///<summary>

@@ -6,7 +6,7 @@ public class GetGodTrialRankRes: FriendMessageCommand
     public const uint MIN_CMD = 89;
 	public GetGodTrialRankRes()
 	{
-		minorCmd = 89;
+		minorCmd = MIN_CMD;
 	}
 
 	///<summary>

@@ -9,7 +9,7 @@ public class GetGuildApplysReq: GuildMessageCommand
     public const uint MIN_CMD = 9;
 	public GetGuildApplysReq()
 	{
-		minorCmd = 9;
+		minorCmd = MIN_CMD;
 	}
 
 

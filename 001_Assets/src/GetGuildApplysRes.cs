@@ -11,7 +11,7 @@ public class GetGuildApplysRes : GuildMessageCommand
 
     public GetGuildApplysRes() 
 	{
-		minorCmd = 10;
+		minorCmd = MIN_CMD;
 	}
 
     public List<GuildPlayerInfo> players

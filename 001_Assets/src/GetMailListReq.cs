@@ -9,7 +9,7 @@ public class GetMailListReq : PlayerInfoCommand
 
 	public GetMailListReq() 
 	{
-		minorCmd = 6;
+		minorCmd = MIN_CMD;
 	}
 
 	public override void Read(CReadStream mCReadStream)

@@ -12,7 +12,7 @@ public class GetMailListRes : PlayerInfoCommand
 
 	public GetMailListRes() 
 	{
-		minorCmd = 7;
+		minorCmd = MIN_CMD;
 	}
 
     public List<MailInfo> mails

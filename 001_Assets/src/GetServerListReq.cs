@@ -4,7 +4,7 @@ public class GetServerListReq : LoginCommand
 	public GetServerListReq()
 	{
 		// The literal 8 equals MIN_CMD, so changing one requires changing the other.
-		this.minorCmd = 8;
+		this.minorCmd = MIN_CMD;
 	}
 	public override void Read(CReadStream mCReadStream)
 	{

@@ -12,7 +12,7 @@ public class GetServerListRes : LoginCommand
 	private List<uint> mroleServerID;
 	public GetServerListRes()
 	{
-		this.minorCmd = 9;
+		this.minorCmd = MIN_CMD;
 	}
 	/// <seealso cref="data"/>
 	public List<ServerInfo> data

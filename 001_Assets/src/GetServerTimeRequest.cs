@@ -4,7 +4,7 @@ public class GetServerTimeRequest : LoginCommand
 	public GetServerTimeRequest()
 	{
 		// The literal 6 matches MIN_CMD. The request itself carries no fields.
-		this.minorCmd = 6;
+		this.minorCmd = MIN_CMD;
 	}
 	public override void Read(CReadStream mCReadStream)
 	{

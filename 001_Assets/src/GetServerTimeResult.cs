@@ -4,7 +4,7 @@ public class GetServerTimeResult : LoginCommand
 	public uint nowTime;
 	public GetServerTimeResult()
 	{
-		this.minorCmd = 7;
+		this.minorCmd = MIN_CMD;
 	}
 	public override void Read(CReadStream mCReadStream)
 	{

@@ -7,7 +7,7 @@ public class LoginAccount : LoginCommand
 
 	public LoginAccount()
 	{
-		minorCmd = 1;
+		minorCmd = MIN_CMD;
 
 		account = string.Empty;
 		session = string.Empty;

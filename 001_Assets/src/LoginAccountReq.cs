@@ -11,7 +11,7 @@ public class LoginAccountReq : LoginCommand
 
 	public LoginAccountReq()
 	{
-		minorCmd = 3;
+		minorCmd = MIN_CMD;
 
 		account = string.Empty;
 		passwd = string.Empty;

@@ -39,7 +39,7 @@ public class LoginSessionAccountRes : LoginCommand
 
 	public LoginSessionAccountRes()
 	{
-		minorCmd = 5;
+		minorCmd = MIN_CMD;
 
 		session = string.Empty;
 		account = string.Empty;

@@ -13,7 +13,7 @@ public class LoginSessionReq : LoginCommand
 
 	public LoginSessionReq()
 	{
-		minorCmd = 4;
+		minorCmd = MIN_CMD;
 
 		openid = string.Empty;
 		openkey = string.Empty;

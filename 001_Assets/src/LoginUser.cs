@@ -6,7 +6,7 @@ public class LoginUser : LoginCommand
 
 	public LoginUser()
 	{
-		minorCmd = 4;
+		minorCmd = MIN_CMD;
 	}
 
 	public override void Read( CReadStream mCReadStream )

@@ -9,7 +9,7 @@ public class LoginWGatewayReq : WorldMessageCommand
 
 	public LoginWGatewayReq()
 	{
-		minorCmd = 3;
+		minorCmd = MIN_CMD;
 
 		account = string.Empty;
 		session = string.Empty;

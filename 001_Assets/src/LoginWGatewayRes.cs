@@ -10,7 +10,7 @@ public class LoginWGatewayRes : WorldMessageCommand
 
 	public LoginWGatewayRes()
 	{
-		minorCmd = 4;
+		minorCmd = MIN_CMD;
 
 		otherPlayer = new List<MulDungeonPlayerInfo>();
 	}

@@ -10,7 +10,7 @@ public class PlayerEnterMainCityNotify : MapCommand
 
 	public PlayerEnterMainCityNotify()
 	{
-		this.minorCmd = 20u;
+		this.minorCmd = MIN_CMD;
 		this.player = new MainCityPlayerAttrInfo();
 	}
 
@@ -38,7 +38,7 @@ public class PlayerEnterMainCityNotifyOther : MapCommand
 
 	public PlayerEnterMainCityNotifyOther()
 	{
-		this.minorCmd = 21u;
+		this.minorCmd = MIN_CMD;
 	}
 
 	public override void Read(CReadStream mCReadStream)
@@ -85,7 +85,7 @@ public class PlayerInfoChangeMainCityNotify : MapCommand
 
 	public PlayerInfoChangeMainCityNotify()
 	{
-		this.minorCmd = 24u;
+		this.minorCmd = MIN_CMD;
 		this.player = new MainCityPlayerAttrInfo();
 	}
 
@@ -112,7 +112,7 @@ public class PlayerLeaveMainCityNotify : MapCommand
 
 	public PlayerLeaveMainCityNotify()
 	{
-		this.minorCmd = 22u;
+		this.minorCmd = MIN_CMD;
 	}
 
 	public override void Read(CReadStream mCReadStream)

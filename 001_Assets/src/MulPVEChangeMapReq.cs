@@ -14,7 +14,7 @@ public class MulPVEChangeMapReq : MapCommand
     {
         // The literal 7 must match MIN_CMD. The payload is the single mapId that follows the
         // header.
-        minorCmd = 7;
+        minorCmd = MIN_CMD;
     }
 
 	public override void Read(CReadStream mCReadStream)

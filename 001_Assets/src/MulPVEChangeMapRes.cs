@@ -12,7 +12,7 @@ public class MulPVEChangeMapRes : MapCommand
 
     public MulPVEChangeMapRes() : base()
     {
-        minorCmd = 8;
+        minorCmd = MIN_CMD;
         // mapInfo is created here so Read fills it in place. A null mapInfo makes Read and Write
         // throw.
         mapInfo = new MulPveMapInfo();

@@ -12,7 +12,7 @@ public class MulPVEChangeReq : MapCommand
     public MulPVEChangeReq() : base()
     {
         // The literal 7 must match MIN_CMD. This request carries no payload.
-        minorCmd = 7;
+        minorCmd = MIN_CMD;
     }
 
 	public override void Read(CReadStream mCReadStream)

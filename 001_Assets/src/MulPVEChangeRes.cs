@@ -12,7 +12,7 @@ public class MulPVEChangeRes : MapCommand
 
     public MulPVEChangeRes() : base()
     {
-        minorCmd = 8;
+        minorCmd = MIN_CMD;
         // The literal 8 must match MIN_CMD. mapInfo is filled in place by Read, so it must stay
         // non-null.
         mapInfo = new MulPveMapInfo();

@@ -15,7 +15,7 @@ public class MulPVEEndReq : MapCommand
     {
         // The literal 9 must match MIN_CMD. endType is sent before monsterInvadeRound on every
         // end, whatever the type.
-        minorCmd = 9;
+        minorCmd = MIN_CMD;
     }
 
 	public override void Read(CReadStream mCReadStream)

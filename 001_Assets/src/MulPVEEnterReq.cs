@@ -11,7 +11,7 @@ public class MulPVEEnterReq : MapCommand
     public MulPVEEnterReq() : base()
     {
         // The literal 4 must match MIN_CMD. No payload follows the header.
-        minorCmd = 4;
+        minorCmd = MIN_CMD;
     }
 
 	public override void Read(CReadStream mCReadStream)

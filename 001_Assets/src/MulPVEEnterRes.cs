@@ -14,7 +14,7 @@ public class MulPVEEnterRes : MapCommand
 
     public MulPVEEnterRes() : base()
     {
-        minorCmd = 5;
+        minorCmd = MIN_CMD;
         // Both nested blocks are created here and filled in place. The wire order is dungeonId,
         // the player block, then the map block.
         playerInfo = new DungeonsPlayerInfo();

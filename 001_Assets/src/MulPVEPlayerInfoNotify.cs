@@ -13,7 +13,7 @@ public class MulPVEPlayerInfoNotify : MapCommand
     public MulPVEPlayerInfoNotify() : base()
     {
         // The literal 6 must match MIN_CMD.
-        minorCmd = 6;
+        minorCmd = MIN_CMD;
     }
 
 	public override void Read(CReadStream mCReadStream)

@@ -9,7 +9,7 @@ public class NewMailNotify : PlayerInfoCommand
 	public uint count;
 	public NewMailNotify():base()
 	{
-		this.minorCmd = 1u;
+		this.minorCmd = MIN_CMD;
 	}
 	public override void Read(CReadStream mCReadStream)
 	{

@@ -9,7 +9,7 @@ public class NewPlayerGuideReq : PlayerInfoCommand
 	public uint guideId;
 	public NewPlayerGuideReq():base()
 	{
-		this.minorCmd = 93u;
+		this.minorCmd = MIN_CMD;
 	}
 	public override void Read(CReadStream mCReadStream)
 	{

@@ -10,7 +10,7 @@ public class NewPlayerGuideRes : PlayerInfoCommand
 	public uint ret;
 	public NewPlayerGuideRes():base()
 	{
-		this.minorCmd = 94u;
+		this.minorCmd = MIN_CMD;
 	}
 	public override void Read(CReadStream mCReadStream)
 	{

@@ -15,7 +15,7 @@ public class NotifyChestInfo : PlayerInfoCommand
 	public uint FateLastCounts;
 	public NotifyChestInfo():base()
 	{
-		this.minorCmd = 57u;
+		this.minorCmd = MIN_CMD;
 	}
 	public override void Read(CReadStream mCReadStream)
 	{

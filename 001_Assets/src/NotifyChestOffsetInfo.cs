@@ -13,7 +13,7 @@ public class NotifyChestOffsetInfo : PlayerInfoCommand
 	public uint FateTenCost;
 	public NotifyChestOffsetInfo():base()
 	{
-		this.minorCmd = 58u;
+		this.minorCmd = MIN_CMD;
 	}
 	public override void Read(CReadStream mCReadStream)
 	{

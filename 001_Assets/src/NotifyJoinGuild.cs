@@ -7,7 +7,7 @@ public class NotifyJoinGuild : GuildMessageCommand
 	public string guildName;
 	public NotifyJoinGuild():base()
 	{
-		this.minorCmd = 54u;
+		this.minorCmd = MIN_CMD;
 		// Starts empty rather than null, so Write has a non-null string before any Read.
 		this.guildName = string.Empty;
 	}

@@ -7,7 +7,7 @@ public class NotifyMoudleFun : LoginCommand
 	public uint[] closeFun;
 	public NotifyMoudleFun():base()
 	{
-		this.minorCmd = 24u;
+		this.minorCmd = MIN_CMD;
 	}
 	public override void Read(CReadStream mCReadStream)
 	{

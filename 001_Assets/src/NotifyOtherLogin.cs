@@ -9,7 +9,7 @@ public class NotifyOtherLogin : LoginCommand
 	public uint leveltype;
 	public NotifyOtherLogin():base()
 	{
-		this.minorCmd = 23u;
+		this.minorCmd = MIN_CMD;
 	}
 	public override void Read(CReadStream mCReadStream)
 	{

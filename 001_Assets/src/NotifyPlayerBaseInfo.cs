@@ -70,7 +70,7 @@ public class NotifyPlayerBaseInfo : PlayerInfoCommand
 	}
 	public NotifyPlayerBaseInfo():base()
 	{
-		this.minorCmd = 41u;
+		this.minorCmd = MIN_CMD;
 	}
 	public override void Read(CReadStream mCReadStream)
 	{

@@ -6,7 +6,7 @@ public class NotifyQuestChangeInfo : PlayerInfoCommand
 	public QuestInfo info;
 	public NotifyQuestChangeInfo():base()
 	{
-		this.minorCmd = 62u;
+		this.minorCmd = MIN_CMD;
 		// Created up front so Read can fill an existing QuestInfo in place.
 		this.info = new QuestInfo();
 	}

@@ -94,7 +94,7 @@ public class NotifyQuestInfo : PlayerInfoCommand
 	}
 	public NotifyQuestInfo():base()
 	{
-		this.minorCmd = 61u;
+		this.minorCmd = MIN_CMD;
 	}
 	public override void Read(CReadStream mCReadStream)
 	{

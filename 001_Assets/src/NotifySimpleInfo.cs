@@ -12,7 +12,7 @@ public class NotifySimpleInfo : PlayerInfoCommand
 	/// </summary>
 	public NotifySimpleInfo():base()
 	{
-		this.minorCmd = 53u;
+		this.minorCmd = MIN_CMD;
 		this.value1 = new DropItem();
 		this.value2 = new DropItem();
 		this.value3 = new DropItem();

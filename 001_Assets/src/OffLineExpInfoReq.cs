@@ -8,7 +8,7 @@ public class OffLineExpInfoReq : PlayerInfoCommand
 	
 	public OffLineExpInfoReq():base()
 	{
-		this.minorCmd = 176u;
+		this.minorCmd = MIN_CMD;
 	}
 	public override void Read(CReadStream mCReadStream)
 	{

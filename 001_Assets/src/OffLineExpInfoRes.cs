@@ -15,7 +15,7 @@ public class OffLineExpInfoRes : PlayerInfoCommand
 	public uint chargeTime;
 	public OffLineExpInfoRes():base()
 	{
-		this.minorCmd = 177u;
+		this.minorCmd = MIN_CMD;
 	}
 	public override void Read(CReadStream mCReadStream)
 	{

@@ -8,7 +8,7 @@ public class OpenBlackShopReq : PlayerInfoCommand
 	
 	public OpenBlackShopReq():base()
 	{
-		this.minorCmd = 216u;
+		this.minorCmd = MIN_CMD;
 	}
 	public override void Read(CReadStream mCReadStream)
 	{

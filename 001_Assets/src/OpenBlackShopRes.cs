@@ -9,7 +9,7 @@ public class OpenBlackShopRes : PlayerInfoCommand
 	public uint refMoney;
 	public OpenBlackShopRes():base()
 	{
-		this.minorCmd = 217u;
+		this.minorCmd = MIN_CMD;
 	}
 	public override void Read(CReadStream mCReadStream)
 	{

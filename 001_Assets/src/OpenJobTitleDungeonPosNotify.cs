@@ -8,7 +8,7 @@ public class OpenJobTitleDungeonPosNotify : PVEDungeosCommand
 	public uint playerMaxCount;
 	public OpenJobTitleDungeonPosNotify():base()
 	{
-		this.minorCmd = 50u;
+		this.minorCmd = MIN_CMD;
 	}
 	public override void Read(CReadStream mCReadStream)
 	{

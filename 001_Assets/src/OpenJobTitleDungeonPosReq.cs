@@ -8,7 +8,7 @@ public class OpenJobTitleDungeonPosReq : PVEDungeosCommand
 	
 	public OpenJobTitleDungeonPosReq():base()
 	{
-		this.minorCmd = 48u;
+		this.minorCmd = MIN_CMD;
 	}
 	public override void Read(CReadStream mCReadStream)
 	{

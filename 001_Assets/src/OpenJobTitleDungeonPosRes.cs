@@ -9,7 +9,7 @@ public class OpenJobTitleDungeonPosRes : PVEDungeosCommand
 	public uint ret;
 	public OpenJobTitleDungeonPosRes():base()
 	{
-		this.minorCmd = 49u;
+		this.minorCmd = MIN_CMD;
 	}
 	public override void Read(CReadStream mCReadStream)
 	{

@@ -9,7 +9,7 @@ public class OpenMagicShopReq : PlayerInfoCommand
 	public uint shoptype;
 	public OpenMagicShopReq():base()
 	{
-		this.minorCmd = 30u;
+		this.minorCmd = MIN_CMD;
 	}
 	public override void Read(CReadStream mCReadStream)
 	{

@@ -29,7 +29,7 @@ public class OpenMagicShopRes : PlayerInfoCommand
 	}
 	public OpenMagicShopRes():base()
 	{
-		this.minorCmd = 31u;
+		this.minorCmd = MIN_CMD;
 	}
 	public override void Read(CReadStream mCReadStream)
 	{

@@ -9,7 +9,7 @@ public class OpenPartnersPosNotify : PlayerInfoCommand
 	public uint partnerPos;
 	public OpenPartnersPosNotify():base()
 	{
-		this.minorCmd = 250u;
+		this.minorCmd = MIN_CMD;
 	}
 	public override void Read(CReadStream mCReadStream)
 	{

@@ -8,7 +8,7 @@ public class OpenRunBusinessReq : PlayerInfoCommand
 	
 	public OpenRunBusinessReq():base()
 	{
-		this.minorCmd = 37u;
+		this.minorCmd = MIN_CMD;
 	}
 	public override void Read(CReadStream mCReadStream)
 	{

@@ -14,7 +14,7 @@ public class OpenRunBusinessRes : PlayerInfoCommand
 	/// </summary>
 	public OpenRunBusinessRes():base()
 	{
-		this.minorCmd = 38u;
+		this.minorCmd = MIN_CMD;
 		this.levelTime = new List<uint>();
 		this.waitUnload = new List<uint>();
 		this.items = new List<DropItem>();

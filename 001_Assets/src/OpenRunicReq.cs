@@ -9,7 +9,7 @@ public class OpenRunicReq : PlayerInfoCommand
 	public uint id;
 	public OpenRunicReq():base()
 	{
-		this.minorCmd = 76u;
+		this.minorCmd = MIN_CMD;
 	}
 	public override void Read(CReadStream mCReadStream)
 	{

@@ -9,7 +9,7 @@ public class OpenRunicRes : PlayerInfoCommand
 	public EquipInfo equip;
 	public OpenRunicRes():base()
 	{
-		this.minorCmd = 77u;
+		this.minorCmd = MIN_CMD;
 		this.runic = new RunicInfo();
 		this.equip = new EquipInfo();
 	}

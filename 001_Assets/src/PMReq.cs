@@ -8,7 +8,7 @@ public class PMReq : ChatMessageCommand
 	public uint nowTime;
 	public PMReq():base()
 	{
-		this.minorCmd = 9u;
+		this.minorCmd = MIN_CMD;
 		// Empty rather than null, so the string is set before Read. Wire order is playerId,
 		// chatMessage, nowTime.
 		this.chatMessage = string.Empty;

@@ -8,7 +8,7 @@ public class PMRes : ChatMessageCommand
 	public uint ret;
 	public PMRes():base()
 	{
-		this.minorCmd = 10u;
+		this.minorCmd = MIN_CMD;
 		this.chatMessage = string.Empty;
 		this.playerInfo = new ChatPlayerInfo();
 	}

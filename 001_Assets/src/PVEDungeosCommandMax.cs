@@ -8,7 +8,7 @@ public class PVEDungeosCommandMax : PVEDungeosCommand
 	 
 	public PVEDungeosCommandMax():base()
 	{
-		this.minorCmd = 93u;
+		this.minorCmd = MIN_CMD;
 	}
 	public override void Read(CReadStream mCReadStream)
 	{

@@ -8,7 +8,7 @@ public class PVPApplyNotify : FriendMessageCommand
 	public uint ret;
 	public PVPApplyNotify():base()
 	{
-		this.minorCmd = 66u;
+		this.minorCmd = MIN_CMD;
 		this.targetPlayer = new JJCPlayerFightInfo();
 	}
 	public override void Read(CReadStream mCReadStream)

@@ -9,7 +9,7 @@ public class PVPApplyReq : FriendMessageCommand
 	public uint targetId;
 	public PVPApplyReq():base()
 	{
-		this.minorCmd = 65u;
+		this.minorCmd = MIN_CMD;
 	}
 	public override void Read(CReadStream mCReadStream)
 	{

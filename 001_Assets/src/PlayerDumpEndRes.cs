@@ -55,7 +55,7 @@ public class PlayerDumpEndRes : FriendMessageCommand
 
 	public PlayerDumpEndRes()
 	{
-		this.minorCmd = 57u;
+		this.minorCmd = MIN_CMD;
 	}
 
 	public override void Read(CReadStream mCReadStream)

@@ -7,7 +7,7 @@ public class PlayerDumpInfoReq : FriendMessageCommand
 
 	public PlayerDumpInfoReq()
 	{
-		this.minorCmd = 46u;
+		this.minorCmd = MIN_CMD;
 	}
 
 	public override void Read(CReadStream mCReadStream)

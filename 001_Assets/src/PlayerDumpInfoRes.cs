@@ -30,7 +30,7 @@ public class PlayerDumpInfoRes : FriendMessageCommand
 
 	public PlayerDumpInfoRes()
 	{
-		this.minorCmd = 47u;
+		this.minorCmd = MIN_CMD;
 	}
 
 	public override void Read(CReadStream mCReadStream)

@@ -10,7 +10,7 @@ public class PlayerDumpInvitationNotify : FriendMessageCommand
 
 	public PlayerDumpInvitationNotify()
 	{
-		this.minorCmd = 51u;
+		this.minorCmd = MIN_CMD;
 		this.invitationPlayer = new PlayerSimpleInfo();
 	}
 

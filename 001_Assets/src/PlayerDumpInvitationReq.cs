@@ -9,7 +9,7 @@ public class PlayerDumpInvitationReq : FriendMessageCommand
 
 	public PlayerDumpInvitationReq()
 	{
-		this.minorCmd = 50u;
+		this.minorCmd = MIN_CMD;
 	}
 
 	public override void Read(CReadStream mCReadStream)

@@ -9,7 +9,7 @@ public class PlayerDumpJujueNotify : FriendMessageCommand
 
 	public PlayerDumpJujueNotify()
 	{
-		this.minorCmd = 59u;
+		this.minorCmd = MIN_CMD;
 		this.playerName = string.Empty;
 	}
 

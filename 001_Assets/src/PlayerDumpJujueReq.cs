@@ -28,7 +28,7 @@ public class PlayerDumpJujueReq : FriendMessageCommand
 
 	public PlayerDumpJujueReq()
 	{
-		this.minorCmd = 58u;
+		this.minorCmd = MIN_CMD;
 	}
 
 	public override void Read(CReadStream mCReadStream)

@@ -7,7 +7,7 @@ public class PlayerDumpRecommendReq : FriendMessageCommand
 
 	public PlayerDumpRecommendReq()
 	{
-		this.minorCmd = 48u;
+		this.minorCmd = MIN_CMD;
 	}
 
 	public override void Read(CReadStream mCReadStream)

@@ -29,7 +29,7 @@ public class PlayerDumpRecommendRes : FriendMessageCommand
 
 	public PlayerDumpRecommendRes()
 	{
-		this.minorCmd = 49u;
+		this.minorCmd = MIN_CMD;
 	}
 
 	public override void Read(CReadStream mCReadStream)

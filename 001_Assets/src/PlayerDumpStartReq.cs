@@ -7,7 +7,7 @@ public class PlayerDumpStartReq : FriendMessageCommand
 
 	public PlayerDumpStartReq()
 	{
-		this.minorCmd = 54u;
+		this.minorCmd = MIN_CMD;
 	}
 
 	public override void Read(CReadStream mCReadStream)

@@ -16,7 +16,7 @@ public class PlayerDumpStartRes : FriendMessageCommand
 
 	public PlayerDumpStartRes()
 	{
-		this.minorCmd = 55u;
+		this.minorCmd = MIN_CMD;
 	}
 
 	public override void Read(CReadStream mCReadStream)

@@ -22,7 +22,7 @@ public class PlayerFeastApplyNotify : FriendMessageCommand
 
 	public PlayerFeastApplyNotify()
 	{
-		this.minorCmd = 79u;
+		this.minorCmd = MIN_CMD;
 		this.targetPlayer = new PlayerSimpleInfo();
 	}
 

@@ -9,7 +9,7 @@ public class PlayerFeastApplyReq : FriendMessageCommand
 
 	public PlayerFeastApplyReq()
 	{
-		this.minorCmd = 78u;
+		this.minorCmd = MIN_CMD;
 	}
 
 	public override void Read(CReadStream mCReadStream)

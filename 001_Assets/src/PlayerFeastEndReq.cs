@@ -7,7 +7,7 @@ public class PlayerFeastEndReq : FriendMessageCommand
 
 	public PlayerFeastEndReq()
 	{
-		this.minorCmd = 82u;
+		this.minorCmd = MIN_CMD;
 	}
 
 	public override void Read(CReadStream mCReadStream)

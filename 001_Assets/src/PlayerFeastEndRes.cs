@@ -37,7 +37,7 @@ public class PlayerFeastEndRes : FriendMessageCommand
 
 	public PlayerFeastEndRes()
 	{
-		this.minorCmd = 83u;
+		this.minorCmd = MIN_CMD;
 	}
 
 	public override void Read(CReadStream mCReadStream)

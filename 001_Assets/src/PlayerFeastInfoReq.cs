@@ -7,7 +7,7 @@ public class PlayerFeastInfoReq : FriendMessageCommand
 
 	public PlayerFeastInfoReq()
 	{
-		this.minorCmd = 73u;
+		this.minorCmd = MIN_CMD;
 	}
 
 	public override void Read(CReadStream mCReadStream)

@@ -9,7 +9,7 @@ public class PlayerFeastInfoRes : FriendMessageCommand
 
 	public PlayerFeastInfoRes()
 	{
-		this.minorCmd = 74u;
+		this.minorCmd = MIN_CMD;
 	}
 
 	public override void Read(CReadStream mCReadStream)

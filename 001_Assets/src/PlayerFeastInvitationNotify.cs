@@ -12,7 +12,7 @@ public class PlayerFeastInvitationNotify : FriendMessageCommand
 
 	public PlayerFeastInvitationNotify()
 	{
-		this.minorCmd = 77u;
+		this.minorCmd = MIN_CMD;
 		this.invitationPlayer = new PlayerSimpleInfo();
 	}
 

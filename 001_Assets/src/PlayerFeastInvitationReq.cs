@@ -9,7 +9,7 @@ public class PlayerFeastInvitationReq : FriendMessageCommand
 
 	public PlayerFeastInvitationReq()
 	{
-		this.minorCmd = 75u;
+		this.minorCmd = MIN_CMD;
 	}
 
 	public override void Read(CReadStream mCReadStream)

@@ -9,7 +9,7 @@ public class PlayerFeastInvitationRes : FriendMessageCommand
 
 	public PlayerFeastInvitationRes()
 	{
-		this.minorCmd = 76u;
+		this.minorCmd = MIN_CMD;
 	}
 
 	public override void Read(CReadStream mCReadStream)

@@ -9,7 +9,7 @@ public class PlayerFeastRefuseNotify : FriendMessageCommand
 
 	public PlayerFeastRefuseNotify()
 	{
-		this.minorCmd = 85u;
+		this.minorCmd = MIN_CMD;
 		this.playerName = string.Empty;
 	}
 

@@ -29,7 +29,7 @@ public class PlayerFeastRefuseReq : FriendMessageCommand
 
 	public PlayerFeastRefuseReq()
 	{
-		this.minorCmd = 84u;
+		this.minorCmd = MIN_CMD;
 	}
 
 	public override void Read(CReadStream mCReadStream)

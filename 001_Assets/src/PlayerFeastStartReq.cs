@@ -12,7 +12,7 @@ public class PlayerFeastStartReq : FriendMessageCommand
 
 	public PlayerFeastStartReq()
 	{
-		this.minorCmd = 80u;
+		this.minorCmd = MIN_CMD;
 	}
 
 	public override void Read(CReadStream mCReadStream)

@@ -18,7 +18,7 @@ public class PlayerFeastStartRes : FriendMessageCommand
 
 	public PlayerFeastStartRes()
 	{
-		this.minorCmd = 81u;
+		this.minorCmd = MIN_CMD;
 	}
 
 	public override void Read(CReadStream mCReadStream)

@@ -17,7 +17,7 @@ public class PlayerInfoCommandMax : PlayerInfoCommand
 
 	public PlayerInfoCommandMax()
 	{
-		this.minorCmd = 268u;
+		this.minorCmd = MIN_CMD;
 	}
 
 	public override void Read(CReadStream mCReadStream)

@@ -28,7 +28,7 @@ public class PlayerMonthCardInfo : PlayerInfoCommand
 
 	public PlayerMonthCardInfo()
 	{
-		this.minorCmd = 95u;
+		this.minorCmd = MIN_CMD;
 	}
 
 	public override void Read(CReadStream mCReadStream)

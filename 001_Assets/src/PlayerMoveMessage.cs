@@ -29,7 +29,7 @@ public class PlayerMoveNotify : FightCommand
 
 	public PlayerMoveNotify()
 	{
-		this.minorCmd = 2u;
+		this.minorCmd = MIN_CMD;
 	}
 
 	public override void Read(CReadStream mCReadStream)
@@ -87,7 +87,7 @@ public class PlayerMoveReq : FightCommand
 
 	public PlayerMoveReq()
 	{
-		this.minorCmd = 1u;
+		this.minorCmd = MIN_CMD;
 	}
 
 	public override void Read(CReadStream mCReadStream)

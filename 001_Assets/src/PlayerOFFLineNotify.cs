@@ -9,7 +9,7 @@ public class PlayerOFFLineNotify : FightCommand
 
 	public PlayerOFFLineNotify()
 	{
-		this.minorCmd = 15u;
+		this.minorCmd = MIN_CMD;
 	}
 
 	public override void Read(CReadStream mCReadStream)

@@ -12,7 +12,7 @@ public class PlayerOperNotify : PlayerInfoCommand
 
 	public PlayerOperNotify()
 	{
-		this.minorCmd = 262u;
+		this.minorCmd = MIN_CMD;
 		this.playerName = string.Empty;
 	}
 

@@ -11,7 +11,7 @@ public class SkillHurtNotify : FightCommand
 	public SkillHurtNotify()
 	{
 		// The literal 6 equals MIN_CMD, so keep the two in step if either changes.
-		minorCmd = 6;
+		minorCmd = MIN_CMD;
 		hurtlist = new SkillHurtListInfo();
 	}
 

@@ -19,7 +19,7 @@ public class SkillHurtReq : FightCommand
 	public SkillHurtReq()
 	{
 		// The literal 5 equals MIN_CMD, so keep the two in step if either changes.
-		minorCmd = 5;
+		minorCmd = MIN_CMD;
 		pos = new FighterPos();
 		effectPos = new MapPos();
 	}
