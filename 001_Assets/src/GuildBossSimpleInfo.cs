@@ -13,9 +13,9 @@ public class GuildBossSimpleInfo : BaseMsg
     {
         base.Read(mCReadStream);
         id = mCReadStream.ReadUInt();
-        uint numhp7g3sc8 = mCReadStream.ReadUInt();
+        uint hpLength = mCReadStream.ReadUInt();
         List<uint> hpList = new List<uint>();
-        for (int i = 0; i < numhp7g3sc8; ++i)
+        for (int i = 0; i < hpLength; ++i)
         {
             hpList.Add(mCReadStream.ReadUInt());
         }
@@ -30,9 +30,9 @@ public class GuildBossSimpleInfo : BaseMsg
         // A null hp is written as the count 0 and reads back as an empty array.
         if (hp != null)
         {
-            uint numhp7g3sc8 = (uint)hp.Length;
-            mCWriteStream.WriteUInt(numhp7g3sc8);
-            for (int i = 0; i < numhp7g3sc8; ++i)
+            uint hpLength = (uint)hp.Length;
+            mCWriteStream.WriteUInt(hpLength);
+            for (int i = 0; i < hpLength; ++i)
             {
                 mCWriteStream.WriteUInt(hp[i]);
             }
