@@ -291,7 +291,7 @@ public partial class FighterMgr : BehaviourBase {
             // Only a repeated death report for the same unit goes to the server, as a command 25
             // message. The first report is only recorded.
             ClientFightInfo sbd = new ClientFightInfo();
-            sbd.cmd = 25;
+            sbd.cmd = (uint)ServerMsgType.ServerMsgType_TellMonsterDead;
             sbd.type = 0;
             sbd.uid = unit.Data.FighterUid;
             ServerBattle.Instance.SendToSever(sbd);
