@@ -249,12 +249,12 @@ public class RoleAttrConfig
                 // example, counts 2, 0, 1 give rows of length 2, null and 1.
                 if (outlen > 0)
                 {
-                    int[] array0 = new int[outlen];
+                    int[] skillRow = new int[outlen];
                     for (int i = 0; i < outlen; i++)
                     {		
-                        array0[i] = bReader.ReadInt32();
+                        skillRow[i] = bReader.ReadInt32();
                     }
-                    this.DefaultSkill[n] = array0;		
+                    this.DefaultSkill[n] = skillRow;		
                 }
 
     	    }
