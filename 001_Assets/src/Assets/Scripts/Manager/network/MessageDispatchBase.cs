@@ -741,7 +741,7 @@ namespace Assets.Scripts.Manager.network
             while (true)
             {
                 // Each event is taken under the lock, and callbacks run after it is released.
-                NetWorkArg netArg = null;
+                NetWorkArg netArg;
                 lock (mNetWorkEvent)
                 {
                     if (mNetWorkEvent.Count <= 0)
@@ -751,7 +751,6 @@ namespace Assets.Scripts.Manager.network
                 if (netArg != null)
                 {
                     OnNetWorkEvent(netArg);
-                    netArg = null;
                 }
             }
         }

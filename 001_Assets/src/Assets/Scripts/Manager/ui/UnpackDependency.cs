@@ -285,7 +285,6 @@ namespace Assets.Scripts.Manager.ui
                 len = secondpath.Count;
                 for (int i = 0; i < len; i++)
                 {
-                    // This overload adds ".assetbundle" when it is missing, like the other one.
                     LoadMainPrefab(secondpath[i]);
                 }
             }
@@ -314,19 +313,14 @@ namespace Assets.Scripts.Manager.ui
 
         void LoadMainPrefab(FrameLoadItem item)
         {
-            var path = Util.GetPersisPath(item.target.ToLower());
-            // Adds the extension only when it is missing. For example, a target "ui/bag" is
-            // requested as the persistent path of "ui/bag" plus ".assetbundle".
-            if (!path.Contains(".assetbundle"))
-            {
-                path = path + ".assetbundle";
-            }
-            WwwWorkpool.Instance.addwork(path, onLoadFrameCallBack, new object[] { item.target }, true);
+            LoadMainPrefab(item.target);
         }
 
         void LoadMainPrefab(string item)
         {
             var path = Util.GetPersisPath(item.ToLower());
+            // Adds the extension only when it is missing. For example, a target "ui/bag" is
+            // requested as the persistent path of "ui/bag" plus ".assetbundle".
             if (!path.Contains(".assetbundle"))
             {
                 path = path + ".assetbundle";
