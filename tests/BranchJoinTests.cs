@@ -132,6 +132,11 @@ public class BranchJoinTests : IDisposable
         Assert.Equal(1u, panel.FirstAward.Layer);
         Assert.True(panel.FirstAward.CanGet);
         Assert.False(panel.HaveNextLayer);
+
+        // A player who has not started is on layer 0, which has no row: the search stops there.
+        panel.InitData(new ClimbTowerInfoRes { curLayer = 0 });
+        Assert.Equal(0u, panel.curLayer);
+        Assert.False(panel.CurLayerInfo.IsExsit);
     }
 
     [Fact]

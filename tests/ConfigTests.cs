@@ -16,6 +16,7 @@ public class ConfigTests : IDisposable
         ConfigManager.ConfigRoot = dir;
         AIGroupConfig.m_dic = null;
         IntimacyReward.m_dic = null;
+        Equipwashskill.m_dic = null;
     }
 
     public void Dispose()
@@ -23,6 +24,7 @@ public class ConfigTests : IDisposable
         ConfigManager.ConfigRoot = oldRoot;
         AIGroupConfig.m_dic = null;
         IntimacyReward.m_dic = null;
+        Equipwashskill.m_dic = null;
         LanguageConfig.m_dic = null;
         Directory.Delete(dir, true);
     }
@@ -68,6 +70,10 @@ public class ConfigTests : IDisposable
         Assert.Equal("Friends", r.description);
         Assert.Same(r.reward[0], IntimacyReward.Get(11).reward[0]);
         Assert.Null(IntimacyReward.Get(11).description);
+
+        Pack("Equipwashskill", new Equipwashskill(), "ID,WashSkillIcon,show_level,Option\n1,icon,3,Wash\n2,,4,\n");
+        Assert.Equal("Wash", Equipwashskill.Get(1).Option);
+        Assert.Equal(4, Equipwashskill.Get(2).show_level);
     }
 
     [Fact]

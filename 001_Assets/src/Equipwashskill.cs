@@ -173,6 +173,8 @@ public class Equipwashskill : Assets.Scripts.Config.IGameConfig
                 result.Add(WashSkillDescribe);
             if(!string.IsNullOrEmpty(WashSkillIcon)&&!result.Contains(WashSkillIcon)) 
                 result.Add(WashSkillIcon);
+            if(!string.IsNullOrEmpty(Option)&&!result.Contains(Option)) 
+                result.Add(Option);
         }
         /// <summary>
         /// Every single string becomes one int marker. -1 means null or empty. -2 is followed by
@@ -392,6 +394,23 @@ public class Equipwashskill : Assets.Scripts.Config.IGameConfig
 	            }
             }
 			bWriter.Write(show_level);
+            if (string.IsNullOrEmpty(Option) || (!string.IsNullOrEmpty(Option)&&Option.Length == 0)) 
+            {
+                bWriter.Write(-1);
+            }
+            else
+            {
+	            index = result.IndexOf(Option);
+	            if(index >= 0)
+	            {
+		            bWriter.Write(index);
+	            }
+	            else
+	            {
+		            bWriter.Write(-2);
+		            bWriter.Write(Option);
+	            }
+            }
         }
         		/// <summary>
         		/// Mirrors Write field for field. Marker -1 leaves the field null, so an empty cell
@@ -589,8 +608,20 @@ public class Equipwashskill : Assets.Scripts.Config.IGameConfig
 			{
 				WashSkillIcon = cacheStr[strIndex]; 
 			}
-			// show_level is the last field of a record. The next record starts right after it, so
-			// any read left out here shifts every later record.
 			show_level= bReader.ReadInt32();
+			// Option is the last field of a record. The next record starts right after it, so any
+			// read left out here shifts every later record.
+			strIndex = bReader.ReadInt32();
+			if(strIndex == -2) 
+			{
+				this.Option= bReader.ReadString(); 
+			}
+			else if(strIndex == -1) 
+			{
+			}
+			else 
+			{
+				Option = cacheStr[strIndex]; 
+			}
 		}
 }

@@ -119,7 +119,7 @@ namespace Assets.Scripts.Manager.databranch.vo.tower
 			mCurLayerInfo.InitData(currentLayer, (int)currentSubID);
 			// Steps down one layer at a time until a layer with config is found, and stops at
 			// layer 0.
-			while (!mCurLayerInfo.IsExsit) {
+			while (!mCurLayerInfo.IsExsit && currentLayer > 0) {
 				currentLayer--;
 				mCurLayerInfo.InitData (currentLayer);
 				
