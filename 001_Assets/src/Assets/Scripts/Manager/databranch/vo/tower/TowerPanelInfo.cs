@@ -119,13 +119,13 @@ namespace Assets.Scripts.Manager.databranch.vo.tower
 			mCurLayerInfo.InitData(currentLayer, (int)currentSubID);
 			// Steps down one layer at a time until a layer with config is found, and stops at
 			// layer 0.
-			while (!mCurLayerInfo.IsExsit && currentLayer > 0) {
-				currentLayer--;
-				mCurLayerInfo.InitData (currentLayer);
-				
+			while (!mCurLayerInfo.IsExsit) {
 				if (currentLayer <= 0) {
 					break;
 				}
+				
+				currentLayer--;
+				mCurLayerInfo.InitData (currentLayer);
 			}
 		}
 
